@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Adventure item with no behaviour beyond the base item.
+/// </summary>
+public class AdventureObject : BaseAdventureItem
+{
+    
+}

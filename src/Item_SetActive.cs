@@ -1,0 +1,36 @@
+using UnityEngine;
+
+public class Item_SetActive : Cutscene {
+    protected int actorId;
+    protected bool active;
+    protected BaseAdventureItem item;
+
+    public Item_SetActive(int actorId, bool active) : this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, actorId, active) { }
+
+    /// <summary>
+    /// The flags argument is ignored; base always receives Default.
+    /// </summary>
+    public Item_SetActive(int id, CutsceneFlags flags, int actorId, bool active) : base(id, CutsceneFlags.Default) {
+        this.actorId = actorId;
+        this.active = active;
+    }
+
+    /// <summary>
+    /// Shows or hides an item and finishes at once. A missing item is logged with any debugData
+    /// attached.
+    /// </summary>
+    public override void Start() {
+        base.Start();
+        IsPlaying = false;
+        if (item == null) {
+            item = AdventureManager.Instance.FindItem<BaseAdventureItem>(actorId);
+            if (item == null) {
+                if (DebuggerStop.InneDebugLog) {
+                    Debug.LogWarning("[Item_SetActive] Start: cannot find actorId " + actorId + (debugData == null ? string.Empty : ": " + debugData.ToString()));
+                }
+                return;
+            }
+        }
+        item.SetActive(active);
+    }
+}
