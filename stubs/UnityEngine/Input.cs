@@ -1,0 +1,147 @@
+// Stand-in of the game engine's Input (own code written from the game's callers).
+// The host (player or test) feeds it through the Engine* methods; EngineEndFrame clears the one-frame edges.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public static class Input
+    {
+        static Vector3 mouse;
+        static Vector3 mouseAtFrameStart;
+        static readonly HashSet<KeyCode> held = new HashSet<KeyCode>();
+        static readonly HashSet<KeyCode> pressed = new HashSet<KeyCode>();   // went down this frame
+        static readonly HashSet<KeyCode> released = new HashSet<KeyCode>();  // went up this frame
+        static readonly List<KeyCode> order = new List<KeyCode>();           // down/up edges in arrival order, for GUI events
+        static readonly List<bool> orderDown = new List<bool>();
+        static Touch[] touchList = new Touch[0];
+        static string typed = "";
+
+        public static bool multiTouchEnabled = true;
+        public static Vector3 acceleration = Vector3.zero;
+
+        public static Vector3 mousePosition => mouse;
+
+        public static bool GetMouseButton(int button) => held.Contains(KeyCode.Mouse0 + button);
+        public static bool GetMouseButtonDown(int button) => pressed.Contains(KeyCode.Mouse0 + button);
+        public static bool GetMouseButtonUp(int button) => released.Contains(KeyCode.Mouse0 + button);
+
+        public static bool GetKey(KeyCode key) => held.Contains(key);
+        public static bool GetKeyDown(KeyCode key) => pressed.Contains(key);
+        public static bool GetKeyUp(KeyCode key) => released.Contains(key);
+        public static bool GetKey(string name) => held.Contains(KeyFromName(name));
+        public static bool GetKeyDown(string name) => pressed.Contains(KeyFromName(name));
+        public static bool GetKeyUp(string name) => released.Contains(KeyFromName(name));
+
+        public static bool anyKey => held.Count > 0;
+        public static bool anyKeyDown => pressed.Count > 0;
+
+        // Characters typed this frame.
+        public static string inputString => typed;
+
+        public static int touchCount => touchList.Length;
+        public static Touch[] touches => (Touch[])touchList.Clone();
+        public static Touch GetTouch(int index) => touchList[index];
+
+        // "Mouse X"/"Mouse Y": mouse motion this frame (0.1 per pixel); every other axis reads 0.
+        public static float GetAxis(string axisName)
+        {
+            switch (axisName)
+            {
+                case "Mouse X": return (mouse.x - mouseAtFrameStart.x) * 0.1f;
+                case "Mouse Y": return (mouse.y - mouseAtFrameStart.y) * 0.1f;
+                default: return 0f;
+            }
+        }
+
+        // Key names: a letter/digit/sign as typed, or "space", "return", "escape", "up", "left shift", "f1", "mouse 0"...
+        static KeyCode KeyFromName(string name)
+        {
+            string n = name.ToLowerInvariant();
+            if (n.Length == 1) return (KeyCode)n[0];
+            switch (n)
+            {
+                case "space": return KeyCode.Space;
+                case "return": case "enter": return KeyCode.Return;
+                case "escape": return KeyCode.Escape;
+                case "tab": return KeyCode.Tab;
+                case "backspace": return KeyCode.Backspace;
+                case "delete": return KeyCode.Delete;
+                case "up": return KeyCode.UpArrow;
+                case "down": return KeyCode.DownArrow;
+                case "left": return KeyCode.LeftArrow;
+                case "right": return KeyCode.RightArrow;
+                case "left shift": return KeyCode.LeftShift;
+                case "right shift": return KeyCode.RightShift;
+                case "left ctrl": return KeyCode.LeftControl;
+                case "right ctrl": return KeyCode.RightControl;
+                case "left alt": return KeyCode.LeftAlt;
+                case "right alt": return KeyCode.RightAlt;
+            }
+            if (n.StartsWith("mouse ") && int.TryParse(n.Substring(6), out int b)) return KeyCode.Mouse0 + b;
+            if (n.StartsWith("f") && int.TryParse(n.Substring(1), out int f) && f >= 1 && f <= 12) return KeyCode.F1 + (f - 1);
+            throw new ArgumentException("Input Key named: " + name + " is unknown");
+        }
+
+        // ---- host API ----
+
+        public static void EngineSetMousePosition(Vector3 position) { mouse = new Vector3(position.x, position.y, 0f); }
+
+        public static void EngineSetMouseButton(int button, bool down) => EngineSetKey(KeyCode.Mouse0 + button, down);
+
+        public static void EngineSetKey(KeyCode key, bool down)
+        {
+            if (down == held.Contains(key)) return;
+            if (down)
+            {
+                held.Add(key);
+                pressed.Add(key);
+                char c = CharOf(key);
+                if (c != '\0') typed += c;
+            }
+            else
+            {
+                held.Remove(key);
+                released.Add(key);
+            }
+            order.Add(key);
+            orderDown.Add(down);
+        }
+
+        public static void EngineSetTouches(Touch[] list) { touchList = list != null ? (Touch[])list.Clone() : new Touch[0]; }
+
+        // Called by the player loop at the end of every frame.
+        public static void EngineEndFrame()
+        {
+            pressed.Clear();
+            released.Clear();
+            order.Clear();
+            orderDown.Clear();
+            typed = "";
+            mouseAtFrameStart = mouse;
+        }
+
+        // Forgets everything (EngineHost.Reset).
+        public static void EngineReset()
+        {
+            EngineEndFrame();
+            held.Clear();
+            touchList = new Touch[0];
+            mouse = mouseAtFrameStart = Vector3.zero;
+            multiTouchEnabled = true;
+        }
+
+        // This frame's key and button edges in the order they arrived (for the GUI events).
+        internal static int EngineEdgeCount => order.Count;
+        internal static KeyCode EngineEdgeKey(int i) => order[i];
+        internal static bool EngineEdgeDown(int i) => orderDown[i];
+
+        internal static char CharOf(KeyCode key)
+        {
+            int k = (int)key;
+            if (key == KeyCode.Return) return '\n';
+            if (k >= 32 && k < 127) return (char)k;
+            return '\0';
+        }
+    }
+}
