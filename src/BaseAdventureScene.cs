@@ -6,7 +6,7 @@ using UnityEngine;
 /// Scene lifecycle base: Start hands the scene to AdventureManager.ContinueGame, which is expected
 /// to call OnEnterScene; input is routed by swapping TraceCollider camera sets.
 /// </summary>
-public class BaseAdventureScene : MonoBehaviour
+public class BaseAdventureScene : MonoBehaviour, IMinigameModule
 {
     public AdventureManager adventureManager;
     public CutsceneManager cutsceneManager;
@@ -31,6 +31,7 @@ public class BaseAdventureScene : MonoBehaviour
     public CameraData[] noGUICameraData;
 
     public MinigameUI minigameUI;
+    MinigameUI IMinigameModule.minigameUI { get { return minigameUI; } }
     public AdventureUI adventureUI;
 
     public int[] minigameDescriptionSpeechId;

@@ -29,14 +29,14 @@ public class CutsceneDebugData
     {
     }
 
-    public CutsceneDebugData(int id, DialogType dialogType, string description, EventConstant eventType, string paramsDescription) : this(id, CutsceneDebugFlags.Default, dialogType, description, eventType, paramsDescription)
+    public CutsceneDebugData(int id, DialogType dialogType, string description, EventConstant eventType, params string[] paramsDescription) : this(id, CutsceneDebugFlags.Default, dialogType, description, eventType, string.Join(", ", paramsDescription))
     {
     }
 
     /// <summary>
     /// Overload with no event type; it stores EventConstant.Unknown.
     /// </summary>
-    public CutsceneDebugData(int id, DialogType dialogType, string description, string paramsDescription) : this(id, CutsceneDebugFlags.Default, dialogType, description, EventConstant.Unknown, paramsDescription)
+    public CutsceneDebugData(int id, DialogType dialogType, string description, params string[] paramsDescription) : this(id, CutsceneDebugFlags.Default, dialogType, description, EventConstant.Unknown, string.Join(", ", paramsDescription))
     {
     }
 

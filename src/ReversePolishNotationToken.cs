@@ -1,7 +1,7 @@
 /// <summary>
 /// Обратная польская запись.
 /// </summary>
-public class ReversePolishNotationToken
+public partial class ReversePolishNotationToken
 {
 	/// <summary>
 	/// Значение токена

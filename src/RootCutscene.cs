@@ -100,7 +100,7 @@ public class RootCutscene : GroupCutscene {
 		cut.Root = this;
 		cut.Parent = parent;
 		if( cut.IsGroupCutscene ) {
-			foreach( var subCut in ( cut as GroupCutscene ) ) {
+			foreach( Cutscene subCut in ( cut as GroupCutscene ) ) {
 				UpdateRootParentRecursively( subCut, cut );
 			}
 		}
@@ -118,7 +118,7 @@ public class RootCutscene : GroupCutscene {
 	private void UpdateFastForwardRootParent (Cutscene cutscene, bool fastForward) {
 		cutscene.IsFastForward = fastForward;
 		if( cutscene.IsGroupCutscene ) {
-			foreach( var subCut in ( cutscene as GroupCutscene ) ) {
+			foreach( Cutscene subCut in ( cutscene as GroupCutscene ) ) {
 				UpdateFastForwardRootParent( subCut, fastForward );
 			}
 		}

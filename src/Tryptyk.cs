@@ -237,7 +237,7 @@ public class Tryptyk : BaseAdventureScene
 	public void EndGame()
 	{
 		adventureManager.SetFlagValue(27, 1);
-		QuitModule(Module.MiniGameReturnFlag.Success);
+		QuitModule(MiniGameReturnFlag.Success);
 	}
 	
 	private void EngGameEvent(int fadeType)

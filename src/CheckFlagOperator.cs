@@ -1,0 +1,12 @@
+/// <summary>
+/// Comparison of CheckFlagRequirement: flag value against the given value.
+/// </summary>
+public enum CheckFlagOperator
+{
+	Equals,
+	NotEquals,
+	Greater,
+	GreaterOrEqual,
+	Less,
+	LessOrEqual
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// An action the debugger queues and runs after its console closes.
+/// </summary>
+public interface IDebuggerCommand
+{
+    void Execute();
+}
