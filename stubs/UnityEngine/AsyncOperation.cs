@@ -1,0 +1,14 @@
+// Stand-in of the engine's UnityEngine.AsyncOperation: done once the engine finished the work.
+namespace UnityEngine
+{
+    public class AsyncOperation : YieldInstruction
+    {
+        internal bool engineDone;
+        internal int engineDoneFrame = int.MaxValue;
+
+        public bool isDone { get { return engineDone || Time.frameCount >= engineDoneFrame; } }
+        public float progress { get { return isDone ? 1f : 0f; } }
+        public int priority { get; set; }
+        public bool allowSceneActivation { get; set; } = true;
+    }
+}

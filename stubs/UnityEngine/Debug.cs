@@ -1,0 +1,44 @@
+// Stand-in of the engine's UnityEngine.Debug: messages go to Application.RegisterLogCallback handlers and EngineLog.
+using System;
+
+namespace UnityEngine
+{
+    public static class Debug
+    {
+        // The host sets this to print the log.
+        public static Action<string, LogType> EngineLog;
+
+        public static bool isDebugBuild { get { return true; } }
+
+        public static void Log(object message) { Write(message, LogType.Log); }
+        public static void Log(object message, Object context) { Write(message, LogType.Log); }
+        public static void LogWarning(object message) { Write(message, LogType.Warning); }
+        public static void LogWarning(object message, Object context) { Write(message, LogType.Warning); }
+        public static void LogError(object message) { Write(message, LogType.Error); }
+        public static void LogError(object message, Object context) { Write(message, LogType.Error); }
+        public static void LogException(Exception exception)
+        {
+            Emit(exception.GetType().Name + ": " + exception.Message, exception.StackTrace ?? "", LogType.Exception);
+        }
+        public static void LogException(Exception exception, Object context) { LogException(exception); }
+
+        public static void DrawLine(Vector3 start, Vector3 end) { }
+        public static void DrawLine(Vector3 start, Vector3 end, Color color) { }
+        public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration) { }
+        public static void DrawRay(Vector3 start, Vector3 dir) { }
+        public static void DrawRay(Vector3 start, Vector3 dir, Color color) { }
+        public static void DrawRay(Vector3 start, Vector3 dir, Color color, float duration) { }
+        public static void Break() { }
+
+        static void Write(object message, LogType type)
+        {
+            Emit(message == null ? "Null" : message.ToString(), Environment.StackTrace, type);
+        }
+
+        static void Emit(string condition, string stackTrace, LogType type)
+        {
+            EngineLog?.Invoke(condition, type);
+            Application.EngineNotifyLog(condition, stackTrace, type);
+        }
+    }
+}

@@ -1,0 +1,109 @@
+// Stand-in of the engine's UnityEngine.Resources: loads files from the repository's Resources/ folder.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text.Json;
+
+namespace UnityEngine
+{
+    public static class Resources
+    {
+        // overridable root folder (default: the Resources folder next to Game.slnx, found upwards from the program)
+        public static string EngineRoot;
+
+        static readonly Dictionary<(string, Type), Object> cache = new Dictionary<(string, Type), Object>();
+        static readonly JsonSerializerOptions json = new JsonSerializerOptions { IncludeFields = true };
+
+        internal static string EngineRootFolder()
+        {
+            if (EngineRoot != null) return Path.GetDirectoryName(Path.GetFullPath(EngineRoot).TrimEnd(Path.DirectorySeparatorChar)) ?? EngineRoot;
+            return Path.GetDirectoryName(ResourcesFolder()) ?? ".";
+        }
+
+        static string ResourcesFolder()
+        {
+            if (EngineRoot != null) return EngineRoot;
+            for (DirectoryInfo d = new DirectoryInfo(AppContext.BaseDirectory); d != null; d = d.Parent)
+                if (Directory.Exists(Path.Combine(d.FullName, "Resources")) && File.Exists(Path.Combine(d.FullName, "Game.slnx")))
+                    return EngineRoot = Path.Combine(d.FullName, "Resources");
+            return EngineRoot = Path.Combine(AppContext.BaseDirectory, "Resources");
+        }
+
+        public static Object Load(string path) { return Load(path, typeof(Object)); }
+
+        public static Object Load(string path, Type systemTypeInstance)
+        {
+            Type type = systemTypeInstance ?? typeof(Object);
+            if (cache.TryGetValue((path, type), out Object hit) && hit != null) return hit;
+            Object loaded = LoadFile(Path.Combine(ResourcesFolder(), path), type);
+            if (loaded == null) return null;
+            loaded.name = Path.GetFileName(path);
+            cache[(path, type)] = loaded;
+            return loaded;
+        }
+
+        static Object LoadFile(string basePath, Type type)
+        {
+            bool any = type == typeof(Object);
+            if ((any || typeof(TextAsset).IsAssignableFrom(type)) && File.Exists(basePath + ".txt"))
+                return new TextAsset { engineBytes = File.ReadAllBytes(basePath + ".txt") };
+            if ((any || type.IsAssignableFrom(typeof(Texture2D))) && File.Exists(basePath + ".png"))
+            {
+                var tex = new Texture2D(2, 2);
+                tex.LoadImage(File.ReadAllBytes(basePath + ".png"));
+                return tex;
+            }
+            if (type != typeof(GameObject) && !typeof(Component).IsAssignableFrom(type) && File.Exists(basePath + ".json"))
+            {
+                try
+                {
+                    string text = File.ReadAllText(basePath + ".json");
+                    if (any)
+                    {
+                        // an untyped load names the type in the file: {"engineType": "MovieTexture", ...}
+                        using (JsonDocument doc = JsonDocument.Parse(text))
+                            if (doc.RootElement.ValueKind == JsonValueKind.Object && doc.RootElement.TryGetProperty("engineType", out JsonElement tn))
+                                type = GameObject.EngineFindType(tn.GetString());
+                        if (type == null || type == typeof(Object)) return null;
+                    }
+                    return (Object)JsonSerializer.Deserialize(text, type, json);
+                }
+                catch (Exception e) { Debug.LogError("Resources.Load " + basePath + ".json: " + e.Message); }
+            }
+            return null;
+        }
+
+        public static Object[] LoadAll(string path) { return LoadAll(path, typeof(Object)); }
+        public static Object[] LoadAll(string path, Type systemTypeInstance)
+        {
+            var found = new List<Object>();
+            string dir = Path.Combine(ResourcesFolder(), path);
+            if (Directory.Exists(dir))
+                foreach (string f in Directory.GetFiles(dir))
+                {
+                    string rel = Path.Combine(path, Path.GetFileNameWithoutExtension(f));
+                    Object o = Load(rel, systemTypeInstance);
+                    if (o != null && !found.Contains(o)) found.Add(o);
+                }
+            return Object.EngineTypedArray(systemTypeInstance, found);
+        }
+
+        public static Object[] FindObjectsOfTypeAll(Type type)
+        {
+            return Object.EngineTypedArray(type, Object.EngineAllOfType(type, true));
+        }
+
+        public static AsyncOperation UnloadUnusedAssets()
+        {
+            return new AsyncOperation { engineDoneFrame = Time.frameCount + 1 };
+        }
+
+        public static void UnloadAsset(Object assetToUnload)
+        {
+            foreach (var key in new List<(string, Type)>(cache.Keys))
+                if ((object)cache[key] == assetToUnload) cache.Remove(key);
+        }
+
+        internal static void EngineReset() { cache.Clear(); }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in of the engine's UnityEngine.ScriptableObject: a data asset object.
+using System;
+
+namespace UnityEngine
+{
+    public class ScriptableObject : Object
+    {
+        public static ScriptableObject CreateInstance(Type type) { return (ScriptableObject)Activator.CreateInstance(type, true); }
+        public static ScriptableObject CreateInstance(string className) { return CreateInstance(GameObject.EngineFindType(className)); }
+        public static T CreateInstance<T>() where T : ScriptableObject { return (T)CreateInstance(typeof(T)); }
+    }
+}

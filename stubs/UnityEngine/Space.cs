@@ -1,0 +1,5 @@
+// Stand-in of the engine's UnityEngine.Space.
+namespace UnityEngine
+{
+    public enum Space { World = 0, Self = 1 }
+}
