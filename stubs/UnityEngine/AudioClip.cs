@@ -1,0 +1,14 @@
+// Stand-in of the engine's AudioClip: a silent clip that only knows its length (loaded from a JSON
+// placeholder such as {"length": 2.5}).
+namespace UnityEngine
+{
+    public sealed class AudioClip : Object
+    {
+        public float length;
+        public int frequency = 44100;
+        public int channels = 2;
+
+        public int samples { get { return (int)(length * frequency); } }
+        public bool isReadyToPlay { get { return true; } }
+    }
+}

@@ -1,0 +1,33 @@
+// Stand-in of the engine's AudioListener: nothing is heard, so the spectrum and output data are silence.
+using System;
+
+namespace UnityEngine
+{
+    public enum FFTWindow { Rectangular = 0, Triangle = 1, Hamming = 2, Hanning = 3, Blackman = 4, BlackmanHarris = 5 }
+
+    public sealed class AudioListener : Behaviour
+    {
+        public static float volume = 1f;
+        public static bool pause;
+
+        public static void GetSpectrumData(float[] samples, int channel, FFTWindow window)
+        {
+            Array.Clear(samples, 0, samples.Length);
+        }
+
+        public static float[] GetSpectrumData(int numSamples, int channel, FFTWindow window)
+        {
+            return new float[numSamples];
+        }
+
+        public static void GetOutputData(float[] samples, int channel)
+        {
+            Array.Clear(samples, 0, samples.Length);
+        }
+
+        public static float[] GetOutputData(int numSamples, int channel)
+        {
+            return new float[numSamples];
+        }
+    }
+}

@@ -1,0 +1,125 @@
+// Stand-in of the engine's AudioSource: silent, but "playing" for its clip's length, on the real-time clock
+// (sound does not follow Time.timeScale).
+using System;
+
+namespace UnityEngine
+{
+    public enum AudioRolloffMode { Logarithmic = 0, Linear = 1, Custom = 2 }
+
+    public sealed class AudioSource : Behaviour
+    {
+        public AudioClip clip;
+        public float volume = 1f;
+        public float pitch = 1f;
+        public bool loop;
+        public bool mute;
+        public bool playOnAwake = true;
+        public bool ignoreListenerVolume;
+        public bool ignoreListenerPause;
+        public bool bypassEffects;
+        public int priority = 128;
+        public float panLevel = 1f;
+        public float pan;
+        public float spread;
+        public float dopplerLevel = 1f;
+        public float minDistance = 1f;
+        public float maxDistance = 500f;
+        public AudioRolloffMode rolloffMode;
+
+        public float time;
+        private bool playing;
+        private bool paused;
+        private float oneShotLeft;
+        private float delayLeft;
+        private bool awakePlayed;
+        private float lastRealtime = -1f;
+
+        public bool isPlaying { get { return (playing && !paused) || oneShotLeft > 0f; } }
+
+        public int timeSamples
+        {
+            get { return clip != null ? (int)(time * clip.frequency) : 0; }
+            set { if (clip != null) time = (float)value / clip.frequency; }
+        }
+
+        public void Play()
+        {
+            if (clip == null) return;
+            if (!paused) time = 0f;
+            playing = true;
+            paused = false;
+            delayLeft = 0f;
+        }
+
+        public void Play(ulong delay)
+        {
+            Play();
+            delayLeft = clip != null ? delay / (float)clip.frequency : 0f;
+        }
+
+        public void PlayDelayed(float delay)
+        {
+            Play();
+            delayLeft = delay;
+        }
+
+        public void Stop()
+        {
+            playing = false;
+            paused = false;
+            time = 0f;
+            oneShotLeft = 0f;
+        }
+
+        public void Pause()
+        {
+            if (playing) paused = true;
+        }
+
+        public void PlayOneShot(AudioClip clip) { PlayOneShot(clip, 1f); }
+
+        public void PlayOneShot(AudioClip clip, float volumeScale)
+        {
+            if (clip == null) return;
+            oneShotLeft = Math.Max(oneShotLeft, clip.length / Math.Max(Math.Abs(pitch), 0.01f));
+        }
+
+        public static void PlayClipAtPoint(AudioClip clip, Vector3 position) { }
+
+        public static void PlayClipAtPoint(AudioClip clip, Vector3 position, float volume) { }
+
+        protected internal override void EngineUpdate()
+        {
+            float now = Time.realtimeSinceStartup;
+            float dt = lastRealtime < 0f ? Time.deltaTime : Math.Max(0f, now - lastRealtime);
+            lastRealtime = now;
+            if (!awakePlayed)
+            {
+                awakePlayed = true;
+                if (playOnAwake && clip != null && !playing) Play();
+            }
+            if (oneShotLeft > 0f) oneShotLeft = Math.Max(0f, oneShotLeft - dt);
+            if (!playing || paused || AudioListener.pause && !ignoreListenerPause) return;
+            if (delayLeft > 0f)
+            {
+                float used = Math.Min(delayLeft, dt);
+                delayLeft -= used;
+                dt -= used;
+            }
+            float len = clip != null ? clip.length : 0f;
+            time += dt * Math.Abs(pitch);
+            if (time >= len)
+            {
+                if (loop && len > 0f) time %= len;
+                else { playing = false; time = 0f; }
+            }
+        }
+
+        internal override void EngineAfterClone(Func<object, object> remap)
+        {
+            base.EngineAfterClone(remap);
+            awakePlayed = false;
+            lastRealtime = -1f;
+        }
+    }
+}
