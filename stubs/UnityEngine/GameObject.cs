@@ -32,6 +32,7 @@ namespace UnityEngine
         internal GameObject(bool bare) { }
 
         public Transform transform { get { return engineTransform; } }
+        public GameObject gameObject { get { return this; } }
 
         // ---- registry ----
         internal static void EngineRegister(GameObject go)
