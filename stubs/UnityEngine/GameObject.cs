@@ -156,6 +156,7 @@ namespace UnityEngine
                     if (req != null && GetComponent(req) == null) AddComponent(req);
             if (componentType == typeof(Transform) && engineTransform != null) return engineTransform;
             var c = (Component)Activator.CreateInstance(componentType, true);
+            if (c is MonoBehaviour) EngineInitSerializedFields(c);
             EngineAttach(c);
             if (activeInHierarchy && engineRegistered)
             {

@@ -206,7 +206,7 @@ namespace UnityEngine
                 var list = new List<FieldInfo>();
                 for (Type x = t; x != null && x != typeof(Object) && x != typeof(object); x = x.BaseType)
                     foreach (FieldInfo f in x.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                        if (!f.IsNotSerialized && !f.IsInitOnly) list.Add(f);
+                        if (!f.IsDefined(typeof(NonSerializedAttribute), false) && !f.IsInitOnly) list.Add(f);
                 fs = list.ToArray();
                 fieldCache[t] = fs;
                 return fs;
@@ -217,6 +217,29 @@ namespace UnityEngine
         {
             foreach (FieldInfo f in CopyableFields(src.GetType()))
                 f.SetValue(dst, CopyValue(f.GetValue(src), map, false));
+        }
+
+        // Like the engine's serializer: public data fields of a new script or asset are never null
+        // (arrays empty, lists new, strings "", [Serializable] classes created), a few levels deep.
+        internal static void EngineInitSerializedFields(object target, int depth = 0)
+        {
+            if (depth > 6) return;
+            foreach (FieldInfo f in CopyableFields(target.GetType()))
+            {
+                if (!f.IsPublic || f.GetValue(target) != null) continue;
+                Type ft = f.FieldType;
+                object v = null;
+                if (ft == typeof(string)) v = "";
+                else if (ft.IsArray && ft.GetArrayRank() == 1) v = Array.CreateInstance(ft.GetElementType(), 0);
+                else if (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>)) v = Activator.CreateInstance(ft);
+                else if (ft.IsClass && !ft.IsAbstract && !typeof(Object).IsAssignableFrom(ft) && ft.IsDefined(typeof(SerializableAttribute), false)
+                         && ft.GetConstructor(Type.EmptyTypes) != null && ft.Assembly != typeof(object).Assembly)
+                {
+                    v = Activator.CreateInstance(ft);
+                    EngineInitSerializedFields(v, depth + 1);
+                }
+                if (v != null) f.SetValue(target, v);
+            }
         }
 
         // deep copy of plain data; UnityEngine objects are remapped when inside the copy, else shared
@@ -249,7 +272,7 @@ namespace UnityEngine
                 foreach (DictionaryEntry e in dict) nd[CopyValue(e.Key, map, false)] = CopyValue(e.Value, map, false);
                 return nd;
             }
-            if (v is Object || t.IsSerializable || t.Assembly == typeof(Object).Assembly)
+            if (v is Object || t.IsDefined(typeof(SerializableAttribute), false) || t.Assembly == typeof(Object).Assembly)
             {
                 object copy = NewInstance(t);
                 map[v] = copy;

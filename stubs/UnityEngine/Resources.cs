@@ -66,7 +66,9 @@ namespace UnityEngine
                                 type = GameObject.EngineFindType(tn.GetString());
                         if (type == null || type == typeof(Object)) return null;
                     }
-                    return (Object)JsonSerializer.Deserialize(text, type, json);
+                    var asset = (Object)JsonSerializer.Deserialize(text, type, json);
+                    if (asset is ScriptableObject) Object.EngineInitSerializedFields(asset);
+                    return asset;
                 }
                 catch (Exception e) { Debug.LogError("Resources.Load " + basePath + ".json: " + e.Message); }
             }

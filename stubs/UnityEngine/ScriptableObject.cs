@@ -5,7 +5,12 @@ namespace UnityEngine
 {
     public class ScriptableObject : Object
     {
-        public static ScriptableObject CreateInstance(Type type) { return (ScriptableObject)Activator.CreateInstance(type, true); }
+        public static ScriptableObject CreateInstance(Type type)
+        {
+            var so = (ScriptableObject)Activator.CreateInstance(type, true);
+            EngineInitSerializedFields(so);
+            return so;
+        }
         public static ScriptableObject CreateInstance(string className) { return CreateInstance(GameObject.EngineFindType(className)); }
         public static T CreateInstance<T>() where T : ScriptableObject { return (T)CreateInstance(typeof(T)); }
     }
