@@ -33,6 +33,7 @@ namespace UnityEngine
             LoadedLevelName = null;
             Time.EngineReset();
             Input.EngineReset();
+            Physics.EngineReset();
             PlayerPrefs.EngineReset();
             Resources.EngineReset();
             Application.EngineReset();
@@ -76,11 +77,11 @@ namespace UnityEngine
             if (pendingLevel != null) LoadPendingLevel();
         }
 
+        // frames until that many seconds passed on the host's clock (unscaled, so it also runs while timeScale is 0)
         public static void Run(float seconds)
         {
-            float end = Time.time + seconds;
-            int guard = 0;
-            do { Frame(); } while (Time.time < end - 1e-5f && ++guard < 10000000 && Time.timeScale > 0f);
+            float end = Time.realtimeSinceStartup + seconds;
+            do Frame(); while (Time.realtimeSinceStartup < end - 1e-5f);
         }
 
         public static void RunUntil(Func<bool> cond, float maxSeconds)

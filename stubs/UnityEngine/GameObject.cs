@@ -64,7 +64,8 @@ namespace UnityEngine
                 return (object)p == null || p.gameObject.activeInHierarchy;
             }
         }
-        public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
+        // Unity 3: reads and sets this object's own flag
+        public bool active { get { return engineActiveSelf && !engineDestroyed; } set { SetActive(value); } }
 
         internal void EngineSetActiveFlag(bool v) { engineActiveSelf = v; }
 
