@@ -15,11 +15,11 @@ public class CheckFlagRequirement : IRequirement
 
 	protected CutsceneDebugData _debugData;
 
-	public CheckFlagRequirement(int flagId, int value, CheckFlagOperator op)
+	public CheckFlagRequirement(int flag, int value_id, CheckFlagOperator operator_id)
 	{
-		this.flagId = flagId;
-		this.value = value;
-		this.op = op;
+		this.flagId = flag;
+		this.value = value_id;
+		this.op = operator_id;
 	}
 
 	public CutsceneDebugData debugData { get { return _debugData; } }
@@ -71,5 +71,10 @@ public class CheckFlagRequirement : IRequirement
 	{
 		_debugData = debugData;
 		return this;
+	}
+
+	public IRequirement SetDebugData(int id, DialogType dialogType, string description, EventConstant eventType)
+	{
+		return SetDebugData(new CutsceneDebugData(id, dialogType, description, eventType));
 	}
 }

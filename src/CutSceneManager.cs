@@ -476,8 +476,8 @@ public class ExitCutscene : Cutscene
 	: this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, npcId, posName, walkType, dialogId)
 	{ }
 
-	public ExitCutscene(int id, CutsceneFlags flags, int npcId, string posName, WalkType walkType, int dialogId)
-	: this(id, flags, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, npcId, posName, walkType, dialogId){}
+	public ExitCutscene(int id, CutsceneFlags flags, int repeat, string gotoHotspotName, WalkType walkType, int nextScene)
+	: this(id, flags, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, repeat, gotoHotspotName, walkType, nextScene){}
 
 	protected int rotTargetId = -1;
 	public ExitCutscene(int id, CutsceneFlags flags, int syncId, int syncCustom, int rlsId, int rlsCustom, int npcId, string posName, WalkType walkType, int dialogId) : base(id, flags, syncId, syncCustom, rlsId, rlsCustom)
@@ -569,7 +569,7 @@ public class FadeCutscene : Cutscene
 	protected Fade fadeScript;
 	protected int fadeType;
 	
-	public FadeCutscene(int fadeType) : this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, fadeType) { }
+	public FadeCutscene(int value) : this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, value) { }
 	public FadeCutscene(int id, CutsceneFlags flags, int fadeType ) : this(id, flags, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, fadeType) { }
 
 	public FadeCutscene(int id, CutsceneFlags flags, int syncId, int syncCustom, int rlsId, int rlsCustom, int fadeType) : base(id, flags, syncId, syncCustom, rlsId, rlsCustom)
@@ -936,8 +936,8 @@ public class ItemAnimationState
 	/// <summary>
 	/// Defaults to a 0.3-second blend, full weight and normal speed.
 	/// </summary>
-	public ItemAnimationState(string name, float startTime, float length)
-	: this(name, startTime, length, 0.3f, 1.0f, 1.0f)
+	public ItemAnimationState(string name, float start = 0.0f, float end = -1.0f, float fade = 0.3f)
+	: this(name, start, end, fade, 1.0f, 1.0f)
 	{ }
 	
 	/// <summary>
@@ -947,6 +947,14 @@ public class ItemAnimationState
 	: this(name, 0.0f, -1.0f)
 	{ } 
 
+
+	/// <summary>
+	/// Names the generated scene scripts use in object initializers: the start time, the length
+	/// (-1 = to the clip's end) and, in the slot the other scripts fill positionally, the speed.
+	/// </summary>
+	public float startFrame { get { return startTime; } set { startTime = value; } }
+	public float endFrame { get { return length; } set { length = value; } }
+	public float endOffset { get { return speed; } set { speed = value; } }
 
 	public override string ToString()
 	{

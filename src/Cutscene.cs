@@ -772,6 +772,25 @@ public class Cutscene
         return this as T;
     }
 
+    /// <summary>
+    /// Used internally. Sets debug data for cutscene from its parts (see CutsceneDebugData)
+    /// </summary>
+    /// <returns>Returns this cutscene</returns>
+    public Cutscene SetDebugData(int id, DialogType dialogType, string description, params string[] paramsDescription)
+    {
+        return SetDebugData(new CutsceneDebugData(id, dialogType, description, paramsDescription));
+    }
+
+    public Cutscene SetDebugData(int id, DialogType dialogType, string description, EventConstant eventType)
+    {
+        return SetDebugData(new CutsceneDebugData(id, dialogType, description, eventType));
+    }
+
+    public T SetDebugData<T>(int id, DialogType dialogType, string description) where T : class
+    {
+        return SetDebugData<T>(new CutsceneDebugData(id, dialogType, description));
+    }
+
 
 
     public override string ToString()

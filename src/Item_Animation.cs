@@ -15,10 +15,16 @@ public class Item_Animation : Cutscene {
     public int loopIndex;
     public ItemAnimationMode mode;
 
-    public Item_Animation(int itemId, ItemAnimationMode mode, params ItemAnimationState[] anims) : this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, itemId, mode, anims) {
+    public Item_Animation(int id, ItemAnimationMode mode, params ItemAnimationState[] states) : this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, id, mode, states) {
     }
 
     public Item_Animation(int id, CutsceneFlags flags, int itemId, ItemAnimationMode mode, params ItemAnimationState[] anims) : this(id, flags, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, itemId, mode, anims) {
+    }
+
+    /// <summary>
+    /// Named form of scene_Jaskinia_B_22: speak is the sync id, customId its custom event, customData the item id.
+    /// </summary>
+    public Item_Animation(int speak, CutsceneFlags flags, int customId, int customData, ItemAnimationMode mode, params ItemAnimationState[] states) : this(Cutscene.IgnoreCutsceneId, flags, speak, customId, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, customData, mode, states) {
     }
 
     public Item_Animation(int id, CutsceneFlags flags, int syncId, int syncCustom, int releaseId, int releaseCustom, int itemId, ItemAnimationMode mode, params ItemAnimationState[] anims) : base(id, flags, syncId, syncCustom, releaseId, releaseCustom) {

@@ -7,7 +7,7 @@ public class Item_Drop : Cutscene {
     protected int itemId;
     protected BaseAdventureItem item;
 
-    public Item_Drop(int itemId) : this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, itemId) { }
+    public Item_Drop(int data) : this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, data) { }
 
     public Item_Drop(int id, CutsceneFlags flags, int itemId) : base(id, flags) {
         this.itemId = itemId;

@@ -9,7 +9,7 @@ public class Item_Pickup : Cutscene {
     private int srokaId = 3;
     protected GameObject map;
 
-    public Item_Pickup(int itemId) : this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, itemId) {
+    public Item_Pickup(int data) : this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, data) {
     }
 
     public Item_Pickup(int id, CutsceneFlags flags, int itemId) : base(id, flags) {

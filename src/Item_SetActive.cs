@@ -5,7 +5,12 @@ public class Item_SetActive : Cutscene {
     protected bool active;
     protected BaseAdventureItem item;
 
-    public Item_SetActive(int actorId, bool active) : this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, actorId, active) { }
+    public Item_SetActive(int id, bool data) : this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, id, data) { }
+
+    /// <summary>
+    /// Form of scene_Testowa_28, which names the state enabled.
+    /// </summary>
+    public Item_SetActive(int id, bool enabled, CutsceneFlags flags = CutsceneFlags.Default) : this(Cutscene.IgnoreCutsceneId, flags, id, enabled) { }
 
     /// <summary>
     /// The flags argument is ignored; base always receives Default.

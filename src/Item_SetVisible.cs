@@ -5,7 +5,7 @@ public class Item_SetVisible : Cutscene {
     protected bool visible;
     protected BaseAdventureItem item;
 
-    public Item_SetVisible(int actorId, bool visible) : this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, actorId, visible) { }
+    public Item_SetVisible(int id, bool data) : this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, id, data) { }
 
     /// <summary>
     /// The flags argument is ignored here too; base always receives Default.

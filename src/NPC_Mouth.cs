@@ -48,6 +48,14 @@ public class NPC_Mouth : Cutscene
 		: this(id, flags, Cutscene.IgnoreCutsceneId, IgonreCustomEvent, IgnoreCutsceneId, IgonreCustomEvent, npcId, speechId)
 	{ }
 
+	/// <summary>
+	/// Named form of scene_Jaskinia_B_22: speak is the sync id, customId its custom event,
+	/// customData the npc id and shutId the speech id.
+	/// </summary>
+	public NPC_Mouth(int speak, CutsceneFlags flags, int customId, int customData, int shutId)
+		: this(IgnoreCutsceneId, flags, speak, customId, IgnoreCutsceneId, IgonreCustomEvent, customData, shutId)
+	{ }
+
 	public NPC_Mouth(int id, CutsceneFlags flags,
 		int syncId, int syncCustom, int rlsId, int rlsCustom,
 		int npcId, int speechId)

@@ -9,10 +9,10 @@ public struct NPC_MoveTarget
 		: this(name, WalkType.Default)
 	{}
 
-	public NPC_MoveTarget(string name, WalkType walk)
+	public NPC_MoveTarget(string value, WalkType type)
 	{
-		posName = name;
-		walkType = walk;
+		posName = value;
+		walkType = type;
 	}
 }
 
@@ -50,8 +50,16 @@ public class NPC_MoveTo : Cutscene
 		: this(id, flags, syncId, syncCustom, rlsId, rlsCustom, npcId, null, rotTargetId, objNames)
 	{ }
 
-	public NPC_MoveTo(int npcId, string rotTarget, params NPC_MoveTarget[] objNames)
-		: this(IgnoreCutsceneId, CutsceneFlags.Blocker, npcId, rotTarget, objNames)
+	public NPC_MoveTo(int id, string OnContext, params NPC_MoveTarget[] targets)
+		: this(IgnoreCutsceneId, CutsceneFlags.Blocker, id, OnContext, targets)
+	{ }
+
+	/// <summary>
+	/// Named form of scene_Jaskinia_B_22: id is the cutscene id, repeat the npc id, OnContext the
+	/// rotation target; the flags are Default, as in the other scenes' walks.
+	/// </summary>
+	public NPC_MoveTo(int id, int repeat, string OnContext, params NPC_MoveTarget[] targets)
+		: this(id, CutsceneFlags.Default, repeat, OnContext, targets)
 	{ }
 
 	public NPC_MoveTo(int id, CutsceneFlags flags, int npcId, string rotTarget, params NPC_MoveTarget[] objNames)

@@ -11,8 +11,8 @@ public class NPC_SetPosition : Cutscene
 	protected AdventureNPC npc;
 	protected Transform objPos;
 	
-	public NPC_SetPosition(int npcId, string posName) :
-		this(IgnoreCutsceneId, CutsceneFlags.Default, npcId, posName)
+	public NPC_SetPosition(int id, string data) :
+		this(IgnoreCutsceneId, CutsceneFlags.Default, id, data)
 	{}
 
 	public NPC_SetPosition(int id, CutsceneFlags flags, int npcId, string posName) :

@@ -11,8 +11,8 @@ public class NPC_SetWalkLayer : Cutscene
 
 	protected AdventureNPC npc;
 
-	public NPC_SetWalkLayer(int actorId, int layerValue, int maskValue) : 
-		this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, actorId, layerValue, maskValue)
+	public NPC_SetWalkLayer(int id, int layerMask, int nav) : 
+		this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, id, layerMask, nav)
 	{ }
 
 	public NPC_SetWalkLayer(int id, CutsceneFlags flags, int actorId, int layerValue, int maskValue) :

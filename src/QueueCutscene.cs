@@ -15,15 +15,15 @@ public class QueueCutscene : Cutscene
 	/// <summary>
 	/// Initializes a new instance of the <see cref="QueueCutscene"/> class.
 	/// </summary>
-	/// <param name='cutsceneId'>
+	/// <param name='id'>
 	/// Cutscene identifier.
 	/// </param>
-	public QueueCutscene(int cutsceneId) : 
-		this(cutsceneId, true)
+	public QueueCutscene(int id) : 
+		this(id, true)
 	{}
 
-	public QueueCutscene(int cutsceneId, bool wait) : 
-		this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, cutsceneId, wait)
+	public QueueCutscene(int id, bool dontRepeat) : 
+		this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, id, dontRepeat)
 	{}
 
 	public QueueCutscene(int id, CutsceneFlags flags, int cutsceneId) :

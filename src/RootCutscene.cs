@@ -17,8 +17,8 @@ public class RootCutscene : GroupCutscene {
 	// is the cutscene tree full blocker (double click)?
 	public bool IsDoubleClick;
 
-	public RootCutscene(int id, CutsceneFlags flags, IRequirement reqs, params Cutscene[] cutscenes)
-		: this( id, flags, Cutscene.IgnoreCutsceneId, reqs, cutscenes ) {
+	public RootCutscene(int dialogId, CutsceneFlags flags, IRequirement requirement, params Cutscene[] children)
+		: this( dialogId, flags, Cutscene.IgnoreCutsceneId, requirement, children ) {
 	}
 	
 	public RootCutscene(CutsceneFlags flags, IRequirement reqs, params Cutscene[] cutscenes)
@@ -40,6 +40,18 @@ public class RootCutscene : GroupCutscene {
 		CanBreak = false;
 		CanFastForward = false;
 		IsDoubleClick = false;
+	}
+
+	/// <summary>
+	/// Used internally. Sets debug data for the tree and returns it as a root.
+	/// </summary>
+	public new RootCutscene SetDebugData(CutsceneDebugData debugData) {
+		base.SetDebugData( debugData );
+		return this;
+	}
+
+	public new RootCutscene SetDebugData(int id, DialogType dialogType, string description, params string[] paramsDescription) {
+		return SetDebugData( new CutsceneDebugData( id, dialogType, description, paramsDescription ) );
 	}
 
 	public override void Start () {

@@ -6,8 +6,8 @@ public class RunMinigameCutscene : Cutscene {
 	protected int failId;
 	protected int backSceneId;
 	
-	public RunMinigameCutscene (int minigameId, int successId, int failId, int backSceneId)
-		: this( Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, minigameId, successId, failId, backSceneId ) {
+	public RunMinigameCutscene (int id, int onSuccess, int onFail, int timerSeconds)
+		: this( Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, id, onSuccess, onFail, timerSeconds ) {
 	}
 	
 	public RunMinigameCutscene (int id, CutsceneFlags flags, int minigameId, int successId, int failId, int backSceneId)

@@ -7,7 +7,7 @@ public class SaveCutscene : Cutscene {
 	public SaveCutscene (): this("false") {
 	}
 	
-	public SaveCutscene (string screenShot) : this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, screenShot) {
+	public SaveCutscene (string data) : this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, data) {
 	}
 	
 	public SaveCutscene (int id, CutsceneFlags flags, string screenShot) : base(id, flags) {

@@ -5,7 +5,7 @@ public class SetFlagCutscene : Cutscene {
 	protected int enumValue;
 	protected SetFlagOperator op;
 	
-	public SetFlagCutscene (int flagId, int enumValue, SetFlagOperator op) : this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, flagId, enumValue, op) {
+	public SetFlagCutscene (int flag, int value_id, SetFlagOperator operator_id) : this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, flag, value_id, operator_id) {
 	}
 	
 	public SetFlagCutscene (int id, CutsceneFlags flags, int flagId, int enumValue, SetFlagOperator op) : base(id, flags) {

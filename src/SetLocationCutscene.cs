@@ -1,7 +1,7 @@
 public class SetLocationCutscene : Cutscene {
 	protected int sceneId;
 	
-	public SetLocationCutscene (int sceneId) : this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, sceneId) {
+	public SetLocationCutscene (int id) : this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, id) {
 		
 	}
 	

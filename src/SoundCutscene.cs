@@ -28,8 +28,8 @@ public class SoundCutscene : Cutscene {
 		: this (Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, clipFlags, speechId) {
 	}
 
-	public SoundCutscene (int id, CutsceneFlags flags, int speechId)
-		: this( id, flags, AudioClipFlags.Sequence, speechId ) {
+	public SoundCutscene (int id, CutsceneFlags flags, int data)
+		: this( id, flags, AudioClipFlags.Sequence, data ) {
 	}
 
 	/// <summary>

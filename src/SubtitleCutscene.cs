@@ -12,6 +12,14 @@ public class SubtitleCutscene : Cutscene {
 		this(id, flags, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, speechId) {
 	}
 	
+	/// <summary>
+	/// Named form of scene_Jaskinia_B_22: npcId is the sync id (the sound step), nameId its custom
+	/// event and speakId the speech id.
+	/// </summary>
+	public SubtitleCutscene (int npcId, CutsceneFlags flags, int nameId, int speakId) :
+		this(Cutscene.IgnoreCutsceneId, flags, npcId, nameId, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, speakId) {
+	}
+
 	public SubtitleCutscene (int id, CutsceneFlags flags, int syncId, int syncCustom, int rlsId, int rlsCusom, int speechId) :
 		base(id, flags, syncId, syncCustom, rlsId, rlsCusom ) {
 		this.speechId = speechId;

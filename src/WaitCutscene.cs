@@ -6,9 +6,9 @@ public class WaitCutscene : Cutscene {
 	protected float endTime;
 	
 	/// <summary>
-	/// The short constructor makes the wait a blocker, unlike the default flags of other steps.
+	/// The short constructor makes the wait a blocker by default, unlike the default flags of other steps.
 	/// </summary>
-	public WaitCutscene (float waitTime) : this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, waitTime) {
+	public WaitCutscene (float seconds, CutsceneFlags flags = CutsceneFlags.Blocker) : this(Cutscene.IgnoreCutsceneId, flags, seconds) {
 	}
 	
 	public WaitCutscene (int id, CutsceneFlags flags, float waitTime) :
