@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Runtime.CompilerServices;
 using System.Text.Json;
 
 namespace UnityEngine
@@ -23,11 +24,15 @@ namespace UnityEngine
         static string ResourcesFolder()
         {
             if (EngineRoot != null) return EngineRoot;
-            for (DirectoryInfo d = new DirectoryInfo(AppContext.BaseDirectory); d != null; d = d.Parent)
-                if (Directory.Exists(Path.Combine(d.FullName, "Resources")) && File.Exists(Path.Combine(d.FullName, "Game.slnx")))
-                    return EngineRoot = Path.Combine(d.FullName, "Resources");
+            // from the program's folder, the working folder, then this file's build-time location (builds outside the tree)
+            foreach (string start in new[] { AppContext.BaseDirectory, Directory.GetCurrentDirectory(), Path.GetDirectoryName(SourcePath()) })
+                for (DirectoryInfo d = start != null ? new DirectoryInfo(start) : null; d != null; d = d.Parent)
+                    if (Directory.Exists(Path.Combine(d.FullName, "Resources")) && File.Exists(Path.Combine(d.FullName, "Game.slnx")))
+                        return EngineRoot = Path.Combine(d.FullName, "Resources");
             return EngineRoot = Path.Combine(AppContext.BaseDirectory, "Resources");
         }
+
+        static string SourcePath([CallerFilePath] string path = "") { return path; }
 
         public static Object Load(string path) { return Load(path, typeof(Object)); }
 
