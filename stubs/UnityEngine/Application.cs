@@ -26,8 +26,13 @@ namespace UnityEngine
         public static int targetFrameRate { get; set; } = -1;
         public static bool runInBackground { get; set; }
 
-        public static string persistentDataPath { get { return EnginePersistentDataPath; } }
-        public static string dataPath { get { return EngineDataPath ?? Path.Combine(Resources.EngineRootFolder(), "Data"); } }
+        // the folder exists once asked for, as on a device
+        public static string persistentDataPath
+        {
+            get { Directory.CreateDirectory(EnginePersistentDataPath); return EnginePersistentDataPath; }
+        }
+        // default: the repository folder (the one holding Resources/)
+        public static string dataPath { get { return EngineDataPath ?? Resources.EngineRootFolder(); } }
         public static string streamingAssetsPath { get { return Path.Combine(dataPath, "StreamingAssets"); } }
 
         public static string loadedLevelName { get { return EngineHost.LoadedLevelName; } }
@@ -57,6 +62,8 @@ namespace UnityEngine
             logCallbacks.Clear();
             if (handler != null) logCallbacks.Add(handler);
         }
+
+        internal static bool EngineHasLogCallback { get { return logCallbacks.Count > 0; } }
 
         static bool inCallback;
         internal static void EngineNotifyLog(string condition, string stackTrace, LogType type)

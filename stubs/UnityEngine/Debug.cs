@@ -32,7 +32,7 @@ namespace UnityEngine
 
         static void Write(object message, LogType type)
         {
-            Emit(message == null ? "Null" : message.ToString(), Environment.StackTrace, type);
+            Emit(message == null ? "Null" : message.ToString(), Application.EngineHasLogCallback ? Environment.StackTrace : "", type);
         }
 
         static void Emit(string condition, string stackTrace, LogType type)
