@@ -1,0 +1,45 @@
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+[Collection("engine")]
+public class CutsceneTests
+{
+    [Fact]
+    public void GroupsPlayInTurnSkippingAFailedRequirementAndWaitingForABlocker()
+    {
+        EngineHost.Reset();
+        AdventureManager manager = AdventureManager.Instance;
+        manager.StartGame(null);
+        new GameObject("CutsceneManager").AddComponent<CutsceneManager>();
+        // Blocker steps read the current scene's skip dots, so the manager is given a scene with an
+        // in-game UI (both left disabled: only their fields are read).
+        BaseAdventureScene scene = new GameObject("Scene").AddComponent<BaseAdventureScene>();
+        scene.enabled = false;
+        scene.adventureUI = new GameObject("AdventureUI").AddComponent<AdventureUI>();
+        scene.adventureUI.enabled = false;
+        typeof(AdventureManager).GetField("currentScene", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(manager, scene);
+        int stop = AdventureGame.flag_00_STOP, said = AdventureGame.flag_00_Ktore_NO_mowi_MIS;
+        manager.SetFlagValue(stop, 0);
+        manager.SetFlagValue(said, 0);
+
+        RootCutscene root = new RootCutscene(9000, CutsceneFlags.Default, null,
+            new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker,
+                new RequirementsCheck(new CheckFlagRequirement(stop, 1, CheckFlagOperator.Equals)),
+                new SetFlagCutscene(said, 5, SetFlagOperator.Assign)),
+            new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null, new WaitCutscene(1f)),
+            new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
+                new SetFlagCutscene(said, 2, SetFlagOperator.Assign)));
+        CutsceneManager.Instance.AddCutscene(root);
+        Assert.True(CutsceneManager.Instance.PlayCutsceneCheck(9000));
+
+        // The first group's requirement fails, so it never sets 5; the wait holds the last group back.
+        EngineHost.Run(0.5f);
+        Assert.True(CutsceneManager.Instance.IsCutscenePlaying(9000));
+        Assert.Equal(0, manager.GetFlagValue(said));
+
+        EngineHost.RunUntil(() => !CutsceneManager.Instance.IsCutscenePlaying(9000), 5f);
+        Assert.False(CutsceneManager.Instance.IsCutscenePlaying(9000));
+        Assert.Equal(2, manager.GetFlagValue(said));
+    }
+}
