@@ -37,6 +37,7 @@ namespace UnityEngine
             PlayerPrefs.EngineReset();
             Resources.EngineReset();
             Application.EngineReset();
+            Random.seed = 12345;
         }
 
         public static void Frame(float dt = -1f)

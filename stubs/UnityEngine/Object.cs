@@ -19,7 +19,12 @@ namespace UnityEngine
         public Object()
         {
             instanceId = ++lastInstanceId;
-            lock (engineAllObjects) engineAllObjects.Add(new WeakReference<Object>(this));
+            lock (engineAllObjects)
+            {
+                if (engineAllObjects.Count >= 4096 && (instanceId & 4095) == 0)
+                    engineAllObjects.RemoveAll(w => !w.TryGetTarget(out Object o) || o.engineDestroyed);
+                engineAllObjects.Add(new WeakReference<Object>(this));
+            }
         }
 
         public virtual string name { get { return objectName; } set { objectName = value; } }
