@@ -371,7 +371,7 @@ public class CutsceneManager : MonoBehaviour
 				RootCutscene cut = playingCutscenes[i];
 				if (DebuggerStop.InneDebugLog) Debug.Log("[CutsceneManager] Finished " + cut.CutsceneId);
 
-				if (AdventureManager.Instance.CurrentScene.adventureUI.dotsActive)
+				if (AdventureManager.Instance.CurrentScene.adventureUI != null && AdventureManager.Instance.CurrentScene.adventureUI.dotsActive)
 					AdventureManager.Instance.CurrentScene.adventureUI.HideSkip();
 
 				playingCutscenes.RemoveAt(i);
@@ -700,18 +700,18 @@ public class GroupCutscene : Cutscene
 						// this group, so there is somewhere to skip to.
 						bool canFF = CheckForward();
 						if (canFF) {
-							if (!AdventureManager.Instance.CurrentScene.adventureUI.dotsActive) {
+							if (AdventureManager.Instance.CurrentScene.adventureUI != null && !AdventureManager.Instance.CurrentScene.adventureUI.dotsActive) {
 								AdventureManager.Instance.CurrentScene.adventureUI.ShowSkip();
 							}
 						}
 						else {
-							if (AdventureManager.Instance.CurrentScene.adventureUI.dotsActive) {
+							if (AdventureManager.Instance.CurrentScene.adventureUI != null && AdventureManager.Instance.CurrentScene.adventureUI.dotsActive) {
 								AdventureManager.Instance.CurrentScene.adventureUI.HideSkip();
 							}
 						}
 					}
 					else {
-						if (AdventureManager.Instance.CurrentScene.adventureUI.dotsActive) {
+						if (AdventureManager.Instance.CurrentScene.adventureUI != null && AdventureManager.Instance.CurrentScene.adventureUI.dotsActive) {
 							AdventureManager.Instance.CurrentScene.adventureUI.HideSkip();
 						}
 					}
@@ -720,7 +720,7 @@ public class GroupCutscene : Cutscene
 					Root.IsFastForward = false;
 				}
 				else if (cutscenes[currentPosition].IsBlocker) {
-					if (AdventureManager.Instance.CurrentScene.adventureUI.dotsActive) {
+					if (AdventureManager.Instance.CurrentScene.adventureUI != null && AdventureManager.Instance.CurrentScene.adventureUI.dotsActive) {
 						AdventureManager.Instance.CurrentScene.adventureUI.HideSkip();
 					}
 				}
