@@ -2160,6 +2160,14 @@ public class AdventureManager :  MonoBehaviour
     {
         if (isDeveloper)
         {
+            Event e = Event.current;
+            if (e.type == EventType.MouseDown) { isDebugButtonDown = rcDebugButton.Contains(e.mousePosition); }
+            if (currentScene != null && (e.type == EventType.KeyDown && e.keyCode == KeyCode.BackQuote || e.type == EventType.MouseUp && isDebugButtonDown && rcDebugButton.Contains(e.mousePosition)))
+            {
+                if (debuggerView == null) { debuggerView = new DebuggerView(); }
+                debuggerView.ToggleView();
+                e.Use();
+            }
             if (debuggerView != null)
             {
                 debuggerView.OnGUI();

@@ -1,0 +1,70 @@
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+[Collection("engine")]
+public class DebuggerTests
+{
+    // Draws the console from the player loop's OnGUI passes, as AdventureManager.OnGUI does.
+    class ConsoleHost : MonoBehaviour
+    {
+        public DebuggerView view;
+        void OnGUI() { view.OnGUI(); }
+    }
+
+    // A press and release at a point given in GUI coordinates (y down).
+    static void Click(float x, float y)
+    {
+        Input.EngineSetMousePosition(new Vector3(x, Screen.height - y, 0f));
+        Input.EngineSetMouseButton(0, true);
+        EngineHost.Frame();
+        Input.EngineSetMouseButton(0, false);
+        EngineHost.Frame();
+    }
+
+    [Fact]
+    public void FlagsTabSavesASnapshotAndLoadsItBack()
+    {
+        EngineHost.Reset();
+        string oldDir = Directory.GetCurrentDirectory();
+        string dir = Path.Combine(Path.GetTempPath(), "g5-debugger-" + System.Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        // The flags tab keeps its files under a fixed folder name relative to the working folder here.
+        Directory.SetCurrentDirectory(dir);
+        try
+        {
+            AdventureManager manager = AdventureManager.Instance;
+            manager.StartGame(null);
+            int[] before = manager.mainAsset.flags.Select(f => f.value).ToArray();
+            int flagId = manager.mainAsset.flags[0].id;
+
+            DebuggerView view = new DebuggerView();
+            new GameObject("console").AddComponent<ConsoleHost>().view = view;
+            view.ToggleView();
+            EngineHost.Frame();
+
+            // The tab bar spans the window's width at window y 20..40; the window starts at (10, 10).
+            float cell = (Screen.width - 30) / 5f;
+            Click(15 + cell * 1.5f, 40);
+            // Drawing the flag rows leaves every flag as it was.
+            Assert.Equal(before, manager.mainAsset.flags.Select(f => f.value).ToArray());
+
+            // Left column from screen (15, 60): no file yet, so Refresh, label, name field, Save at 75..95.
+            manager.SetFlagValue(flagId, 7);
+            Click(120, 60 + 85);
+
+            manager.SetFlagValue(flagId, 3);
+            // With a file, the closed file combo takes 0..20 and Load follows at 20..40.
+            Click(120, 60 + 30);
+
+            Assert.Equal(7, manager.GetFlagValue(flagId));
+            Assert.Equal("7", view.debuggerFlags[flagId].valueStr);
+        }
+        finally
+        {
+            Directory.SetCurrentDirectory(oldDir);
+            Directory.Delete(dir, true);
+        }
+    }
+}
