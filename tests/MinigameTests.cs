@@ -1,0 +1,338 @@
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+
+[Collection("engine")]
+public class MinigameTests
+{
+    // The bare objects a minigame level holds (camera, input, sound, fade, the minigame button bar),
+    // with the scene root last: its Start enters the scene, the fade-in ends and the bar shows.
+    static T BuildLevel<T>(int sceneId) where T : BaseAdventureScene
+    {
+        GameObject camera = new GameObject("Main Camera");
+        camera.tag = "MainCamera";
+        Camera cam = camera.AddComponent<Camera>();
+        cam.orthographic = true;
+        cam.orthographicSize = 15f;
+        camera.AddComponent<Camera2D>();
+        new GameObject("TraceCollider").AddComponent<TraceCollider>();
+        new GameObject("CutsceneManager").AddComponent<CutsceneManager>();
+        new GameObject("SoundSystem").AddComponent<SoundSystem>();
+        Fade fade = FadeObject<Fade>("Fade");
+
+        GameObject bar = new GameObject("MinigameUI");
+        MinigameUI ui = bar.AddComponent<MinigameUI>();
+        ui.parentCam = cam;
+        ui.fadeScript = fade;
+        ui.Buttons = new BrodcastCollider[3];
+        for (int i = 0; i < 3; i++) ui.Buttons[i] = Child("Button" + i, bar).AddComponent<BrodcastCollider>();
+        ui.DlgButtons = new BrodcastCollider[2];
+        for (int i = 0; i < 2; i++) ui.DlgButtons[i] = Child("Dlg" + i, bar).AddComponent<BrodcastCollider>();
+        ui.popupObj = Child("Popup", bar);
+        ui.popupObj.AddComponent<MeshRenderer>();
+
+        T scene = new GameObject("Scene").AddComponent<T>();
+        scene.sceneID = sceneId;
+        scene.fadeScript = fade;
+        scene.moveAreas = new MoveAreaDescription[0];
+        scene.IS_THIS_A_MINIGAME = true;
+        scene.minigameUI = ui;
+        scene.minigameDescriptionSpeechId = new int[] { 0 };
+        return scene;
+    }
+
+    static GameObject Child(string name, GameObject parent, string tag = null)
+    {
+        GameObject g = new GameObject(name);
+        if (parent != null) g.transform.parent = parent.transform;
+        if (tag != null) g.tag = tag;
+        g.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
+        g.AddComponent<BoxCollider>();
+        g.AddComponent<Animation>();
+        return g;
+    }
+
+    static List<GameObject> Many(int n, string name)
+    {
+        List<GameObject> list = new List<GameObject>();
+        for (int i = 0; i < n; i++) list.Add(Child(name + i, null));
+        return list;
+    }
+
+    static AnimationClip Clip(string name, float length, params AnimationEvent[] events)
+    {
+        AnimationClip clip = new AnimationClip();
+        clip.name = name;
+        clip.length = length;
+        foreach (AnimationEvent e in events) clip.AddEvent(e);
+        return clip;
+    }
+
+    static AnimationEvent Event(float time, string function, int arg = 0)
+    {
+        AnimationEvent e = new AnimationEvent();
+        e.time = time;
+        e.functionName = function;
+        e.intParameter = arg;
+        return e;
+    }
+
+    // A Fade or Fade2: its fadeIn/fadeOut clips call OnFinished(0/1) at their end.
+    static F FadeObject<F>(string name) where F : Component
+    {
+        GameObject g = new GameObject(name);
+        g.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
+        Animation animation = g.AddComponent<Animation>();
+        animation.playAutomatically = false;
+        animation.AddClip(Clip("fadeIn", 0.5f, Event(0.5f, "OnFinished", 0)), "fadeIn");
+        animation.AddClip(Clip("fadeOut", 0.5f, Event(0.5f, "OnFinished", 1)), "fadeOut");
+        return g.AddComponent<F>();
+    }
+
+    static void WaitForAttach(BaseAdventureScene scene)
+    {
+        EngineHost.RunUntil(() => scene.cameraAttached, 10f);
+        Assert.True(scene.cameraAttached);
+    }
+
+    static void WaitForExit(BaseAdventureScene scene)
+    {
+        EngineHost.RunUntil(() => scene.minigameUI.state == MinigameUIState.TransitionToExit, 120f);
+        Assert.Equal(MinigameUIState.TransitionToExit, scene.minigameUI.state);
+    }
+
+    // --- Karabinki (9) ---
+
+    static Karabinki BuildKarabinki(out HashSet<Swistak> templates)
+    {
+        mainKarabinki main = BuildLevel<mainKarabinki>(109);
+        main.fade = FadeObject<Fade2>("Fade2");
+        Karabinki k = new GameObject("Karabinki").AddComponent<Karabinki>();
+        main.karabinki = k;
+        k.main = main;
+        k.liczba = Many(10, "liczba");
+        k.skucha = Many(3, "skucha");
+        k.przedmiot = Many(8, "przedmiot");
+        k.swistak = Many(5, "dziura");
+        templates = new HashSet<Swistak>();
+        k.lewe = new List<GameObject>();
+        k.prawe = new List<GameObject>();
+        for (int i = 0; i < 22; i++)
+        {
+            // Kinds 0-4 carry a carabiner (tag = kind), the rest a nut; each marmot sits in a holder.
+            GameObject holder = new GameObject("swistak" + i);
+            holder.transform.position = new Vector3(0, -200, 0);
+            GameObject m = Child("s", holder, i % 11 < 5 ? (i % 11).ToString() : "orzech");
+            m.animation.AddClip(Clip("swistakShow", 1f), "swistakShow");
+            m.AddComponent<BrodcastCollider>();
+            Swistak s = m.AddComponent<Swistak>();
+            s.karabinki = k;
+            s.main = main;
+            templates.Add(s);
+            (i < 11 ? k.lewe : k.prawe).Add(holder);
+        }
+        return k;
+    }
+
+    // Taps every new marmot the game spawns whose tag the filter accepts, until the game ends.
+    static void TapMarmots(Karabinki k, HashSet<Swistak> templates, System.Func<string, bool> tapIt)
+    {
+        HashSet<Swistak> tapped = new HashSet<Swistak>();
+        EngineHost.RunUntil(() =>
+        {
+            foreach (Swistak s in Object.FindObjectsOfType(typeof(Swistak)))
+            {
+                if (!templates.Contains(s) && !tapped.Contains(s) && tapIt(s.tag))
+                {
+                    tapped.Add(s);
+                    s.GetComponent<BrodcastCollider>().OnInputBegan();
+                }
+            }
+            return k.koniec;
+        }, 300f);
+        Assert.True(k.koniec);
+    }
+
+    [Fact]
+    public void KarabinkiTenCarabinersWin()
+    {
+        EngineHost.Reset();
+        HashSet<Swistak> templates;
+        Karabinki k = BuildKarabinki(out templates);
+        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
+        WaitForAttach(k.main);
+
+        TapMarmots(k, templates, tag => tag != "orzech");
+        Assert.True(k.wygrana);
+        WaitForExit(k.main);
+        Assert.Equal(MiniGameReturnFlag.Success, AdventureManager.Instance.minigameReturnFlag);
+    }
+
+    [Fact]
+    public void KarabinkiThreeMissesLose()
+    {
+        EngineHost.Reset();
+        HashSet<Swistak> templates;
+        Karabinki k = BuildKarabinki(out templates);
+        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Success;
+        WaitForAttach(k.main);
+
+        TapMarmots(k, templates, tag => tag == "orzech");
+        Assert.Equal(3, k.skuchy);
+        WaitForExit(k.main);
+        Assert.Equal(MiniGameReturnFlag.Fail, AdventureManager.Instance.minigameReturnFlag);
+    }
+
+    // --- Owce (5) ---
+
+    static Owce BuildOwce()
+    {
+        Owce owce = BuildLevel<Owce>(105);
+        owce.sheep = new Owca[7];
+        for (int i = 0; i < 7; i++)
+        {
+            GameObject g = Child("owca" + i, null);
+            g.AddComponent<BrodcastCollider>();
+            owce.sheep[i] = g.AddComponent<Owca>();
+            owce.sheep[i].owce = owce;
+            owce.sheep[i].glos = "bee";
+        }
+        owce.music = new GameObject("Music").AddComponent<OwceMusic>();
+        owce.music.notes = new Owce.SheepNoteType[] { Owce.SheepNoteType.Red, Owce.SheepNoteType.Blue };
+        owce.music.beat = 0.5f;
+
+        // The dispatcher reads its containers in Awake, so it wakes once they are set.
+        GameObject d = new GameObject("Dispatcher");
+        d.SetActive(false);
+        OwcaNoteDispatcher dispatcher = d.AddComponent<OwcaNoteDispatcher>();
+        Transform[] containers = new Transform[7];
+        for (int t = 0; t < 7; t++)
+        {
+            containers[t] = new GameObject("n_" + t).transform;
+            containers[t].parent = d.transform;
+            GameObject n = Child("note", containers[t].gameObject);
+            // The note's run: its sheep bleats halfway, and it runs out at the end.
+            AnimationClip clip = Clip("nuta", 1f, Event(0.5f, "MoanSheep"), Event(0.95f, "RepeatEvent"));
+            n.animation.AddClip(clip, "nuta");
+            n.animation.clip = clip;
+            n.animation.playAutomatically = false;
+            OwcaNote note = n.AddComponent<OwcaNote>();
+            note.anim = clip;
+            note.type = (Owce.SheepNoteType)t;
+        }
+        dispatcher.n_black = containers[0];
+        dispatcher.n_blue = containers[1];
+        dispatcher.n_green = containers[2];
+        dispatcher.n_orange = containers[3];
+        dispatcher.n_red = containers[4];
+        dispatcher.n_white = containers[5];
+        dispatcher.n_yellow = containers[6];
+        d.SetActive(true);
+        owce.dispatcher = dispatcher;
+        return owce;
+    }
+
+    // Waits for the child's turn and for the note k of the melody to start.
+    static void WaitForNote(Owce owce, int k)
+    {
+        EngineHost.RunUntil(() => owce.IsInPlayMode && owce.dispatcher.noteline[k] != null, 20f);
+        Assert.True(owce.IsInPlayMode && owce.dispatcher.noteline[k] != null);
+    }
+
+    [Fact]
+    public void OwceRepeatingTheMelodyWins()
+    {
+        EngineHost.Reset();
+        Owce owce = BuildOwce();
+        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
+        WaitForAttach(owce);
+
+        WaitForNote(owce, 0);
+        owce.sheep[(int)Owce.SheepNoteType.Red].GetComponent<BrodcastCollider>().OnInputBegan();
+        WaitForNote(owce, 1);
+        owce.sheep[(int)Owce.SheepNoteType.Blue].GetComponent<BrodcastCollider>().OnInputBegan();
+
+        WaitForExit(owce);
+        Assert.Equal(MiniGameReturnFlag.Success, AdventureManager.Instance.minigameReturnFlag);
+    }
+
+    [Fact]
+    public void OwceWrongSheepLoses()
+    {
+        EngineHost.Reset();
+        Owce owce = BuildOwce();
+        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Success;
+        WaitForAttach(owce);
+
+        WaitForNote(owce, 0);
+        owce.sheep[(int)Owce.SheepNoteType.Blue].GetComponent<BrodcastCollider>().OnInputBegan();
+
+        WaitForExit(owce);
+        Assert.Equal(MiniGameReturnFlag.Fail, AdventureManager.Instance.minigameReturnFlag);
+    }
+
+    // --- Pozytywka (8) ---
+
+    [Fact]
+    public void PozytywkaBothGaugesFullWins()
+    {
+        EngineHost.Reset();
+        mainPozytywka main = BuildLevel<mainPozytywka>(108);
+        main.fade = FadeObject<Fade2>("Fade2");
+        main.kamera = Camera.main.gameObject;
+        main.wskaznik = Many(2, "wskaznik");
+        main.guiBtns = Many(3, "gui");
+        main.gacek = Child("gacek", null);
+        main.gacek.animation.AddClip(Clip("MinigameSpeak", 1f), "MinigameSpeak");
+        main.gacek.animation.AddClip(Clip("idle_1", 1f), "idle_1");
+        main.gacekParent = Child("gacekParent", null);
+        main.gacekParent.animation.AddClip(Clip("gacekHide", 1f), "gacekHide");
+
+        // The catcher spans the three lanes at the height the notes appear.
+        GameObject pat = new GameObject("Patefon");
+        pat.tag = "kaczka";
+        pat.transform.position = new Vector3(1.2f, 1.4f, -8f);
+        BoxCollider catcher = pat.AddComponent<BoxCollider>();
+        catcher.size = new Vector3(24f, 2f, 2f);
+        catcher.isTrigger = true;
+        main.patefon = pat.AddComponent<Patefon>();
+
+        Pozytywka poz = new GameObject("Pozytywka").AddComponent<Pozytywka>();
+        main.pozytywka = poz;
+        poz.main = main;
+        poz.pat = pat;
+        poz.pat2 = new GameObject("Patefon2");
+        poz.wypBiale = new GameObject("wypBiale");
+        poz.wypCzarne = new GameObject("wypCzarne");
+        poz.falaBiala = new GameObject("falaBiala").transform;
+        poz.falaCzarna = new GameObject("falaCzarna").transform;
+
+        Nutka nutka = new GameObject("Nutka").AddComponent<Nutka>();
+        main.nutka = nutka;
+        nutka.pozytywka = poz;
+        nutka.nutka = new List<GameObject>();
+        foreach (string tag in new[] { "1", "2" })
+        {
+            // A white ("1") or black ("2") note in its holder; the spawner activates the copies.
+            GameObject holder = new GameObject("nuta" + tag);
+            GameObject n = Child("n", holder, tag);
+            n.collider.isTrigger = true;
+            n.animation.clip = Clip("zlap", 0.2f);
+            n.animation.AddClip(n.animation.clip, "zlap");
+            Nuta nuta = n.AddComponent<Nuta>();
+            nuta.main = main;
+            nuta.pozytywka = poz;
+            nuta.nutka = n;
+            holder.SetActiveRecursively(false);
+            nutka.nutka.Add(holder);
+        }
+
+        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
+        WaitForAttach(main);
+        EngineHost.RunUntil(() => poz.koniec, 400f);
+        Assert.True(poz.nutkiBiale >= 6 && poz.nutkiCzarne >= 6);
+        WaitForExit(main);
+        Assert.Equal(1, AdventureManager.Instance.GetFlagValue(25));
+        Assert.Equal(MiniGameReturnFlag.Success, AdventureManager.Instance.minigameReturnFlag);
+    }
+}
