@@ -1,0 +1,66 @@
+using System.IO;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+[Collection("engine")]
+public class ItemTests
+{
+    // The game started without a level: an adventure manager with its data, this level's cutscene
+    // manager, and a scene (its in-game UI only read, so both stay disabled).
+    internal static AdventureManager StartWithoutLevel(BaseAdventureScene scene)
+    {
+        EngineHost.Reset();
+        PlayerPrefs.EngineFile = Path.Combine(Path.GetTempPath(), "g3-prefs-" + System.Guid.NewGuid() + ".json");
+        AdventureManager manager = AdventureManager.Instance;
+        manager.StartGame(null);
+        CutsceneManager cutscenes = new GameObject("CutsceneManager").AddComponent<CutsceneManager>();
+        if (scene == null)
+        {
+            scene = new GameObject("Scene").AddComponent<BaseAdventureScene>();
+        }
+        scene.enabled = false;
+        scene.adventureUI = new GameObject("AdventureUI").AddComponent<AdventureUI>();
+        scene.adventureUI.enabled = false;
+        typeof(AdventureManager).GetField("currentScene", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(manager, scene);
+        typeof(AdventureManager).GetField("cutsceneManager", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(manager, CutsceneManager.Instance);
+        return manager;
+    }
+
+    [Fact]
+    public void ClickOnAnItemPlaysItsFirstValidDialog()
+    {
+        AdventureManager manager = StartWithoutLevel(null);
+        Camera cam = new GameObject("Main Camera").AddComponent<Camera>();
+        cam.orthographic = true;
+        cam.transform.position = new Vector3(0, 0, -10);
+        TraceCollider trace = new GameObject("TraceCollider").AddComponent<TraceCollider>();
+        trace.cameras = new CameraData[] { new CameraData { camera = cam, layerData = new LayerData[] { new LayerData { layerMask = -1 } } } };
+
+        int stop = AdventureGame.flag_00_STOP, said = AdventureGame.flag_00_Ktore_NO_mowi_MIS;
+        manager.SetFlagValue(stop, 0);
+        manager.SetFlagValue(said, 0);
+        CutsceneManager.Instance.AddCutscene(new RootCutscene(9001, CutsceneFlags.Default,
+            new RequirementsCheck(new CheckFlagRequirement(stop, 1, CheckFlagOperator.Equals)),
+            new SetFlagCutscene(said, 1, SetFlagOperator.Assign)));
+        CutsceneManager.Instance.AddCutscene(new RootCutscene(9002, CutsceneFlags.Default, null,
+            new SetFlagCutscene(said, 2, SetFlagOperator.Assign)));
+
+        AdventureItem entry = manager.FindActor(20);
+        entry.dialogs = new DialogIdsArray[] { new DialogIdsArray { ids = new int[] { 9001, 9002 } } };
+        GameObject go = new GameObject(entry.symbol + "_item");
+        go.AddComponent<BoxCollider>();
+        go.AddComponent<AdventureObject>();
+        Assert.True(manager.InstallAdventureItem(20));
+
+        // Press and release in the middle of the screen, where the item is.
+        Input.EngineSetMousePosition(new Vector3(Screen.width / 2, Screen.height / 2, 0));
+        Input.EngineSetMouseButton(0, true);
+        EngineHost.Frame();
+        Input.EngineSetMouseButton(0, false);
+        EngineHost.Frame();
+
+        // 9001's requirement fails, so the click plays 9002.
+        Assert.Equal(2, manager.GetFlagValue(said));
+    }
+}
