@@ -36,8 +36,11 @@ public class DebuggerTests
         {
             AdventureManager manager = AdventureManager.Instance;
             manager.StartGame(null);
+            // A flag on its second named value: its combo must not start on the first one.
+            AdventureFlag flag = manager.mainAsset.flags.First(f => f.enumIds.Length > 1);
+            int flagId = flag.id;
+            manager.SetFlagValue(flagId, manager.Enums[flag.enumIds[1]].value);
             int[] before = manager.mainAsset.flags.Select(f => f.value).ToArray();
-            int flagId = manager.mainAsset.flags[0].id;
 
             DebuggerView view = new DebuggerView();
             new GameObject("console").AddComponent<ConsoleHost>().view = view;
