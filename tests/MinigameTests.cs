@@ -335,4 +335,91 @@ public class MinigameTests
         Assert.Equal(1, AdventureManager.Instance.GetFlagValue(25));
         Assert.Equal(MiniGameReturnFlag.Success, AdventureManager.Instance.minigameReturnFlag);
     }
+
+    // --- Szkicownik task 5 (skrzat) ---
+
+    // The sketchbook level entered without its menu, so the task is started by hand.
+    class Task5Level : mainSzkicownik
+    {
+        public override void OnEnterScene() { }
+    }
+
+    // The manager with the scene's speech lines handed in (no speech asset file in Resources).
+    class SpeechManager : AdventureManager
+    {
+        public void SetSpeech(params int[] ids)
+        {
+            speechAsset = ScriptableObject.CreateInstance<SpeechAsset>();
+            speechAsset.entities = new SpeechEntity[ids.Length];
+            for (int i = 0; i < ids.Length; i++) speechAsset.entities[i] = new SpeechEntity(ids[i], "", "speech" + ids[i], 0.5f);
+            speechAsset.Initialize();
+        }
+    }
+
+    [Fact]
+    public void SkrzatAllFiguresBuiltCountsTheTask()
+    {
+        EngineHost.Reset();
+        SpeechManager manager = new GameObject("AdventureManager").AddComponent<SpeechManager>();
+        Task5Level main = BuildLevel<Task5Level>(103);
+        main.fade = FadeObject<Fade2>("Fade2");
+        Szkicownik szkicownik = new GameObject("Szkicownik").AddComponent<Szkicownik>();
+        szkicownik.main = main;
+        szkicownik.guiBtns = Many(3, "gui");
+        main.szkicownik = szkicownik;
+        scena_skrzat skrzat = new GameObject("Skrzat").AddComponent<scena_skrzat>();
+        skrzat.szkicownik = szkicownik;
+        szkicownik.skrzat = skrzat;
+
+        List<GameObject>[] starts = new List<GameObject>[5], ends = new List<GameObject>[5];
+        skrzat.figury = new List<figura>();
+        for (int set = 0; set < 5; set++)
+        {
+            starts[set] = new List<GameObject>();
+            ends[set] = new List<GameObject>();
+            for (int p = 0; p < 3; p++)
+            {
+                starts[set].Add(new GameObject("start"));
+                starts[set][p].transform.position = new Vector3(set * 20 + p * 5, 0, 0);
+                ends[set].Add(new GameObject("koniec"));
+                ends[set][p].transform.position = new Vector3(set * 20 + p * 5, 10, 0);
+                GameObject piece = Child("figura", null, p.ToString());
+                figura f = piece.AddComponent<figura>();
+                f.figuraBrod = piece.AddComponent<BrodcastCollider>();
+                f.skrzat = skrzat;
+                f.idx = set;
+                skrzat.figury.Add(f);
+            }
+        }
+        skrzat.dinoStart = starts[0]; skrzat.dinoKoniec = ends[0];
+        skrzat.piesStart = starts[1]; skrzat.piesKoniec = ends[1];
+        skrzat.skrzatStart = starts[2]; skrzat.skrzatKoniec = ends[2];
+        skrzat.sowaStart = starts[3]; skrzat.sowaKoniec = ends[3];
+        skrzat.wielStart = starts[4]; skrzat.wielKoniec = ends[4];
+
+        EngineHost.Run(0.2f);
+        manager.SetSpeech(10341, 10342);
+        skrzat.scenaStart();
+
+        for (int set = 0; set < 5; set++)
+        {
+            int current = set;
+            EngineHost.RunUntil(() => skrzat.figury[current * 3].gameObject.activeInHierarchy, 5f);
+            EngineHost.Frame();
+            for (int p = 0; p < 3; p++)
+            {
+                // A drag that ends on the piece's target.
+                figura f = skrzat.figury[set * 3 + p];
+                f.figuraBrod.OnInputBegan();
+                f.transform.position = ends[set][p].transform.position + new Vector3(1f, -1f, 0);
+                f.figuraBrod.OnInputEnded();
+                Assert.True(f.ulozony);
+            }
+            Assert.Equal(3, skrzat.prawidlowo);
+        }
+
+        EngineHost.RunUntil(() => szkicownik.wykonane == 1, 5f);
+        Assert.Equal(1, szkicownik.wykonane);
+        Assert.True(skrzat.wykonane);
+    }
 }
