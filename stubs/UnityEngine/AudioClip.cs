@@ -5,10 +5,5 @@ namespace UnityEngine
     public sealed class AudioClip : Object
     {
         public float length;
-        public int frequency = 44100;
-        public int channels = 2;
-
-        public int samples { get { return (int)(length * frequency); } }
-        public bool isReadyToPlay { get { return true; } }
     }
 }

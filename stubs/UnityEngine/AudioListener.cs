@@ -15,19 +15,9 @@ namespace UnityEngine
             Array.Clear(samples, 0, samples.Length);
         }
 
-        public static float[] GetSpectrumData(int numSamples, int channel, FFTWindow window)
-        {
-            return new float[numSamples];
-        }
-
         public static void GetOutputData(float[] samples, int channel)
         {
             Array.Clear(samples, 0, samples.Length);
-        }
-
-        public static float[] GetOutputData(int numSamples, int channel)
-        {
-            return new float[numSamples];
         }
     }
 }

@@ -4,8 +4,6 @@ using System;
 
 namespace UnityEngine
 {
-    public enum AudioRolloffMode { Logarithmic = 0, Linear = 1, Custom = 2 }
-
     public sealed class AudioSource : Behaviour
     {
         public AudioClip clip;
@@ -15,32 +13,15 @@ namespace UnityEngine
         public bool mute;
         public bool playOnAwake = true;
         public bool ignoreListenerVolume;
-        public bool ignoreListenerPause;
-        public bool bypassEffects;
-        public int priority = 128;
-        public float panLevel = 1f;
-        public float pan;
-        public float spread;
-        public float dopplerLevel = 1f;
-        public float minDistance = 1f;
-        public float maxDistance = 500f;
-        public AudioRolloffMode rolloffMode;
 
         public float time;
         private bool playing;
         private bool paused;
         private float oneShotLeft;
-        private float delayLeft;
         private bool awakePlayed;
         private float lastRealtime = -1f;
 
         public bool isPlaying { get { return (playing && !paused) || oneShotLeft > 0f; } }
-
-        public int timeSamples
-        {
-            get { return clip != null ? (int)(time * clip.frequency) : 0; }
-            set { if (clip != null) time = (float)value / clip.frequency; }
-        }
 
         public void Play()
         {
@@ -48,19 +29,6 @@ namespace UnityEngine
             if (!paused) time = 0f;
             playing = true;
             paused = false;
-            delayLeft = 0f;
-        }
-
-        public void Play(ulong delay)
-        {
-            Play();
-            delayLeft = clip != null ? delay / (float)clip.frequency : 0f;
-        }
-
-        public void PlayDelayed(float delay)
-        {
-            Play();
-            delayLeft = delay;
         }
 
         public void Stop()
@@ -84,10 +52,6 @@ namespace UnityEngine
             oneShotLeft = Math.Max(oneShotLeft, clip.length / Math.Max(Math.Abs(pitch), 0.01f));
         }
 
-        public static void PlayClipAtPoint(AudioClip clip, Vector3 position) { }
-
-        public static void PlayClipAtPoint(AudioClip clip, Vector3 position, float volume) { }
-
         protected internal override void EngineUpdate()
         {
             float now = Time.realtimeSinceStartup;
@@ -99,13 +63,7 @@ namespace UnityEngine
                 if (playOnAwake && clip != null && !playing) Play();
             }
             if (oneShotLeft > 0f) oneShotLeft = Math.Max(0f, oneShotLeft - dt);
-            if (!playing || paused || AudioListener.pause && !ignoreListenerPause) return;
-            if (delayLeft > 0f)
-            {
-                float used = Math.Min(delayLeft, dt);
-                delayLeft -= used;
-                dt -= used;
-            }
+            if (!playing || paused || AudioListener.pause) return;
             float len = clip != null ? clip.length : 0f;
             time += dt * Math.Abs(pitch);
             if (time >= len)

@@ -9,7 +9,5 @@ namespace UnityEngine
         public Color color = Color.white;
         public float intensity = 1f;
         public float range = 10f;
-        public float spotAngle = 30f;
-        public int cullingMask = -1;
     }
 }

@@ -9,7 +9,6 @@ namespace UnityEngine
         public int renderQueue = 2000;
         private Dictionary<string, Color> colors = new Dictionary<string, Color>();
         private Dictionary<string, float> floats = new Dictionary<string, float>();
-        private Dictionary<string, Vector4> vectors = new Dictionary<string, Vector4>();
         private Dictionary<string, Texture> textures = new Dictionary<string, Texture>();
         private Dictionary<string, Vector2> offsets = new Dictionary<string, Vector2>();
         private Dictionary<string, Vector2> scales = new Dictionary<string, Vector2>();
@@ -32,7 +31,6 @@ namespace UnityEngine
             renderQueue = source.renderQueue;
             colors = new Dictionary<string, Color>(source.colors);
             floats = new Dictionary<string, float>(source.floats);
-            vectors = new Dictionary<string, Vector4>(source.vectors);
             textures = new Dictionary<string, Texture>(source.textures);
             offsets = new Dictionary<string, Vector2>(source.offsets);
             scales = new Dictionary<string, Vector2>(source.scales);
@@ -46,15 +44,13 @@ namespace UnityEngine
         public bool HasProperty(string propertyName)
         {
             return propertyName == "_Color" || propertyName == "_MainTex" || colors.ContainsKey(propertyName)
-                || floats.ContainsKey(propertyName) || vectors.ContainsKey(propertyName) || textures.ContainsKey(propertyName);
+                || floats.ContainsKey(propertyName) || textures.ContainsKey(propertyName);
         }
 
         public void SetColor(string propertyName, Color color) { colors[propertyName] = color; }
         public Color GetColor(string propertyName) { return colors.TryGetValue(propertyName, out Color c) ? c : new Color(0, 0, 0, 0); }
         public void SetFloat(string propertyName, float value) { floats[propertyName] = value; }
         public float GetFloat(string propertyName) { return floats.TryGetValue(propertyName, out float f) ? f : 0f; }
-        public void SetVector(string propertyName, Vector4 vector) { vectors[propertyName] = vector; }
-        public Vector4 GetVector(string propertyName) { return vectors.TryGetValue(propertyName, out Vector4 v) ? v : Vector4.zero; }
         public void SetTexture(string propertyName, Texture texture) { textures[propertyName] = texture; }
         public Texture GetTexture(string propertyName) { return textures.TryGetValue(propertyName, out Texture t) ? t : null; }
         public void SetTextureOffset(string propertyName, Vector2 offset) { offsets[propertyName] = offset; }

@@ -17,7 +17,6 @@ namespace UnityEngine
         public float radius = 0.5f;
         public float height = 2f;
         public ObstacleAvoidanceType obstacleAvoidanceType = ObstacleAvoidanceType.HighQualityObstacleAvoidance;
-        public bool autoBraking = true;
 
         // The area mask of the walk area the agent stands on (64 = exit areas).
         public int EngineAreaMask = 1;
@@ -45,7 +44,6 @@ namespace UnityEngine
 
         public bool hasPath { get { return hasTarget; } }
         public bool pathPending { get { return false; } }
-        public bool isOnOffMeshLink { get { return false; } }
 
         public float remainingDistance
         {

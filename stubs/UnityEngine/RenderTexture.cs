@@ -10,8 +10,6 @@ namespace UnityEngine
         public int depth;
         public RenderTextureFormat format;
 
-        public RenderTexture(int width, int height, int depth) : this(width, height, depth, RenderTextureFormat.Default) { }
-
         public RenderTexture(int width, int height, int depth, RenderTextureFormat format)
         {
             this.width = width;
@@ -20,19 +18,11 @@ namespace UnityEngine
             this.format = format;
         }
 
-        public static RenderTexture GetTemporary(int width, int height) { return new RenderTexture(width, height, 0); }
-
-        public static RenderTexture GetTemporary(int width, int height, int depthBuffer) { return new RenderTexture(width, height, depthBuffer); }
-
         public static RenderTexture GetTemporary(int width, int height, int depthBuffer, RenderTextureFormat format)
         {
             return new RenderTexture(width, height, depthBuffer, format);
         }
 
         public static void ReleaseTemporary(RenderTexture temp) { }
-
-        public bool Create() { return true; }
-
-        public void Release() { }
     }
 }

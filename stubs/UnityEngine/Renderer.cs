@@ -99,8 +99,6 @@ namespace UnityEngine
     public sealed class SkinnedMeshRenderer : Renderer
     {
         public Mesh sharedMesh;
-        public Transform[] bones = new Transform[0];
-        public bool updateWhenOffscreen;
 
         protected override Mesh EngineMesh { get { return sharedMesh; } }
     }

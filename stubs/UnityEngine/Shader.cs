@@ -7,8 +7,6 @@ namespace UnityEngine
     {
         private static readonly Dictionary<string, Shader> found = new Dictionary<string, Shader>();
 
-        public bool isSupported { get { return true; } }
-
         public static Shader Find(string name)
         {
             if (!found.TryGetValue(name, out Shader s))
