@@ -1139,9 +1139,10 @@ public class AdventureManager :  MonoBehaviour
         {
             Initialize();
         }
-        // StartGame runs only while the state is Initialized. It moves the state to Playing, so
-        // the asset and dictionaries are built once per run, not on every scene.
-        if (State == AdventureManagerState.Initialized)
+        // StartGame runs while the state is Initialized, or Spawned for a new game from the menu.
+        // It moves the state to Playing, so the asset and dictionaries are built once per game,
+        // not on every scene.
+        if (State == AdventureManagerState.Initialized || State == AdventureManagerState.Spawned)
         {
             StartGame(scene);
         }
