@@ -61,6 +61,8 @@ public static class Level
         camera.orthographic = true;
         camera.orthographicSize = Camera2D.CameraOrthoSize;
         Camera2D cam2D = camObject.AddComponent<Camera2D>();
+        cam2D.CameraParent = new GameObject("CameraParent").transform;
+        camObject.transform.parent = cam2D.CameraParent;
         GameObject background = Blank("background", Camera2D.CameraOrthoSize * 2f * camera.aspect, Camera2D.CameraOrthoSize * 2f, false);
         background.transform.position = new Vector3(0f, Camera2D.CameraOrthoSize, 10f);
         cam2D.Planes = new Camera2D.CameraPlane[] { new Camera2D.CameraPlane { plane = background.transform } };

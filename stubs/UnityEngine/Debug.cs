@@ -18,7 +18,8 @@ namespace UnityEngine
         public static void LogError(object message, Object context) { Write(message, LogType.Error); }
         public static void LogException(Exception exception)
         {
-            Emit(exception.GetType().Name + ": " + exception.Message, exception.StackTrace ?? "", LogType.Exception);
+            string where = (exception.StackTrace ?? "").Split('\n')[0].Trim();
+            Emit(exception.GetType().Name + ": " + exception.Message + (where.Length > 0 ? " (" + where + ")" : ""), exception.StackTrace ?? "", LogType.Exception);
         }
         public static void LogException(Exception exception, Object context) { LogException(exception); }
 
