@@ -8,17 +8,14 @@ public class ItemTests
 {
     // The game started without a level: an adventure manager with its data, this level's cutscene
     // manager, and a scene (its in-game UI only read, so both stay disabled).
-    internal static AdventureManager StartWithoutLevel(BaseAdventureScene scene)
+    internal static AdventureManager StartWithoutLevel()
     {
         EngineHost.Reset();
         PlayerPrefs.EngineFile = Path.Combine(Path.GetTempPath(), "g3-prefs-" + System.Guid.NewGuid() + ".json");
         AdventureManager manager = AdventureManager.Instance;
         manager.StartGame(null);
         CutsceneManager cutscenes = new GameObject("CutsceneManager").AddComponent<CutsceneManager>();
-        if (scene == null)
-        {
-            scene = new GameObject("Scene").AddComponent<BaseAdventureScene>();
-        }
+        BaseAdventureScene scene = new GameObject("Scene").AddComponent<BaseAdventureScene>();
         scene.enabled = false;
         scene.adventureUI = new GameObject("AdventureUI").AddComponent<AdventureUI>();
         scene.adventureUI.enabled = false;
@@ -30,7 +27,7 @@ public class ItemTests
     [Fact]
     public void ClickOnAnItemPlaysItsFirstValidDialog()
     {
-        AdventureManager manager = StartWithoutLevel(null);
+        AdventureManager manager = StartWithoutLevel();
         Camera cam = new GameObject("Main Camera").AddComponent<Camera>();
         cam.orthographic = true;
         cam.transform.position = new Vector3(0, 0, -10);

@@ -1,0 +1,94 @@
+using System.IO;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+[Collection("engine")]
+public class SoundTests
+{
+    [Fact]
+    public void ASpeechGroupEndsWithItsClipAndReleasesThePlayer()
+    {
+        AdventureManager manager = ItemTests.StartWithoutLevel();
+        SoundSystem sound = new GameObject("SoundSystem").AddComponent<SoundSystem>();
+        // Speech steps hide their subtitle when they end (the UI is only read here).
+        manager.CurrentScene.subtitlesUI = new GameObject("SubtitlesUI").AddComponent<SubtitlesUI>();
+        manager.CurrentScene.subtitlesUI.enabled = false;
+        // The line's clip is a 1.5 s placeholder in a resource folder of its own.
+        string resources = Resources.EngineRoot;
+        string root = Path.Combine(Path.GetTempPath(), "g3-res-" + System.Guid.NewGuid());
+        Directory.CreateDirectory(Path.Combine(root, "Speech", "EN"));
+        File.WriteAllText(Path.Combine(root, "Speech", "EN", "g3_line.json"), "{\"length\": 1.5}");
+        try
+        {
+            Resources.EngineRoot = root;
+            SpeechAsset speech = ScriptableObject.CreateInstance<SpeechAsset>();
+            speech.entities = new SpeechEntity[] { new SpeechEntity(1, "Dzien dobry", "g3_line", 1.5f) };
+            speech.Initialize();
+            typeof(AdventureManager).GetField("speechAsset", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(manager, speech);
+
+            // The speaker only needs its mouth clip here, so its own updates stay off.
+            GameObject speaker = new GameObject("WUJEK");
+            speaker.AddComponent<Animation>().AddClip(new AnimationClip(), "mouth");
+            AdventureNPC npc = speaker.AddComponent<AdventureNPC>();
+            npc.enabled = false;
+            npc.surfaces = new AnimationSurface[0];
+            npc.Initialize(manager.FindActor(2));
+            manager.SceneItems.Add(2, npc);
+
+            // The speech group of the scene scripts: the subtitle and the mouth wait on sound 1.
+            CutsceneManager.Instance.AddCutscene(new RootCutscene(9100, CutsceneFlags.Default, null,
+                new GroupCutscene(null,
+                    new SoundCutscene(1, CutsceneFlags.Default, 1),
+                    new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1),
+                    new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 2, 1))));
+            Assert.True(CutsceneManager.Instance.PlayCutsceneCheck(9100));
+
+            EngineHost.Run(1.2f);
+            Assert.True(CutsceneManager.Instance.IsCutscenePlaying(9100));
+            Assert.True(npc.GetMouthAnimation().enabled);
+
+            EngineHost.Run(0.5f);
+            Assert.False(CutsceneManager.Instance.IsCutscenePlaying(9100));
+            Assert.False(npc.GetMouthAnimation().enabled);
+            // The one player the line used is back in the pool.
+            SoundPlayer[] players = sound.GetComponentsInChildren<SoundPlayer>();
+            Assert.Single(players);
+            Assert.False(players[0].isPlaying());
+            Assert.Same(players[0], sound.GetPlayer());
+        }
+        finally
+        {
+            Resources.EngineRoot = resources;
+        }
+    }
+
+    [Fact]
+    public void OptionVolumesAreKeptPerSlotAndForTheMenu()
+    {
+        AdventureManager manager = ItemTests.StartWithoutLevel();
+        SoundSystem sound = new GameObject("SoundSystem").AddComponent<SoundSystem>();
+        manager.CurrentScene.soundSystem = sound;
+
+        // Slot 1's game options, then the menu's.
+        manager.saveSlot = 1;
+        sound.MusicVolume = 0.25f;
+        sound.SpeechVolume = 0.5f;
+        manager.SavePrefs();
+        sound.MusicVolume = 0.75f;
+        manager.SaveMenuPrefs();
+        sound.MusicVolume = 1f;
+        sound.SpeechVolume = 1f;
+
+        // Another slot has none of its own yet; slot 1 gets its own back, the menu its own.
+        manager.saveSlot = 2;
+        manager.LoadPrefs();
+        Assert.Equal(1f, sound.MusicVolume);
+        manager.saveSlot = 1;
+        manager.LoadPrefs();
+        Assert.Equal(0.25f, sound.MusicVolume);
+        Assert.Equal(0.5f, sound.SpeechVolume);
+        manager.LoadMenuPrefs();
+        Assert.Equal(0.75f, sound.MusicVolume);
+    }
+}
