@@ -377,7 +377,7 @@ public class AdventureManager :  MonoBehaviour
 
     public SpeechEntity FindSpeech(int speechId)
     {
-        return speechAsset.FindEntity(speechId);
+        return speechAsset != null ? speechAsset.FindEntity(speechId) : null;
     }
 
     public AdventureSkin FindSkin(int skinId)
