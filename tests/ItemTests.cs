@@ -60,4 +60,57 @@ public class ItemTests
         // 9001's requirement fails, so the click plays 9002.
         Assert.Equal(2, manager.GetFlagValue(said));
     }
+
+    static GameObject ItemObject(AdventureManager manager, int id)
+    {
+        GameObject go = new GameObject(manager.FindActor(id).symbol + "_item");
+        go.AddComponent<BoxCollider>();
+        go.AddComponent<MeshRenderer>();
+        go.AddComponent<AdventureObject>();
+        return go;
+    }
+
+    [Fact]
+    public void AnItemHiddenByACutsceneStaysHiddenAfterASaveAndALoad()
+    {
+        string config = System.Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+        System.Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "g3-config-" + System.Guid.NewGuid()));
+        try
+        {
+            AdventureManager manager = StartWithoutLevel();
+            ItemObject(manager, 20);
+            ItemObject(manager, 22);
+            Assert.True(manager.InstallAdventureItem(20) && manager.InstallAdventureItem(22));
+            CutsceneManager.Instance.AddCutscene(new RootCutscene(9003, CutsceneFlags.Default, null,
+                new Item_SetVisible(20, false), new Item_SetActive(22, false)));
+            Assert.True(CutsceneManager.Instance.PlayCutsceneCheck(9003));
+            EngineHost.Frame();
+            manager.SaveGame(0);
+
+            // A new session loads slot 0. The fade-out's end and the level change are done here by
+            // hand: the save's location is read, then the rest of the save, as the next level does.
+            manager = StartWithoutLevel();
+            GameObject shown = ItemObject(manager, 20), present = ItemObject(manager, 22);
+            new GameObject("SoundSystem").AddComponent<SoundSystem>();
+            new GameObject("TraceCollider").AddComponent<TraceCollider>();
+            GameObject fade = new GameObject("Fade");
+            fade.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
+            fade.AddComponent<Animation>();
+            manager.CurrentScene.fadeScript = fade.AddComponent<Fade>();
+            manager.LoadGameNow(0);
+            BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
+            typeof(AdventureManager).GetMethod("OnFadeFinished", own).Invoke(manager, new object[] { Fade.FadeOut });
+            Assert.Equal(EnterMode.Loading, manager.enterMode);
+            typeof(AdventureManager).GetMethod("ContinueLoadGame", own).Invoke(manager, null);
+            Assert.True(manager.InstallAdventureItem(20) && manager.InstallAdventureItem(22));
+
+            Assert.False(shown.renderer.enabled);
+            Assert.True(shown.active);
+            Assert.False(present.active);
+        }
+        finally
+        {
+            System.Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
+        }
+    }
 }
