@@ -1460,7 +1460,7 @@ public class AdventureManager :  MonoBehaviour
         }
         savePath = Path.Combine(savePath, String.Format(SAVEFILENAME, slot.ToString("00")));
         AdventureBinaryWriter writer = new AdventureBinaryWriter(File.Open(savePath, FileMode.Create));
-        SaveGame(writer);
+        SaveGame(writer, slot);
         writer.Close();
     }
 
@@ -1473,7 +1473,7 @@ public class AdventureManager :  MonoBehaviour
         InitiateLoadGame(gameReader);
     }
 
-    private void SaveGame(AdventureBinaryWriter writer)
+    private void SaveGame(AdventureBinaryWriter writer, int slot)
     {
         writer.Write(SAVEGAME_SIGNATURE);
         writer.Write(SAVEGAME_VERSION);
@@ -1527,11 +1527,10 @@ public class AdventureManager :  MonoBehaviour
         writer.Write((int)-1);
 
         writer.Close();
-        // The slot is registered in PlayerPrefs only the first time it is saved. This uses the
-        // saveSlot field, not the slot parameter.
-        if (PlayerPrefs.GetInt("Slot" + saveSlot, -1) != 1)
+        // The slot is registered in PlayerPrefs only the first time it is saved.
+        if (PlayerPrefs.GetInt("Slot" + slot, -1) != 1)
         {
-            CreateSaveSlot(saveSlot);
+            CreateSaveSlot(slot);
         }
     }
 

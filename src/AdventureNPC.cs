@@ -749,7 +749,7 @@ public class AdventureNPC : BaseAdventureItem
     /// </summary>
     void UpdateGround()
     {
-        if (runState == null && walkState == null)
+        if (runState == null || walkState == null)
             return;
 
         // Entering a talk polygon stops the agent and drops its path once; the search turns off

@@ -471,13 +471,11 @@ public class Cutscene
     /// </summary>
     public void AttachReleaseCutscene()
     {
-        // Unlike sync, the custom release branch checks whether the release cutscene finished, not
-        // whether its custom event fired.
         if (ReleaseCutscene != null)
         {
             if (RlsCustom != IgonreCustomEvent)
             {
-                if (Root.HasCutsceneFinished(ReleaseCutscene))
+                if (Root.HasCustomFinished(ReleaseCutscene, RlsCustom))
                 {
                     if (DebuggerStop.CutsceneDebugLog)
                     {

@@ -50,9 +50,7 @@ public class HalfFade : MonoBehaviour
 		switch (this.halfFadeState)
 		{
 		case HalfFade.HalfFadeState.fadingIn:
-			// duration is used directly as the Lerp factor, so the colour reaches its end at one
-			// second whatever fadeTime is; fadeTime only decides when the state goes idle.
-			base.renderer.material.color = Color.Lerp(HalfFade.faded, HalfFade.notFaded, this.duration);
+			base.renderer.material.color = Color.Lerp(HalfFade.faded, HalfFade.notFaded, this.duration / this.fadeTime);
 			this.duration += this.myDelta;
 			if (this.duration > this.fadeTime)
 			{
@@ -66,7 +64,7 @@ public class HalfFade : MonoBehaviour
 			this.timeNow = Time.realtimeSinceStartup;
 			break;
 		case HalfFade.HalfFadeState.fadingOut:
-			base.renderer.material.color = Color.Lerp(HalfFade.notFaded, HalfFade.faded, this.duration);
+			base.renderer.material.color = Color.Lerp(HalfFade.notFaded, HalfFade.faded, this.duration / this.fadeTime);
 			this.duration += this.myDelta;
 			if (this.duration > this.fadeTime)
 			{

@@ -134,11 +134,12 @@ public class Inventory : MonoBehaviour {
 		if(adv.Inventory.Count>0)
 		{	
 			int id = adv.Inventory.IndexOf(itemId);
-			// At location value 5, the ticket and the camera leave the list with no drop animation
-			// and no slot shift.
+			// At location value 5, the ticket and the camera leave the list with no drop animation;
+			// the later icons are redrawn one slot to the left.
 			if(itemId == bilet && gdzieJestesmy == 5)
 			{
 				adv.Inventory.Remove(itemId);
+				for(int i = id; i > -1 && i < 6; i++) { slot[i].SetActiveRecursively(false); if(i < adv.Inventory.Count) ReloadSlotItem(i, adv.Inventory[i]); }
 				return;
 			}
 			if(itemId == aparat && gdzieJestesmy == 5)
@@ -151,7 +152,7 @@ public class Inventory : MonoBehaviour {
 				AdventureManager.Instance.alwaysRun = true;
 				// The key includes the save slot, so always-run is stored only for this save.
 				PlayerPrefs.SetInt("allwaysRun" + AdventureManager.Instance.saveSlot,1);
-				slot[id].SetActiveRecursively(false);
+				for(int i = id; i > -1 && i < 6; i++) { slot[i].SetActiveRecursively(false); if(i < adv.Inventory.Count) ReloadSlotItem(i, adv.Inventory[i]); }
 				return;
 			}
 			if(id >-1)

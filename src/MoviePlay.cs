@@ -37,9 +37,6 @@ public class MoviePlay : MonoBehaviour
 		}
 		this.CreateMesh();
 		this.SetUpMovieTexture();
-		// SetUpMovieTexture already started this coroutine, so playback starts twice when the
-		// texture loads, and a missing texture throws here.
-		base.StartCoroutine("PlayMovieTexture");
 		PlayerPrefs.SetInt("cutscene", 1);
 		yield break;
 	}

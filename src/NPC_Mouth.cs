@@ -198,9 +198,8 @@ public class NPC_Mouth : Cutscene
 
 		if (mouthState != null)
 		{
-			// The raw target is written, not the lerped mouthCurrentPose; ClampForever holds the
-			// clip at its end for values above 1.
-			mouthState.normalizedTime = mouthTargetPose;
+			// ClampForever holds the clip at its end for values above 1.
+			mouthState.normalizedTime = mouthCurrentPose;
 		}
 
 		return base.Update();

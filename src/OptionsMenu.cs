@@ -33,12 +33,12 @@ public class OptionsMenu : MenuScreen
 		if(AdventureManager.Instance.gameFinished)
 		{
 			klodka.active = false;
-			dialogSkip.collider.enabled = true;
+			dialogSkip.collider.collider.enabled = true;
 		}
 		else
 		{
 			klodka.active = true;
-			dialogSkip.collider.enabled = false;
+			dialogSkip.collider.collider.enabled = false;
 		}
 		
 		// Prefs are reloaded each time the screen opens, so edits not saved on Back are discarded.

@@ -57,6 +57,7 @@ public class QueueCutscene : Cutscene
 				cutToPlay.Finished += cut_Finished;
 			}
 			CutsceneManager.Instance.PlayCutscene(cutToPlay);
+			if (!wait) IsPlaying = false;
 		}
 		else
 		{

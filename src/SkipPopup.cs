@@ -14,6 +14,8 @@ public class SkipPopup : MonoBehaviour
 	
 	public void OnShow()
 	{
+		dialogBtn[0].Input -= HandleButtonInput;
+		dialogBtn[1].Input -= HandleButtonInput;
 		dialogBtn[0].Input += HandleButtonInput;
 		dialogBtn[1].Input += HandleButtonInput;
         

@@ -2,8 +2,8 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Component that starts dialogs when the hero enters, stays in or leaves this trigger; every
-/// handler only acts while onlyOnce is set and nothing has fired yet.
+/// Component that starts dialogs when the hero enters, stays in or leaves this trigger; with
+/// onlyOnce set, the handlers stop acting once one has fired.
 /// </summary>
 public class TriggerDialog : MonoBehaviour
 {
@@ -21,9 +21,7 @@ public class TriggerDialog : MonoBehaviour
         
     void OnTriggerEnter(Collider other)
     {
-        // With onlyOnce false no handler ever does anything, so the flag must be set for the
-        // trigger to work at all.
-        if (onlyOnce && !trigged)
+        if (!onlyOnce || !trigged)
         {
             // OnOff latches the first entry, so a repeated call from Update cannot fire the enter
             // dialogs twice.
@@ -35,9 +33,7 @@ public class TriggerDialog : MonoBehaviour
                     Debug.Log(String.Format("\"{0}\" trigger with \"{1}\"", name, other.name));
 
                 }
-                // The body does not use i and passes the whole array each pass, so it runs once
-                // per element.
-                for (int i = 0; i < enterDialogs.Length; i++)
+                if (enterDialogs.Length > 0)
                 {
                     // The hero is stopped and the queued cutscene cancelled so the dialog is not
                     // raced by walking or an older queue.
@@ -57,7 +53,7 @@ public class TriggerDialog : MonoBehaviour
 
         void OnTriggerStay(Collider other)
     {
-        if (onlyOnce && !trigged)
+        if (!onlyOnce || !trigged)
         {
             if (!OnStay && OnTrStay)
             {
@@ -67,7 +63,7 @@ public class TriggerDialog : MonoBehaviour
                     Debug.Log(String.Format("\"{0}\" finished trigger with \"{1}\"", name, other.name));
 
                 }
-                for (int i = 0; i < stayDialogs.Length; i++)
+                if (stayDialogs.Length > 0)
                 {
                     CutsceneManager.Instance.PlayCutsceneCheckFirst(stayDialogs);
                 }
@@ -80,7 +76,7 @@ public class TriggerDialog : MonoBehaviour
 
     void OnTriggerExit(Collider other)
     {
-        if (onlyOnce && !trigged)
+        if (!onlyOnce || !trigged)
         {
             // Exit dialogs need an earlier entry, which sets OnOff.
             if (OnOff && OnTrExit)
@@ -91,7 +87,7 @@ public class TriggerDialog : MonoBehaviour
                     Debug.Log(String.Format("\"{0}\" finished trigger with \"{1}\"", name, other.name));
 
                 }
-                for (int i = 0; i < exitDialogs.Length; i++)
+                if (exitDialogs.Length > 0)
                 {
                     CutsceneManager.Instance.PlayCutsceneCheckFirst(exitDialogs);
                 }

@@ -80,10 +80,8 @@ public class puzel : MonoBehaviour {
 			}
 			if (ulozony) {
 				transform.position = Vector3.Lerp (transform.position, kotwica.position, Time.deltaTime * 3);
-				// This compares against randTarget, not the anchor, so the final snap happens only
-				// if the anchor lies near the scatter slot.
-				if (Mathf.Abs (transform.position.x - randTarget.x) < 0.02f) {
-					if (Mathf.Abs (transform.position.y - randTarget.y) < 0.02f) {
+				if (Mathf.Abs (transform.position.x - kotwica.position.x) < 0.02f) {
+					if (Mathf.Abs (transform.position.y - kotwica.position.y) < 0.02f) {
 						transform.position = kotwica.position;
 					}
 				}

@@ -22,7 +22,7 @@ public partial class scene_U_bacy_15
             {
                 new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, new RequirementsCheck(new IRequirement[]
                 {
-                    new CheckFlagRequirement(AdventureGame.flag_U_bacy_Rozmowa_byla_ID_39, AdventureGame.enum_U_bacy_Rozmowa_byla_ID_39_tak, CheckFlagOperator.LessOrEqual).SetDebugData(new CutsceneDebugData(863, DialogType.Event, "WIZ_CheckFlag_U_bacy- Rozmowa była?_<=_tak-jest_przejscie", EventConstant.CheckFlag, "params"))
+                    new CheckFlagRequirement(AdventureGame.flag_U_bacy_Rozmowa_byla_ID_39, AdventureGame.enum_U_bacy_Rozmowa_byla_ID_39_tak_jest_przejscie, CheckFlagOperator.LessOrEqual).SetDebugData(new CutsceneDebugData(863, DialogType.Event, "WIZ_CheckFlag_U_bacy- Rozmowa była?_<=_tak-jest_przejscie", EventConstant.CheckFlag, "params"))
                 }), new Cutscene[]
                 {
                     new Item_SetVisible(49, false).SetDebugData(new CutsceneDebugData(852, DialogType.Event, "WidoczeOff Przejście baca do swistak", EventConstant.ActorVisible, "params"))

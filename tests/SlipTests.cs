@@ -1,0 +1,413 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+// Slips on the jobs' paths (issue 11): each test shows the wrong result the first commit gave.
+[Collection("engine")]
+public class SlipTests : IDisposable
+{
+    readonly string temp = Path.Combine(Path.GetTempPath(), "slips-" + Guid.NewGuid().ToString("N"));
+    readonly string prefsFile = PlayerPrefs.EngineFile;
+    readonly string resourcesRoot = Resources.EngineRoot;
+    readonly string configHome = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+    readonly List<string> log = new List<string>();
+
+    public SlipTests()
+    {
+        EngineHost.Reset();
+        Directory.CreateDirectory(temp);
+        PlayerPrefs.EngineFile = Path.Combine(temp, "prefs.json");
+        Debug.EngineLog += Collect;
+    }
+
+    public void Dispose()
+    {
+        Debug.EngineLog -= Collect;
+        DebuggerStop.InneDebugLog = false;
+        PlayerPrefs.EngineFile = prefsFile;
+        Resources.EngineRoot = resourcesRoot;
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configHome);
+        EngineHost.Reset();
+        Directory.Delete(temp, true);
+    }
+
+    void Collect(string message, LogType type)
+    {
+        log.Add(type == LogType.Exception ? "Exception " + message : message);
+    }
+
+    // 1. A QueueCutscene step with wait == false ends at once, so its root finishes.
+    [Fact]
+    public void AQueueStepThatDoesNotWaitLetsItsRootFinish()
+    {
+        Game();
+        CutsceneManager cutscenes = CutsceneManager.Instance;
+        cutscenes.AddCutscene(new RootCutscene(9002, CutsceneFlags.Default, null, new WaitCutscene(2f)));
+        cutscenes.AddCutscene(new RootCutscene(9001, CutsceneFlags.Default, null, new QueueCutscene(9002, false)));
+        Assert.True(cutscenes.PlayCutsceneCheck(9001));
+        EngineHost.Run(0.5f);
+        Assert.True(cutscenes.IsCutscenePlaying(9002));
+        Assert.False(cutscenes.IsCutscenePlaying(9001));
+    }
+
+    // 2. A trigger left at onlyOnce = false plays, and only the first valid of its dialogs.
+    [Fact]
+    public void ARepeatableTriggerPlaysTheFirstValidOfItsDialogs()
+    {
+        AdventureManager manager = Game();
+        CutsceneManager cutscenes = CutsceneManager.Instance;
+        cutscenes.AddCutscene(new RootCutscene(9010, CutsceneFlags.Default, null, new WaitCutscene(2f)));
+        cutscenes.AddCutscene(new RootCutscene(9011, CutsceneFlags.Default, null, new WaitCutscene(2f)));
+        GameObject heroObject = new GameObject("Hero");
+        heroObject.AddComponent<BoxCollider>();
+        AdventureNPC hero = heroObject.AddComponent<AdventureNPC>();
+        hero.enabled = false;
+        hero.navAgent = heroObject.AddComponent<NavMeshAgent>();
+        manager.Hero = hero;
+        GameObject zone = new GameObject("Zone");
+        zone.AddComponent<BoxCollider>().isTrigger = true;
+        TriggerDialog trigger = zone.AddComponent<TriggerDialog>();
+        trigger.OnTrEnter = true;
+        trigger.enterDialogs = new[] { 9010, 9011 };
+
+        EngineHost.Run(0.2f);
+        Assert.True(cutscenes.IsCutscenePlaying(9010));
+        Assert.False(cutscenes.IsCutscenePlaying(9011));
+    }
+
+    // 3. The shepherd's preload hides exit 49 up to "tak_jest_przejscie", as its label says.
+    [Fact]
+    public void TheShepherdsPreloadStillHidesTheExitOnceThePictureIsGiven()
+    {
+        AdventureManager manager = Game();
+        scene_U_bacy_15.CreateDialogs();
+        GroupCutscene hideExit = (GroupCutscene)((GroupCutscene)CutsceneManager.Instance.FindCutscene(55)).cutscenes[0];
+        manager.SetFlagValue(AdventureGame.flag_U_bacy_Rozmowa_byla_ID_39, AdventureGame.enum_U_bacy_Rozmowa_byla_ID_39_obrazek_dany);
+        Assert.True(hideExit.requirements.Evaluate());
+    }
+
+    // 4. Saving to a slot registers that slot, not the current one.
+    [Fact]
+    public void SavingToASlotRegistersThatSlot()
+    {
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", temp);
+        AdventureManager manager = Game();
+        manager.saveSlot = 0;
+        manager.SaveGame(3);
+        Assert.True(File.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),
+            AdventureManager.SAVEGAMEDIR, "save_03.sav")));
+        Assert.Equal(1, PlayerPrefs.GetInt("Slot3", -1));
+        Assert.Equal(-1, PlayerPrefs.GetInt("Slot0", -1));
+    }
+
+    // 5. A movie returns to the game once.
+    [Fact]
+    public void AMovieReturnsToTheGameOnce()
+    {
+        AdventureManager manager = Game();
+        Directory.CreateDirectory(Path.Combine(temp, "Movies"));
+        File.WriteAllText(Path.Combine(temp, "Movies", "Probe.json"), "{\"engineType\": \"MovieTexture\", \"duration\": 1.0}");
+        Resources.EngineRoot = temp;
+        manager.enabled = false; // the scene change stays a request
+        manager.movie = "Probe";
+        Set(manager, "changeSceneDetails", new MovieSceneDetails("Probe", -1, 7));
+        Pointer();
+        GameObject quad = new GameObject("Movie");
+        quad.AddComponent<MeshFilter>();
+        quad.AddComponent<MeshRenderer>().material = new Material(Shader.Find("Diffuse"));
+        MoviePlay movie = new GameObject("MoviePlay").AddComponent<MoviePlay>();
+        movie.movieRenderer = quad;
+        movie.audio = movie.gameObject.AddComponent<AudioSource>();
+        DebuggerStop.InneDebugLog = true;
+
+        EngineHost.Run(2f);
+        Assert.Equal(1, log.Count(l => l == "[AdventureManager] ChangeScene 7"));
+    }
+
+    // 6. The skip popup answers a tap once, however often it was opened.
+    [Fact]
+    public void TheSkipPopupAnswersATapOnceHoweverOftenItOpens()
+    {
+        AdventureManager manager = Game();
+        BaseAdventureScene scene = manager.CurrentScene;
+        scene.soundSystem = new GameObject("SoundSystem").AddComponent<SoundSystem>();
+        scene.adventureUI.adventureScene = scene;
+        scene.adventureUI.halfFade = HalfFadeObject();
+        Pointer();
+        SkipPopup popup = new GameObject("SkipPopup").AddComponent<SkipPopup>();
+        popup.adventureUI = scene.adventureUI;
+        popup.dialogBtn = new[] { Clickable("Yes"), Clickable("No") };
+        DebuggerStop.InneDebugLog = true;
+
+        popup.OnShow();
+        popup.dialogBtn[(int)SkipPopup.Button.NO].OnInputEnded();
+        popup.OnShow();
+        popup.dialogBtn[(int)SkipPopup.Button.NO].OnInputEnded();
+        Assert.Equal(2, log.Count(l => l == "OnResume"));
+    }
+
+    // 7. While the game is unfinished, the dialog-skip switch is locked against taps.
+    [Fact]
+    public void TheLockedDialogSkipSwitchIgnoresATap()
+    {
+        AdventureManager manager = Game();
+        Menu menu = new GameObject("Menu").AddComponent<Menu>();
+        menu.enabled = false;
+        menu.soundSystem = new GameObject("SoundSystem").AddComponent<SoundSystem>();
+        Set(manager, "currentScene", menu);
+        Pointer();
+        OptionsMenu options = new GameObject("Options").AddComponent<OptionsMenu>();
+        options.klodka = new GameObject("Klodka");
+        options.musicSlider = Slider();
+        options.dialogSlider = Slider();
+        options.activeMusicIcon = Shown("a");
+        options.inactiveMusicIcon = Shown("b");
+        options.activeDialogIcon = Shown("c");
+        options.inactiveDialogIcon = Shown("d");
+        options.alwaysRun = Switch(new Vector3(50f, 50f, 10f));
+        options.subtitles = Switch(new Vector3(-50f, 50f, 10f));
+        options.dialogSkip = Switch(new Vector3(0f, 0f, 10f));
+        manager.gameFinished = false;
+        options.OnEnter(menu, null, false);
+        Assert.False(options.dialogSkip.isOn);
+
+        EngineHost.Frame();
+        Tap();
+        Assert.False(options.dialogSkip.isOn);
+    }
+
+    // 8. A placed puzzle piece settles exactly on its anchor.
+    [Fact]
+    public void APlacedPuzzlePieceSettlesOnItsAnchor()
+    {
+        Puzzle puzzle = new GameObject("Puzzle").AddComponent<Puzzle>();
+        puzzle.enabled = false;
+        puzzle.ukladam = true;
+        BrodcastCollider bc = Clickable("0");
+        puzel piece = bc.gameObject.AddComponent<puzel>();
+        piece.bc = piece.bcZapas = bc;
+        piece.puzzle = puzzle;
+        piece.kotwica = new GameObject("Anchor").transform;
+        piece.kotwica.position = new Vector3(3f, 2f, 39f);
+        piece.randTarget = new Vector3(-5f, -5f, 20f);
+        piece.transform.position = new Vector3(3.3f, 2.2f, 39f);
+        EngineHost.Frame();
+        piece.ulozony = true;
+
+        EngineHost.Run(1f);
+        Assert.Equal(piece.kotwica.position, piece.transform.position);
+    }
+
+    // 9. A half fade takes its fadeTime: halfway through it is about half dark.
+    [Fact]
+    public void AHalfFadeTakesItsFadeTime()
+    {
+        HalfFade fade = HalfFadeObject();
+        fade.fadeTime = 4f;
+        EngineHost.Frame();
+        fade.fadeOut();
+        EngineHost.Run(2f);
+        Assert.InRange(fade.renderer.material.color.a, 0.2f, 0.45f);
+    }
+
+    // 10. The mouth eases toward its target instead of jumping to it.
+    [Fact]
+    public void TheMouthEasesTowardItsTarget()
+    {
+        Animation anim = new GameObject("Npc").AddComponent<Animation>();
+        anim.AddClip(new AnimationClip { length = 1f }, "mouth");
+        NPC_Mouth mouth = new NPC_Mouth(1, 1);
+        Set(mouth, "mouthState", anim["mouth"]);
+        Set(mouth, "freqData", new float[256]);
+        Set(mouth, "mouthCurrentPose", 1f); // open last frame; the voice band is silent now
+        mouth.IsPlaying = true;
+        EngineHost.Frame();
+        mouth.Update();
+        Assert.InRange(anim["mouth"].normalizedTime, 0.1f, 0.9f);
+    }
+
+    // 11. A release on a custom event that already fired releases at once.
+    [Fact]
+    public void AReleaseOnACustomEventThatAlreadyFiredReleasesAtOnce()
+    {
+        Cutscene signal = new Cutscene(10, CutsceneFlags.Default);
+        Cutscene waiter = new Cutscene(11, CutsceneFlags.Default, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 10, 5);
+        new RootCutscene(9050, CutsceneFlags.Default, null, signal, waiter).UpdateRootParent();
+        signal.OnCustom(5);
+        waiter.Start();
+        Assert.False(waiter.IsBlocker);
+    }
+
+    // 12. An NPC with a walk clip but no run clip stands without errors; with two colliders its
+    // click is hooked once.
+    [Fact]
+    public void AnNpcWithAWalkButNoRunClipStandsWithoutErrors()
+    {
+        Game();
+        GameObject go = new GameObject("Npc");
+        go.AddComponent<NavMeshAgent>();
+        go.AddComponent<ScaleNPC>();
+        Animation anim = go.AddComponent<Animation>();
+        AnimationClip idle = new AnimationClip { name = "idle", length = 2f };
+        anim.AddClip(idle, "idle");
+        anim.AddClip(new AnimationClip { name = "walk", length = 1f }, "walk");
+        AdventureNPC npc = go.AddComponent<AdventureNPC>();
+        npc.surfaces = new AnimationSurface[0];
+        npc.animationSetup = new[] { new AnimationSetup { clips = new[] { idle } } };
+        npc.Initialize(new AdventureItem { id = 500, active = true, visible = true });
+        npc.OnEnterScene();
+        EngineHost.Run(0.5f);
+        Assert.DoesNotContain(log, l => l.StartsWith("Exception"));
+    }
+
+    [Fact]
+    public void AnNpcWithTwoCollidersHooksItsClickOnce()
+    {
+        Game();
+        BrodcastCollider click = Clickable("Npc");
+        new GameObject("Part").AddComponent<BoxCollider>().transform.parent = click.transform;
+        click.gameObject.AddComponent<Animation>();
+        AdventureNPC npc = click.gameObject.AddComponent<AdventureNPC>();
+        npc.enabled = false;
+        npc.surfaces = new AnimationSurface[0];
+        npc.Initialize(new AdventureItem { id = 500, active = true, visible = true });
+        Delegate hooked = (Delegate)typeof(BrodcastCollider).GetField("Input", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(click);
+        Assert.Single(hooked.GetInvocationList());
+    }
+
+    // 13. At location 5 giving up the ticket moves the later icons left, so each slot shows the
+    // item it opens.
+    [Fact]
+    public void GivingUpTheTicketAtLocation5MovesTheLaterIconsLeft()
+    {
+        AdventureManager manager = Game();
+        manager.SetFlagValue(2, 5);
+        manager.Inventory.AddRange(new[] { 118, 68, 69 });
+        SpriteAsset atlas = ScriptableObject.CreateInstance<SpriteAsset>();
+        atlas.frameNames = new[] { "BILET_INV", "ZAPALKI_INV", "SWIECZKA_INV" };
+        Inventory inventory = new GameObject("Inventory").AddComponent<Inventory>();
+        inventory.ui = manager.CurrentScene.adventureUI;
+        inventory.slot = new GameObject[6];
+        inventory.slotIcon = new GameObject[6];
+        for (int i = 0; i < 6; i++)
+        {
+            inventory.slot[i] = Clickable("slot" + i).gameObject;
+            inventory.slotIcon[i] = new GameObject("itemIcon" + i);
+            inventory.slotIcon[i].AddComponent<Sprite>().spriteAsset = atlas;
+            inventory.slotIcon[i].transform.parent = inventory.slot[i].transform;
+        }
+        inventory.preview = new GameObject("preview");
+        inventory.preview.AddComponent<Animation>();
+        inventory.previewIcon = new GameObject("previewIcon");
+        inventory.previewIcon.AddComponent<Animation>();
+        inventory.previewIcon.AddComponent<Sprite>().spriteAsset = atlas;
+        inventory.obrazekDlaBacy = new GameObject("obrazek");
+        inventory.obrazekDlaBacy.AddComponent<Animation>();
+        inventory.podklad = Clickable("podklad").gameObject;
+        inventory.fotoNum = new GameObject("fotoNum");
+        inventory.fotoNum.AddComponent<MeshRenderer>();
+        inventory.Init();
+
+        inventory.DeleteItem(118);
+        Assert.Equal(new List<int> { 68, 69 }, manager.Inventory);
+        Assert.Equal(Array.IndexOf(atlas.frameNames, "ZAPALKI_INV"), inventory.slotIcon[0].GetComponent<Sprite>().frameIdx);
+        Assert.Equal(Array.IndexOf(atlas.frameNames, "SWIECZKA_INV"), inventory.slotIcon[1].GetComponent<Sprite>().frameIdx);
+        Assert.False(inventory.slot[2].active);
+    }
+
+    // The manager with the asset loaded, a cutscene manager and a bare current scene whose in-game
+    // UI the cutscene manager reads.
+    static AdventureManager Game()
+    {
+        AdventureManager manager = AdventureManager.Instance;
+        manager.StartGame(null);
+        new GameObject("CutsceneManager").AddComponent<CutsceneManager>();
+        Assert.NotNull(CutsceneManager.Instance);
+        BaseAdventureScene scene = new GameObject("Scene").AddComponent<BaseAdventureScene>();
+        scene.enabled = false;
+        scene.adventureUI = new GameObject("AdventureUI").AddComponent<AdventureUI>();
+        scene.adventureUI.enabled = false;
+        Set(manager, "currentScene", scene);
+        return manager;
+    }
+
+    static void Set(object target, string field, object value)
+    {
+        for (Type t = target.GetType(); t != null; t = t.BaseType)
+        {
+            FieldInfo f = t.GetField(field, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+            if (f != null) { f.SetValue(target, value); return; }
+        }
+        throw new MissingFieldException(field);
+    }
+
+    // An orthographic main camera at the origin looking along +z, and the TraceCollider that turns
+    // its clicks into taps.
+    static void Pointer()
+    {
+        GameObject go = new GameObject("Main Camera");
+        go.tag = "MainCamera";
+        Camera camera = go.AddComponent<Camera>();
+        camera.orthographic = true;
+        TraceCollider trace = new GameObject("TraceCollider").AddComponent<TraceCollider>();
+        trace.cameras = new[] { new CameraData { camera = camera, layerData = new[] { new LayerData { layerMask = -1 } } } };
+    }
+
+    static void Tap()
+    {
+        Input.EngineSetMousePosition(new Vector3(Screen.width / 2f, Screen.height / 2f, 0f));
+        Input.EngineSetMouseButton(0, true);
+        EngineHost.Frame();
+        Input.EngineSetMouseButton(0, false);
+        EngineHost.Frame();
+    }
+
+    static BrodcastCollider Clickable(string name)
+    {
+        GameObject go = new GameObject(name);
+        go.AddComponent<BoxCollider>();
+        return go.AddComponent<BrodcastCollider>();
+    }
+
+    static Transform Shown(string name)
+    {
+        GameObject go = new GameObject(name);
+        go.AddComponent<MeshRenderer>();
+        return go.transform;
+    }
+
+    static HalfFade HalfFadeObject()
+    {
+        GameObject go = new GameObject("HalfFade");
+        go.AddComponent<MeshRenderer>().material = new Material(Shader.Find("Diffuse"));
+        return go.AddComponent<HalfFade>();
+    }
+
+    static UIOnOffSwitch Switch(Vector3 at)
+    {
+        BrodcastCollider bc = Clickable("Switch");
+        bc.transform.position = at;
+        UIOnOffSwitch onOff = bc.gameObject.AddComponent<UIOnOffSwitch>();
+        onOff.collider = bc;
+        onOff.on = new GameObject("On").transform;
+        onOff.off = new GameObject("Off").transform;
+        onOff.button = new GameObject("Button").transform;
+        return onOff;
+    }
+
+    static UIVolumeSlider Slider()
+    {
+        UIVolumeSlider slider = new GameObject("Slider").AddComponent<UIVolumeSlider>();
+        slider.handleCollider = Clickable("Handle");
+        slider.handleCollider.transform.position = new Vector3(0f, -50f, 10f);
+        slider.leftLimit = new GameObject("Left").transform;
+        slider.rightLimit = new GameObject("Right").transform;
+        slider.rightLimit.position = new Vector3(4f, 0f, 0f);
+        slider.handle = new GameObject("Knob").transform;
+        return slider;
+    }
+}
