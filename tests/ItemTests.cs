@@ -113,4 +113,51 @@ public class ItemTests
             System.Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
         }
     }
+
+    [Fact]
+    public void WithAHeroTheClickedDialogPlaysAfterTheWalkToTheItem()
+    {
+        AdventureManager manager = StartWithoutLevel();
+        Camera cam = new GameObject("Main Camera").AddComponent<Camera>();
+        cam.orthographic = true;
+        cam.transform.position = new Vector3(0, 0, -10);
+        TraceCollider trace = new GameObject("TraceCollider").AddComponent<TraceCollider>();
+        trace.cameras = new CameraData[] { new CameraData { camera = cam, layerData = new LayerData[] { new LayerData { layerMask = -1 } } } };
+        int said = AdventureGame.flag_00_Ktore_NO_mowi_MIS;
+        manager.SetFlagValue(said, 0);
+        CutsceneManager.Instance.AddCutscene(new RootCutscene(9002, CutsceneFlags.Default, null,
+            new SetFlagCutscene(said, 2, SetFlagOperator.Assign)));
+        AdventureItem entry = manager.FindActor(20);
+        entry.dialogs = new DialogIdsArray[] { new DialogIdsArray { ids = new int[] { 9002 } } };
+        ItemObject(manager, 20);
+        Assert.True(manager.InstallAdventureItem(20));
+
+        // A walking NPC 8 units left of the item, standing in for the hero.
+        GameObject body = new GameObject("WUJEK");
+        body.transform.position = new Vector3(-8, 0, 0);
+        Animation anim = body.AddComponent<Animation>();
+        foreach (string clip in new string[] { "walk", "run", "idle" })
+        {
+            anim.AddClip(new AnimationClip { length = 2f }, clip);
+        }
+        body.AddComponent<NavMeshAgent>();
+        body.AddComponent<ScaleNPC>();
+        AdventureNPC hero = body.AddComponent<AdventureNPC>();
+        hero.surfaces = new AnimationSurface[] { new AnimationSurface(10f, -1) };
+        hero.animationSetup = new AnimationSetup[] { new AnimationSetup { clips = new AnimationClip[] { anim.GetClip("idle") } } };
+        hero.Initialize(manager.FindActor(2));
+        hero.OnEnterScene();
+        manager.Hero = hero;
+
+        Input.EngineSetMousePosition(new Vector3(Screen.width / 2, Screen.height / 2, 0));
+        Input.EngineSetMouseButton(0, true);
+        EngineHost.Frame();
+        Input.EngineSetMouseButton(0, false);
+        EngineHost.Frame();
+        Assert.Equal(0, manager.GetFlagValue(said));
+
+        EngineHost.RunUntil(() => manager.GetFlagValue(said) == 2, 10f);
+        Assert.Equal(2, manager.GetFlagValue(said));
+        Assert.True(Vector3.Distance(body.transform.position, Vector3.zero) < 2f);
+    }
 }
