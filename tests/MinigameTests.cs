@@ -422,4 +422,244 @@ public class MinigameTests
         Assert.Equal(1, szkicownik.wykonane);
         Assert.True(skrzat.wykonane);
     }
+
+    // A drag event at a world point, as TraceCollider sends it (screen point) to a collider set to report drags.
+    static void DragTo(BrodcastCollider b, Vector3 world)
+    {
+        b.InsideDrag = false;
+        b.OnDragInput(Camera.main.WorldToScreenPoint(world));
+    }
+
+    static List<BrodcastCollider> Colliders(int n, string name, System.Func<int, string> tag)
+    {
+        List<BrodcastCollider> list = new List<BrodcastCollider>();
+        for (int i = 0; i < n; i++) list.Add(Child(name + i, null, tag(i)).AddComponent<BrodcastCollider>());
+        return list;
+    }
+
+    // --- Ekwipunek (1) ---
+
+    [Fact]
+    public void EkwipunekFiveRealThreatsWinAfterAWrongRoundResets()
+    {
+        EngineHost.Reset();
+        SpeechManager manager = new GameObject("AdventureManager").AddComponent<SpeechManager>();
+        mainEkwipunek main = BuildLevel<mainEkwipunek>(101);
+        main.fade = FadeObject<Fade2>("Fade2");
+        main.guiBtns = Many(3, "gui");
+        Ekwipunek ek = new GameObject("Ekwipunek").AddComponent<Ekwipunek>();
+        ek.main = main;
+        main.ekwipunek = ek;
+        ek.zaznaczeniaRed = Many(24, "red").ToArray();
+        ek.zaznaczeniaGreen = Many(8, "green").ToArray();
+        // Marks "1".."6" are real threats (index 0-5), "9" a false one (index 8).
+        ek.kolideryBS = Colliders(7, "item", i => i < 6 ? (i + 1).ToString() : "9");
+        ek.kolidery = ek.kolideryBS.ConvertAll(b => b.gameObject).ToArray();
+
+        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
+        WaitForAttach(main);
+        manager.SetSpeech(10101, 10102, 10103, 10104, 10105, 10106);
+
+        // Four right and one false: the speech for four, then the board is cleared for another round.
+        foreach (int i in new[] { 0, 1, 2, 3, 6 }) ek.kolideryBS[i].OnInputEnded();
+        Assert.True(ek.pauza);
+        EngineHost.RunUntil(() => !ek.pauza && main.minigameUI.state == MinigameUIState.Visible, 10f);
+        Assert.False(ek.pauza);
+        Assert.False(ek.zaznaczeniaRed[0].active);
+        Assert.NotEqual(MinigameUIState.TransitionToExit, main.minigameUI.state);
+
+        for (int i = 0; i < 5; i++) ek.kolideryBS[i].OnInputEnded();
+        WaitForExit(main);
+        Assert.True(ek.koniec);
+        Assert.Equal(1, AdventureManager.Instance.GetFlagValue(17));
+        Assert.Equal(MiniGameReturnFlag.Success, AdventureManager.Instance.minigameReturnFlag);
+    }
+
+    // --- Fotografie (2) ---
+
+    static mainFotografie BuildFotografie(mainFotografie main)
+    {
+        main.fade = FadeObject<Fade2>("Fade2");
+        main.guiBtns = Many(3, "gui");
+        Fotografie f = new GameObject("Fotografie").AddComponent<Fotografie>();
+        f.main = main;
+        main.fotografie = f;
+        // Differences are tagged 11..20, their marks 1..10; digits 0..10 show how many are left.
+        f.kolideryBS = Colliders(10, "roznica", i => (i + 11).ToString()).ToArray();
+        f.kolidery = System.Array.ConvertAll(f.kolideryBS, b => b.gameObject);
+        f.zaznaczenia = new GameObject[10];
+        for (int i = 0; i < 10; i++) f.zaznaczenia[i] = Child("znak" + i, null, (i + 1).ToString());
+        f.cyfry = Many(11, "cyfra").ToArray();
+        return main;
+    }
+
+    [Fact]
+    public void FotografieFiveDifferencesOnEasyWin()
+    {
+        EngineHost.Reset();
+        SpeechManager manager = new GameObject("AdventureManager").AddComponent<SpeechManager>();
+        mainFotografie main = BuildFotografie(BuildLevel<mainFotografie>(102));
+        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
+        WaitForAttach(main);
+        manager.SetSpeech(10202, 10203, 10204);
+
+        for (int i = 0; i < 4; i++) main.fotografie.kolideryBS[i * 2].OnInputEnded();
+        Assert.True(main.fotografie.cyfry[1].active);
+        Assert.True(main.fotografie.zaznaczenia[6].active);
+        Assert.False(main.fotografie.wygrana);
+        main.fotografie.kolideryBS[9].OnInputEnded();
+        Assert.True(main.fotografie.wygrana);
+
+        WaitForExit(main);
+        Assert.Equal(1, AdventureManager.Instance.GetFlagValue(18));
+        Assert.Equal(MiniGameReturnFlag.Success, AdventureManager.Instance.minigameReturnFlag);
+    }
+
+    // --- Sprzatanie (6) ---
+
+    [Fact]
+    public void SprzatanieTwentyItemsInTheirBinWin()
+    {
+        EngineHost.Reset();
+        mainSprzatanie main = BuildLevel<mainSprzatanie>(106);
+        main.fade = FadeObject<Fade2>("Fade2");
+        main.guiBtns = Many(3, "gui");
+        main.kamera = Camera.main.gameObject;
+        main.swistakowa = Child("swistakowa", null);
+        foreach (string clip in new[] { "speak_4", "mouth", "piont", "speak_1", "idle_2" })
+            main.swistakowa.animation.AddClip(Clip(clip, 1f), clip);
+        main.swistakowaParent = Child("swistakowaParent", null);
+        main.swistakowaParent.animation.AddClip(Clip("swistakowaHide", 1f), "swistakowaHide");
+
+        miniSprzatanie_szlaku game = new GameObject("Sprzatanie").AddComponent<miniSprzatanie_szlaku>();
+        game.main = main;
+        main.sprzatanie = game;
+        // One layout stands for all three; its 20 papers ("p", bin "1") lie at the left.
+        GameObject layout = new GameObject("uklad");
+        game.uklady = new GameObject[] { layout, layout, layout };
+        game.item0 = new List<GameObject>();
+        for (int i = 0; i < 20; i++)
+        {
+            GameObject item = Child("p", layout, "1");
+            item.name = "p";
+            item.transform.localPosition = new Vector3(-10f, 0f, -19f + i);
+            item.AddComponent<BrodcastCollider>();
+            game.item0.Add(item);
+        }
+        game.item1 = game.item0;
+        game.item2 = game.item0;
+        GameObject paper = Child("1", null);
+        paper.transform.position = new Vector3(10f, 0f, 0f);
+        ((BoxCollider)paper.collider).size = new Vector3(4f, 4f, 4f);
+        GameObject glass = Child("3", null);
+        glass.transform.position = new Vector3(0f, 10f, 0f);
+        ((BoxCollider)glass.collider).size = new Vector3(4f, 4f, 4f);
+        game.kolajdery = new BoxCollider[] { (BoxCollider)glass.collider, (BoxCollider)paper.collider };
+        GameObject marker = Child("marker", null, "1p");
+        game.itemki = new List<GameObject> { marker };
+
+        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
+        WaitForAttach(main);
+
+        // A paper dropped on the glass bin is not sorted.
+        GameObject first = game.item0[0];
+        BrodcastCollider bc = first.GetComponent<BrodcastCollider>();
+        bc.OnInputBegan();
+        DragTo(bc, first.transform.position);
+        DragTo(bc, glass.transform.position);
+        bc.OnInputEnded();
+        Assert.True(first.active);
+        Assert.False(marker.renderer.enabled);
+
+        foreach (GameObject item in game.item0)
+        {
+            bc = item.GetComponent<BrodcastCollider>();
+            bc.OnInputBegan();
+            DragTo(bc, item.transform.position);
+            DragTo(bc, paper.transform.position);
+            bc.OnInputEnded();
+            Assert.False(item.active);
+        }
+        Assert.True(marker.renderer.enabled);
+        Assert.True(game.koniec);
+
+        WaitForExit(main);
+        Assert.Equal(1, AdventureManager.Instance.GetFlagValue(22));
+        Assert.Equal(MiniGameReturnFlag.Success, AdventureManager.Instance.minigameReturnFlag);
+    }
+
+    // --- Tryptyk (10) ---
+
+    [Fact]
+    public void TryptykTenElementsPlacedWin()
+    {
+        EngineHost.Reset();
+        SpeechManager manager = new GameObject("AdventureManager").AddComponent<SpeechManager>();
+        Tryptyk t = BuildLevel<Tryptyk>(110);
+        t.minigameDescriptionSpeechId = new int[] { 0, 0, 0 };
+        foreach (string n in new[] { "leftArrow", "rightArrow", "leftScroll", "rightScroll" }) Child(n, null);
+        t.leftArrow = GameObject.Find("leftArrow").transform;
+        t.rightArrow = GameObject.Find("rightArrow").transform;
+        t.leftScrollCollider = GameObject.Find("leftScroll").transform;
+        t.rightScrollCollider = GameObject.Find("rightScroll").transform;
+        t.elementPosBin = new GameObject("bin").transform;
+        t.elementPosBin.position = new Vector3(0f, -100f, 0f);
+        // One element, one target and one flat picture stand for each of the ten.
+        Transform element = Child("element", null).transform;
+        GameObject target = Child("target", null);
+        target.transform.position = new Vector3(5f, 2f, 0f);
+        ((BoxCollider)target.collider).size = new Vector3(4f, 4f, 4f);
+        Transform flat = Child("flat", null).transform;
+        t.element = new Transform[10];
+        t.colliders = new BoxCollider[10];
+        for (int i = 0; i < 10; i++) { t.element[i] = element; t.colliders[i] = (BoxCollider)target.collider; }
+
+        TryptykBkg bkg = Child("bkg", null).AddComponent<TryptykBkg>();
+        bkg.collider = bkg.gameObject.AddComponent<BrodcastCollider>();
+        bkg.tryptyk = t;
+        bkg.background = bkg.transform;
+        bkg.leftLimit = new GameObject("leftLimit").transform;
+        bkg.rightLimit = new GameObject("rightLimit").transform;
+        bkg.leftCTRL = new GameObject("leftCTRL").transform;
+        bkg.rightCTRL = new GameObject("rightCTRL").transform;
+        bkg.flatElements = new Transform[10];
+        for (int i = 0; i < 10; i++) bkg.flatElements[i] = flat;
+        t.bkg = bkg;
+
+        TryptykFrame frame = new GameObject("frame").AddComponent<TryptykFrame>();
+        frame.tryptyk = t;
+        frame.bkg = bkg;
+        frame.ribbonCollider = Child("ribbon", null).AddComponent<BrodcastCollider>();
+        frame.frameCollider = Child("frameCollider", null).AddComponent<BrodcastCollider>();
+        frame.upperPos = new GameObject("upper").transform;
+        frame.upperPos.position = new Vector3(0f, 10f, 0f);
+        frame.lowerPos = new GameObject("lower").transform;
+        frame.images = new Transform[10];
+        for (int i = 0; i < 10; i++) frame.images[i] = frame.ribbonCollider.transform;
+        t.frame = frame;
+
+        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
+        WaitForAttach(t);
+        manager.SetSpeech(11001, 11002, 11003, 11004, 11005, 11006, 11007, 11008, 11009, 11010);
+
+        // A drop off the target sends the element back to its bin.
+        frame.frameCollider.OnInputBegan();
+        DragTo(frame.frameCollider, new Vector3(-8f, 2f, 0f));
+        frame.frameCollider.OnInputEnded();
+        Assert.Equal(Tryptyk.TryptykElement.koza, t.level);
+        Assert.Equal(t.elementPosBin.position.y, element.position.y);
+
+        for (int i = 0; i < 10; i++)
+        {
+            int level = i;
+            Assert.Equal(level, (int)t.level);
+            frame.frameCollider.OnInputBegan();
+            DragTo(frame.frameCollider, target.transform.position);
+            frame.frameCollider.OnInputEnded();
+            EngineHost.RunUntil(() => (int)t.level != level || t.minigameUI.state != MinigameUIState.Visible, 20f);
+        }
+        WaitForExit(t);
+        Assert.Equal(1, AdventureManager.Instance.GetFlagValue(27));
+        Assert.Equal(MiniGameReturnFlag.Success, AdventureManager.Instance.minigameReturnFlag);
+    }
 }
