@@ -67,16 +67,16 @@ public static class Level
         background.transform.position = new Vector3(0f, Camera2D.CameraOrthoSize, 10f);
         cam2D.Planes = new Camera2D.CameraPlane[] { new Camera2D.CameraPlane { plane = background.transform } };
 
-        Fade fade = BuildFade();
-        new GameObject("TraceCollider").AddComponent<TraceCollider>();
-        new GameObject("CutsceneManager").AddComponent<CutsceneManager>();
-        new GameObject("SoundSystem").AddComponent<SoundSystem>();
-
+        // The stop-over level between two scenes holds only its camera and its script.
         if (name == AdventureManager.EMPTY_SCENE)
         {
             new GameObject("EmptyScene").AddComponent<EmptyScene>();
             return;
         }
+        Fade fade = BuildFade();
+        new GameObject("TraceCollider").AddComponent<TraceCollider>();
+        new GameObject("CutsceneManager").AddComponent<CutsceneManager>();
+        new GameObject("SoundSystem").AddComponent<SoundSystem>();
         int sceneId = SceneId(name);
         Type rootType;
         if (!roots.TryGetValue(name, out rootType)) rootType = typeof(BaseAdventureScene);
