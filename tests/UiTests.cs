@@ -7,11 +7,27 @@ using Xunit;
 
 // One test per UI job (walking, inventory, options, pause popup, main menu), then the rules they rest on.
 [Collection("engine")]
-public class UiTests
+public class UiTests : IDisposable
 {
+    readonly List<string> errors = new List<string>();
+    readonly string prefsFile = PlayerPrefs.EngineFile;
+
+    public UiTests() { Debug.EngineLog += Collect; }
+
+    public void Dispose()
+    {
+        Debug.EngineLog -= Collect;
+        PlayerPrefs.EngineFile = prefsFile;
+        EngineHost.Reset();
+    }
+
+    void Collect(string message, LogType type)
+    {
+        if (type == LogType.Exception || type == LogType.Error) errors.Add(message);
+    }
     // Job 4: a click on the walk area sends the hero there walking; a double click, or always-run, runs.
     [Fact]
-    public void Walking()
+    public void Job4_Walking()
     {
         AdventureManager manager = ItemTests.StartWithoutLevel();
         Camera cam = MainCamera();
@@ -41,6 +57,126 @@ public class UiTests
         Click(cam.WorldToScreenPoint(there));
         EngineHost.Run(0.2f);
         Assert.True(hero.anim.IsPlaying("run"));
+        Assert.Empty(errors);
+    }
+
+    // Job 6: an item picked up goes into the bar and opens its preview; the backdrop closes it; a tap
+    // on its slot uses it (its cutscene plays); dropping it takes it out of the bar.
+    [Fact]
+    public void Job6_Inventory()
+    {
+        AdventureManager manager = ItemTests.StartWithoutLevel();
+        Camera cam = MainCamera();
+        BaseAdventureScene scene = InGame(manager, cam);
+        manager.Hero = Hero();
+        Inventory bar = Bar(scene.adventureUI);
+        AdventureObject matches = new GameObject("ZAPALKI_item").AddComponent<AdventureObject>();
+        matches.Initialize(manager.FindActor(68));
+        manager.SceneItems.Add(68, matches);
+        int used = AdventureGame.flag_00_Ktore_NO_mowi_MIS;
+        manager.SetFlagValue(used, 0);
+        CutsceneManager.Instance.AddCutscene(new RootCutscene(403, CutsceneFlags.Default, null, new SetFlagCutscene(used, 1, SetFlagOperator.Assign)));
+
+        Play(9200, new Item_Pickup(68));
+        Assert.Equal(new List<int> { 68 }, manager.Inventory);
+        Assert.False(matches.Item.active || matches.Item.visible);
+        Assert.True(bar.previewActive);
+        Assert.Same(scene.pauseCameraData, TraceCollider.Instance.cameras);
+        EngineHost.Run(0.6f);
+        Click(cam.WorldToScreenPoint(bar.podklad.transform.position));
+        EngineHost.Run(0.6f);
+        Assert.False(bar.previewActive);
+        Assert.True(bar.slot[0].active);
+        Assert.Same(scene.inGameCameraData, TraceCollider.Instance.cameras);
+
+        Click(cam.WorldToScreenPoint(bar.slot[0].transform.position));
+        Assert.Equal(1, manager.GetFlagValue(used));
+        Assert.True(bar.previewActive);
+        EngineHost.Run(0.6f);
+        Click(cam.WorldToScreenPoint(bar.podklad.transform.position));
+        EngineHost.Run(0.6f);
+
+        Play(9201, new Item_Drop(68));
+        Assert.Empty(manager.Inventory);
+        Assert.False(bar.slot[0].active);
+        EngineHost.Run(3.1f);
+        Assert.False(bar.preview.active);
+        Assert.Empty(errors);
+    }
+
+    static void Play(int id, Cutscene step)
+    {
+        CutsceneManager.Instance.AddCutscene(new RootCutscene(id, CutsceneFlags.Default, null, step));
+        Assert.True(CutsceneManager.Instance.PlayCutsceneCheck(id));
+    }
+
+    // The bare scene's camera sets (the pause set its own, on the same camera), its sound system and UI.
+    static BaseAdventureScene InGame(AdventureManager manager, Camera cam)
+    {
+        BaseAdventureScene scene = manager.CurrentScene;
+        scene.inGameCameraData = TraceCollider.Instance.cameras;
+        scene.pauseCameraData = new[] { new CameraData { camera = cam, layerData = new[] { new LayerData { layerMask = -1 } } } };
+        scene.soundSystem = new GameObject("SoundSystem").AddComponent<SoundSystem>();
+        scene.adventureUI.adventureScene = scene;
+        return scene;
+    }
+
+    // The six-slot bar along the bottom of the screen, its preview, backdrop and photo counter.
+    static Inventory Bar(AdventureUI ui)
+    {
+        SpriteAsset atlas = ScriptableObject.CreateInstance<SpriteAsset>();
+        atlas.frameNames = new[] { "ZAPALKI_INV", "SWIECZKA_INV", "KLUCZ_INV" };
+        GameObject go = new GameObject("Inventory");
+        go.tag = "inventory";
+        Inventory bar = go.AddComponent<Inventory>();
+        bar.ui = ui;
+        ui.inventory = bar;
+        bar.slot = new GameObject[6];
+        bar.slotIcon = new GameObject[6];
+        for (int i = 0; i < 6; i++)
+        {
+            bar.slot[i] = Clickable("slot" + i, new Vector3(-5f + 2f * i, -4f, 0f)).gameObject;
+            bar.slot[i].tag = i.ToString();
+            GameObject icon = new GameObject("itemIcon" + i);
+            icon.AddComponent<Sprite>().spriteAsset = atlas;
+            AnimationClip left = new AnimationClip { name = "moveLeft", length = 0.3f };
+            left.AddEvent(new AnimationEvent { functionName = "DropEnd", time = 0.3f });
+            icon.AddComponent<Animation>().AddClip(left, "moveLeft");
+            DropAnim drop = icon.AddComponent<DropAnim>();
+            drop.inventory = bar;
+            drop.id = i;
+            icon.transform.parent = bar.slot[i].transform;
+            bar.slotIcon[i] = icon;
+        }
+        bar.preview = new GameObject("preview");
+        AnimationClip show = new AnimationClip { name = "previewShow", length = 0.5f };
+        show.AddEvent(new AnimationEvent { functionName = "PreviewShow", time = 0.5f });
+        bar.preview.AddComponent<Animation>().AddClip(show, "previewShow");
+        bar.preview.AddComponent<PreviewScript>().inventory = bar;
+        bar.previewIcon = new GameObject("previewIcon");
+        bar.previewIcon.AddComponent<Animation>();
+        bar.previewIcon.AddComponent<Sprite>().spriteAsset = atlas;
+        bar.previewIcon.AddComponent<MeshRenderer>().material = new Material(Shader.Find("Diffuse"));
+        bar.previewIcon.AddComponent<DropAnim>().inventory = bar;
+        bar.previewIcon.transform.parent = bar.preview.transform;
+        bar.obrazekDlaBacy = new GameObject("obrazek");
+        bar.obrazekDlaBacy.AddComponent<Animation>();
+        bar.podklad = Clickable("podklad", new Vector3(0f, 2f, 0f)).gameObject;
+        bar.podklad.tag = "podklad";
+        bar.fotoNum = new GameObject("fotoNum");
+        bar.fotoNum.AddComponent<MeshRenderer>();
+        bar.mapa = new GameObject("mapa");
+        bar.mapa.AddComponent<InventoryMap>().enabled = false;
+        bar.Init();
+        return bar;
+    }
+
+    static BrodcastCollider Clickable(string name, Vector3 at)
+    {
+        GameObject go = new GameObject(name);
+        go.transform.position = at;
+        go.AddComponent<BoxCollider>();
+        return go.AddComponent<BrodcastCollider>();
     }
 
     // An orthographic main camera at z = -10 looking along +z, and the TraceCollider that picks through it.
