@@ -1,0 +1,236 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+using TT = ReversePolishNotationToken.TokenType;
+
+// Jobs 14 and 16, then the rules they rest on: requirement expressions, flag steps, camera steps, idle animations.
+[Collection("engine")]
+public class RuleTests : IDisposable
+{
+    readonly string prefsFile = PlayerPrefs.EngineFile;
+    readonly List<string> log = new List<string>();
+
+    public RuleTests()
+    {
+        EngineHost.Reset();
+        PlayerPrefs.EngineFile = Path.Combine(Path.GetTempPath(), "t3-prefs-" + Guid.NewGuid().ToString("N") + ".json");
+        Debug.EngineLog += Collect;
+    }
+
+    public void Dispose()
+    {
+        Debug.EngineLog -= Collect;
+        File.Delete(PlayerPrefs.EngineFile);
+        PlayerPrefs.EngineFile = prefsFile;
+        EngineHost.Reset();
+    }
+
+    void Collect(string message, LogType type)
+    {
+        // The PC cursor prefab is art the repository does not hold; every level entry misses it the same way.
+        if (type == LogType.Exception && !message.Contains("instantiate is null")) log.Add(message);
+    }
+
+    // A press and release at a point in GUI coordinates (y down).
+    static void Click(float x, float y)
+    {
+        Input.EngineSetMousePosition(new Vector3(x, Screen.height - y, 0f));
+        Input.EngineSetMouseButton(0, true);
+        EngineHost.Frame();
+        Input.EngineSetMouseButton(0, false);
+        EngineHost.Frame();
+    }
+
+    // A minigame's button bar: three buttons, two dialog buttons and a popup, each a small quad the bar places.
+    static MinigameUI MinigameBar(Fade fade)
+    {
+        GameObject bar = new GameObject("MinigameUI");
+        MinigameUI ui = bar.AddComponent<MinigameUI>();
+        ui.parentCam = Camera.main;
+        ui.fadeScript = fade;
+        ui.Buttons = new BrodcastCollider[3];
+        for (int i = 0; i < 3; i++) ui.Buttons[i] = Part("Button" + i, bar).AddComponent<BrodcastCollider>();
+        ui.DlgButtons = new BrodcastCollider[2];
+        for (int i = 0; i < 2; i++) ui.DlgButtons[i] = Part("Dlg" + i, bar).AddComponent<BrodcastCollider>();
+        ui.popupObj = Part("Popup", bar);
+        return ui;
+    }
+
+    static GameObject Part(string name, GameObject parent)
+    {
+        GameObject g = new GameObject(name);
+        g.transform.parent = parent.transform;
+        g.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
+        g.AddComponent<BoxCollider>();
+        g.AddComponent<Animation>();
+        return g;
+    }
+
+    // Job 14: the tester's grid starts the clicked minigame at the chosen difficulty, and the minigame comes back to it.
+    [Fact]
+    public void MinigameTester()
+    {
+        EngineHost.LevelBuilder = name =>
+        {
+            Level.Build(name);
+            // Level content: the tester's list of minigames, and the carabiners' fade and button bar.
+            minigameTester tester = UnityEngine.Object.FindObjectOfType(typeof(minigameTester)) as minigameTester;
+            if (tester != null) tester.minigameList = new[] { "Fotografie", "Karabinki" };
+            mainKarabinki karabinki = UnityEngine.Object.FindObjectOfType(typeof(mainKarabinki)) as mainKarabinki;
+            if (karabinki != null)
+            {
+                karabinki.fade = new GameObject("Fade2").AddComponent<Fade2>();
+                karabinki.minigameUI = MinigameBar(karabinki.fadeScript);
+            }
+        };
+        Application.LoadLevel("minigame_tester");
+        EngineHost.Frame();
+        EngineHost.Run(2f);
+        AdventureManager manager = AdventureManager.Instance;
+        Assert.Equal(2000, manager.CurrentScene.sceneID);
+
+        // Screen 1024 x 768: the difficulty bar and the day bar are 96 high; "Hard" is the right third.
+        // The grid below them holds one column of 994-wide buttons, 100 apart.
+        Click(900, 48);
+        Click(500, 200 + 100 + 48);
+        EngineHost.RunUntil(() => manager.CurrentScene is mainKarabinki, 10f);
+        Assert.Equal(109, manager.CurrentScene.sceneID);
+        Assert.Equal(2, manager.difficulty);
+
+        manager.CurrentScene.QuitModule(MiniGameReturnFlag.Success);
+        EngineHost.RunUntil(() => manager.CurrentScene is minigameTester, 10f);
+        Assert.Equal(2000, manager.CurrentScene.sceneID);
+        Assert.Equal(MiniGameReturnFlag.Success, manager.minigameReturnFlag);
+        Assert.Empty(log);
+    }
+
+    static ReversePolishNotationToken N(int value)
+    {
+        return new ReversePolishNotationToken(value, TT.Number);
+    }
+
+    static ReversePolishNotationToken Op(ReversePolishNotationToken.TokenType type)
+    {
+        return new ReversePolishNotationToken(type);
+    }
+
+    static bool Holds(params ReversePolishNotationToken[] tokens)
+    {
+        return new ReversePolishNotationRequirement(tokens).Evaluate();
+    }
+
+    // Plays a root made of these steps through the level's cutscene manager and lets it run one frame.
+    static void Play(int id, params Cutscene[] steps)
+    {
+        CutsceneManager.Instance.AddCutscene(new RootCutscene(id, CutsceneFlags.Default, null, steps));
+        Assert.True(CutsceneManager.Instance.PlayCutsceneCheck(id));
+        EngineHost.Frame();
+    }
+
+    // Job 16: requirement expressions in postfix order, read by requirements and written to flags by AssignCutscene.
+    [Fact]
+    public void RequirementExpressions()
+    {
+        AdventureManager manager = ItemTests.StartWithoutLevel();
+        int a = AdventureGame.flag_Peron_Rozmowa_z_Podrozny_1_byla_ID_4, b = AdventureGame.flag_Peron_Rozmowa_z_Podrozny_2_byla_ID_5;
+        manager.SetFlagValue(a, 3);
+        int step = 9100;
+        Func<ReversePolishNotationToken[], int> assign = tokens =>
+        {
+            manager.SetFlagValue(b, -99);
+            Play(step++, new AssignCutscene(b, tokens));
+            return manager.GetFlagValue(b);
+        };
+
+        // The order of the tokens is the precedence: 2 + 3 * 4 and (2 + 3) * 4.
+        Assert.Equal(14, assign(new[] { N(2), N(3), N(4), Op(TT.Multiply), Op(TT.Plus) }));
+        Assert.Equal(20, assign(new[] { N(2), N(3), Op(TT.Plus), N(4), Op(TT.Multiply) }));
+        // The right operand is the one on top: 7 - 2, 7 / 2, 2 ^ 3.
+        Assert.Equal(5, assign(new[] { N(7), N(2), Op(TT.Minus) }));
+        Assert.Equal(3, assign(new[] { N(7), N(2), Op(TT.Divide) }));
+        Assert.Equal(8, assign(new[] { N(2), N(3), Op(TT.Exponent) }));
+        // -5 + 3, and a flag's value (3) plus an enum's value (enum 401 stands for 2).
+        Assert.Equal(-2, assign(new[] { N(5), Op(TT.UnaryMinus), N(3), Op(TT.Plus) }));
+        Assert.Equal(5, assign(new[] { N(a), Op(TT.Flag), N(401), Op(TT.Enum), Op(TT.Plus) }));
+        // A malformed expression leaves the flag as it was.
+        Assert.Equal(-99, assign(new[] { N(1), Op(TT.Plus) }));
+
+        Assert.True(Holds(N(1), N(2), Op(TT.Less)));
+        Assert.False(Holds(N(2), N(1), Op(TT.Less)));
+        Assert.True(Holds(N(2), N(1), Op(TT.Greater)));
+        Assert.True(Holds(N(2), N(2), Op(TT.GreaterOrEqual)));
+        Assert.False(Holds(N(3), N(2), Op(TT.LessOrEqual)));
+        Assert.False(Holds(N(2), N(2), Op(TT.NotEquals)));
+        // flag 4 == 3 && !(enum 402 (0)) || false
+        Assert.True(Holds(N(a), Op(TT.Flag), N(3), Op(TT.Equals),
+            N(402), Op(TT.Enum), Op(TT.Not), Op(TT.And),
+            N(0), Op(TT.Or)));
+        Assert.False(Holds(N(1), N(0), Op(TT.And)));
+        Assert.True(Holds(N(0), N(4), Op(TT.Or)));
+        // An expression that cannot be evaluated does not hold its cutscene back.
+        Assert.True(Holds(N(1), N(2)));
+        Assert.Empty(log);
+    }
+
+    // Job 16: each comparison of a flag requirement, and each change of a flag step.
+    [Fact]
+    public void FlagRequirementsAndFlagSteps()
+    {
+        AdventureManager manager = ItemTests.StartWithoutLevel();
+        int f = AdventureGame.flag_Peron_Rozmowa_z_Podrozny_1_byla_ID_4;
+        manager.SetFlagValue(f, 2);
+        Func<CheckFlagOperator, int, bool> check = (op, value) => new CheckFlagRequirement(f, value, op).Evaluate();
+        Assert.True(check(CheckFlagOperator.Equals, 2) && !check(CheckFlagOperator.Equals, 1));
+        Assert.True(check(CheckFlagOperator.NotEquals, 1) && !check(CheckFlagOperator.NotEquals, 2));
+        Assert.True(check(CheckFlagOperator.Greater, 1) && !check(CheckFlagOperator.Greater, 2));
+        Assert.True(check(CheckFlagOperator.GreaterOrEqual, 2) && !check(CheckFlagOperator.GreaterOrEqual, 3));
+        Assert.True(check(CheckFlagOperator.Less, 3) && !check(CheckFlagOperator.Less, 2));
+        Assert.True(check(CheckFlagOperator.LessOrEqual, 2) && !check(CheckFlagOperator.LessOrEqual, 1));
+
+        // ((10 + 5 - 3) * 2) / 5, and a division by zero that leaves the flag alone.
+        Play(9200, new SetFlagCutscene(f, 10, SetFlagOperator.Assign), new SetFlagCutscene(f, 5, SetFlagOperator.Add),
+            new SetFlagCutscene(f, 3, SetFlagOperator.Substract), new SetFlagCutscene(f, 2, SetFlagOperator.Multiply),
+            new SetFlagCutscene(f, 5, SetFlagOperator.Division), new SetFlagCutscene(f, 0, SetFlagOperator.Division));
+        Assert.Equal(4, manager.GetFlagValue(f));
+        Assert.Empty(log);
+    }
+
+    // Job 16: a drawn flag with one value keeps it, a two-valued one deals both in every cycle, and a permutation deals
+    // the first flag's values over the flags, one each, wrapping around.
+    [Fact]
+    public void RandomAndPermutatedFlags()
+    {
+        AdventureManager manager = ItemTests.StartWithoutLevel();
+        int single = AdventureGame.flag_00_Szukamy_Klucza_ID_14, pair = AdventureGame.flag_Peron_Tutorial_byl_ID_12;
+        manager.SetFlagValue(single, 7);
+        Play(9300, new RandomFlagCutscene(single));
+        Assert.Equal(7, manager.GetFlagValue(single));
+        for (int cycle = 0; cycle < 3; cycle++)
+        {
+            HashSet<int> dealt = new HashSet<int>();
+            for (int i = 0; i < 2; i++)
+            {
+                Play(9301 + cycle * 2 + i, new RandomFlagCutscene(pair));
+                dealt.Add(manager.GetFlagValue(pair));
+            }
+            Assert.Equal(new HashSet<int> { manager.GetEnumValue(1200), manager.GetEnumValue(1201) }, dealt);
+        }
+
+        int[] ids = { AdventureGame.flag_Peron_Rozmowa_z_Podrozny_1_byla_ID_4, AdventureGame.flag_Peron_Rozmowa_z_Podrozny_2_byla_ID_5,
+            AdventureGame.flag_Peron_Rozmowa_z_Podrozny_3_byla_ID_6, AdventureGame.flag_Peron_Rozmowa_z_Podrozny_4_byla_ID_7 };
+        HashSet<string> orders = new HashSet<string>();
+        for (int run = 0; run < 6; run++)
+        {
+            Play(9400 + run, new PermutateFlagsCutscene(ids));
+            int[] v = Array.ConvertAll(ids, id => manager.GetFlagValue(id));
+            Assert.Equal(new[] { 0, 1, 2 }, new[] { v[0], v[1], v[2] }.OrderBy(x => x));
+            Assert.Equal(v[0], v[3]);
+            orders.Add(string.Join(",", v));
+        }
+        Assert.True(orders.Count > 1);
+        Assert.Empty(log);
+    }
+}
