@@ -104,6 +104,105 @@ public class UiTests : IDisposable
         Assert.Empty(errors);
     }
 
+    // Job 6, the map: a picked-up map piece never enters the bar; its photo shows over the paused
+    // game, the backdrop comes up, then the photo hides and the game's cameras return.
+    [Fact]
+    public void Job6_MapPhotoFragment()
+    {
+        AdventureManager manager = ItemTests.StartWithoutLevel();
+        Camera cam = MainCamera();
+        BaseAdventureScene scene = InGame(manager, cam);
+        Inventory bar = Bar(scene.adventureUI);
+        InventoryMap map = Map(scene.adventureUI);
+        bar.mapa = map.gameObject;
+        EngineHost.Frame();
+
+        Play(9210, new Item_Pickup(74));
+        Assert.Empty(manager.Inventory);
+        Animation photo = map.zdjecie[2].animation;
+        Assert.Contains(new[] { 1, 2, 3, 4 }, i => photo.IsPlaying("fotkaShow" + i));
+        Assert.Same(scene.pauseCameraData, TraceCollider.Instance.cameras);
+        EngineHost.Run(1.6f);
+        Assert.True(map.podkladMapy.active);
+        EngineHost.Run(5f);
+        Assert.False(map.podkladMapy.active);
+        EngineHost.Run(0.8f);
+        Assert.False(map.zdjecie[2].renderer.enabled);
+        Assert.True(map.zdjecie[3].renderer.enabled);
+        Assert.Same(scene.inGameCameraData, TraceCollider.Instance.cameras);
+        Assert.Empty(errors);
+    }
+
+    // Rule: the map shows a dot for each bit of flag 100 (none where the hero stands, flag 2) and a
+    // camera for each bit of flag 101.
+    [Fact]
+    public void TheMapShowsADotPerBitOfFlag100AndACameraPerBitOfFlag101()
+    {
+        AdventureManager manager = ItemTests.StartWithoutLevel();
+        Camera cam = MainCamera();
+        BaseAdventureScene scene = InGame(manager, cam);
+        InventoryMap map = Map(scene.adventureUI);
+        EngineHost.Frame();
+        manager.SetFlagValue(2, 3);
+        manager.SetFlagValue(100, (1 << 0) | (1 << 2) | (1 << 12));
+        manager.SetFlagValue(101, (1 << 1) | (1 << 9));
+
+        map.ReloadMap();
+        for (int i = 0; i < 13; i++)
+            Assert.Equal(i == 0 || i == 12, map.kropka[i].renderer.enabled);
+        for (int i = 0; i < 10; i++)
+            Assert.Equal(i == 1 || i == 9, map.aparat[i].renderer.enabled);
+        Assert.Empty(errors);
+    }
+
+    // The map with its 10 photos and pictures, 13 places each with its dot, and 10 cameras.
+    static InventoryMap Map(AdventureUI ui)
+    {
+        GameObject go = Part("mapa", "wysun", "schowaj");
+        go.tag = "mapa";
+        go.AddComponent<BoxCollider>();
+        go.AddComponent<BrodcastCollider>();
+        InventoryMap map = go.AddComponent<InventoryMap>();
+        map.ui = ui;
+        map.zdjecie = new GameObject[10];
+        map.obrazek = new GameObject[10];
+        map.aparat = new GameObject[10];
+        map.kropka = new GameObject[13];
+        map.pozycje = new GameObject[13];
+        for (int i = 0; i < 13; i++)
+        {
+            map.pozycje[i] = new GameObject("pozycja" + i);
+            map.pozycje[i].transform.localPosition = new Vector3(i, i % 3, 0f);
+            map.kropka[i] = Part("kropka" + i, "kropkaPuls");
+            map.kropka[i].transform.localPosition = new Vector3(i, i % 3, -5f); // drawn in front, where the marker goes
+            if (i >= 10) continue;
+            map.zdjecie[i] = Part("zdjecie" + i, "fotkaShow1", "fotkaShow2", "fotkaShow3", "fotkaShow4", "fotkaHide1", "fotkaHide2", "fotkaHide3", "fotkaHide4");
+            map.obrazek[i] = Part("obrazek" + i);
+            map.aparat[i] = Part("aparat" + i, "aparatRuch");
+        }
+        map.misPosition = new GameObject("misPosition");
+        map.misGlowa = Part("misGlowa", "misGlowa");
+        map.jaskinia = Part("jaskinia");
+        map.mapZoom = new GameObject("mapZoom");
+        map.mapaTlo = Part("mapaTlo");
+        map.krokus = Part("krokus", "krokusyShow");
+        map.podkladMapy = Clickable("down", new Vector3(0f, 0f, -1f)).gameObject;
+        map.podkladMapy.tag = "down";
+        return map;
+    }
+
+    // A shown part of the UI with its clips (0.5 s each), played in real time too.
+    static GameObject Part(string name, params string[] clips)
+    {
+        GameObject go = new GameObject(name);
+        go.AddComponent<MeshRenderer>();
+        Animation anim = go.AddComponent<Animation>();
+        foreach (string clip in clips)
+            anim.AddClip(new AnimationClip { name = clip, length = 0.5f }, clip);
+        go.AddComponent<AnimationManager>();
+        return go;
+    }
+
     static void Play(int id, Cutscene step)
     {
         CutsceneManager.Instance.AddCutscene(new RootCutscene(id, CutsceneFlags.Default, null, step));
