@@ -662,4 +662,208 @@ public class MinigameTests
         Assert.Equal(1, AdventureManager.Instance.GetFlagValue(27));
         Assert.Equal(MiniGameReturnFlag.Success, AdventureManager.Instance.minigameReturnFlag);
     }
+
+    // --- Obrazek dla bacy (7) ---
+
+    static Obrazek_dla_bacy BuildObrazek(out BrodcastCollider[] tools)
+    {
+        // The picture is saved to and read from the data folder: a fresh one per test.
+        Application.EnginePersistentDataPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "t4-" + System.Guid.NewGuid().ToString("N"));
+        mainObrazekDlaBacy main = BuildLevel<mainObrazekDlaBacy>(107);
+        main.guiBtns = Many(3, "gui");
+        Obrazek_dla_bacy baca = new GameObject("Baca").AddComponent<Obrazek_dla_bacy>();
+        baca.main = main;
+        main.baca = baca;
+        baca.fade = FadeObject<Fade2>("Fade2");
+        baca.kamera = Camera.main.gameObject;
+        baca.paleta = new GameObject("paleta");
+        baca.lewaKartka = new GameObject("lewaKartka");
+        baca.strzala = Child("strzala", null);
+        baca.strzalaBS = Child("arrow", null, "arrowLeft").AddComponent<BrodcastCollider>();
+        baca.przybory = Many(5, "przybor").ToArray();
+        baca.kursor = Many(5, "kursor").ToArray();
+        // One row of nine colour variants stands for each tool's.
+        baca.olowek = baca.olowekGruby = baca.pedzel = baca.pedzelGruby = Many(9, "wariant").ToArray();
+
+        GameObject page = Child("kartka", null);
+        page.AddComponent<BrodcastCollider>();
+        Rysowanie rys = page.AddComponent<Rysowanie>();
+        rys.baca = baca;
+        rys.kolor = new List<Color> { Color.red, Color.green, Color.blue, Color.yellow, Color.magenta, Color.red, Color.blue, Color.cyan, Color.white };
+        rys.tekstura = new Texture2D(512, 512);
+        rys.pedzelCienki = new Texture2D(8, 8);
+        rys.pedzelGruby = new Texture2D(8, 8);
+        baca.rys = rys;
+
+        // Tools 0-4: eraser, pencil, thick pencil, brush, thick brush.
+        tools = new BrodcastCollider[5];
+        for (int i = 0; i < 5; i++)
+        {
+            GameObject g = Child("narzedzie" + i, null);
+            tools[i] = g.AddComponent<BrodcastCollider>();
+            PodmienNarzedzie tool = g.AddComponent<PodmienNarzedzie>();
+            tool.typ = i;
+            tool.baca = baca;
+        }
+        return baca;
+    }
+
+    [Fact]
+    public void ObrazekFourToolsInTheirColoursForASecondWin()
+    {
+        EngineHost.Reset();
+        BrodcastCollider[] tools;
+        Obrazek_dla_bacy baca = BuildObrazek(out tools);
+        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
+        WaitForAttach(baca.main);
+        Assert.Equal(1, AdventureManager.Instance.GetFlagValue(F.Flag_kred3));
+
+        // Each tool keeps its own colour (2, 8, 7, 4): four colours and four tool changes, painted 1.2 s.
+        BrodcastCollider page = baca.rys.GetComponent<BrodcastCollider>();
+        for (int t = 1; t <= 4; t++)
+        {
+            tools[t].OnInputBegan();
+            page.OnInputBegan();
+            EngineHost.Run(0.3f);
+            page.OnInputEnded();
+        }
+        baca.strzalaBS.OnInputBegan();
+        Assert.True(baca.rys.ocena >= 1.5f);
+
+        WaitForExit(baca.main);
+        Assert.Equal(1, AdventureManager.Instance.GetFlagValue((int)AdventureFlags.ObrazekDlaBacyZagrane));
+        Assert.Equal(0, AdventureManager.Instance.GetFlagValue((int)AdventureFlags.ObrazekDlaBacyWygrana));
+        Assert.Equal(MiniGameReturnFlag.Success, AdventureManager.Instance.minigameReturnFlag);
+        Assert.True(System.IO.File.Exists(System.IO.Path.Combine(Application.persistentDataPath, "obrazekdlabacy" + AdventureManager.Instance.saveSlot + ".png")));
+    }
+
+    [Fact]
+    public void ObrazekNotPaintedLoses()
+    {
+        EngineHost.Reset();
+        BrodcastCollider[] tools;
+        Obrazek_dla_bacy baca = BuildObrazek(out tools);
+        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Success;
+        WaitForAttach(baca.main);
+
+        baca.strzalaBS.OnInputBegan();
+        WaitForExit(baca.main);
+        Assert.Equal(1, AdventureManager.Instance.GetFlagValue((int)AdventureFlags.ObrazekDlaBacyZagrane));
+        Assert.Equal(1, AdventureManager.Instance.GetFlagValue((int)AdventureFlags.ObrazekDlaBacyWygrana));
+        Assert.Equal(MiniGameReturnFlag.Fail, AdventureManager.Instance.minigameReturnFlag);
+    }
+
+    // --- Szkicownik (3): the menu of five tasks ---
+
+    // n copies of one object that carries the named clips (a task's many sprites of one kind).
+    static List<GameObject> Same(int n, string name, params string[] clips)
+    {
+        GameObject g = Child(name, null);
+        foreach (string c in clips) g.animation.AddClip(Clip(c, 0.2f), c);
+        List<GameObject> list = new List<GameObject>();
+        for (int i = 0; i < n; i++) list.Add(g);
+        return list;
+    }
+
+    [Fact]
+    public void SzkicownikMenuOpensTheCowTaskAndCountsItDone()
+    {
+        EngineHost.Reset();
+        SpeechManager manager = new GameObject("AdventureManager").AddComponent<SpeechManager>();
+        mainSzkicownik main = BuildLevel<mainSzkicownik>(103);
+        main.fade = FadeObject<Fade2>("Fade2");
+        Szkicownik sz = new GameObject("Szkicownik").AddComponent<Szkicownik>();
+        sz.main = main;
+        main.szkicownik = sz;
+        sz.kamera = new GameObject("kamera");
+        sz.scena = Many(6, "scena");
+        for (int i = 0; i < 6; i++) sz.scena[i].transform.position = new Vector3(100f * i, 0f, 0f);
+        sz.scenaBtns = Colliders(5, "ikona", i => (i + 1).ToString());
+        sz.scenaIkona = sz.scenaBtns.ConvertAll(b => b.gameObject);
+        foreach (GameObject icon in sz.scenaIkona) icon.animation.AddClip(Clip("hide", 0.2f), "hide");
+        sz.particle = new GameObject("particle").AddComponent<ParticleSystem>();
+        sz.guiBtns = Many(3, "gui");
+        sz.cyfra = Many(6, "cyfra");
+
+        // The four other tasks, each with one object standing for its many sprites.
+        scena_kolory kolory = new GameObject("kolory").AddComponent<scena_kolory>();
+        kolory.szkicownik = sz;
+        string[] scroll = { "dol1", "dol2", "dol3", "dol4", "gora1", "gora2", "gora3", "gora4" };
+        kolory.koloryLewo = Same(4, "lewo", scroll);
+        kolory.koloryPrawo = Same(4, "prawo", scroll);
+        kolory.suwakBtns = new List<BrodcastCollider>();
+        kolory.suwakDrags = Colliders(2, "suwak", i => "arrowLeft");
+        kolory.kwiatek = kolory.marchewka = kolory.zabka = kolory.swinka = Same(11, "obrazek");
+        kolory.katalog = Same(4, "katalog");
+        sz.kolory = kolory;
+        scena_liscie liscie = new GameObject("liscie").AddComponent<scena_liscie>();
+        liscie.szkicownik = sz;
+        liscie.lisc = Many(9, "lisc");
+        for (int i = 0; i < 7; i++)
+        {
+            lisc l = liscie.lisc[i].AddComponent<lisc>();
+            l.liscBrod = liscie.lisc[i].AddComponent<BrodcastCollider>();
+            l.liscie = liscie;
+        }
+        sz.liscie = liscie;
+        scena_pomidor pomidor = new GameObject("pomidor").AddComponent<scena_pomidor>();
+        pomidor.szkicownik = sz;
+        pomidor.btns = Colliders(2, "strzalka", i => i == 0 ? "arrowLeft" : "arrowRight");
+        pomidor.btnObject = pomidor.btns.ConvertAll(b => b.gameObject);
+        foreach (GameObject b in pomidor.btnObject) { b.animation.AddClip(Clip("show", 0.2f), "show"); b.animation.AddClip(Clip("hide", 0.2f), "hide"); }
+        pomidor.banan = pomidor.dzwonek = pomidor.jabko = pomidor.kubek = Same(5, "rzecz", "show", "hide");
+        pomidor.ogorek = pomidor.olowek = pomidor.pedzel = pomidor.pomidor = pomidor.banan;
+        pomidor.licznikCzasu = new GameObject("licznikCzasu");
+        pomidor.licznikWygranych = new GameObject("licznikWygranych");
+        pomidor.cyfraCzas = Same(5, "cyfraCzas");
+        pomidor.cyfra1 = Many(2, "cyfra1");
+        pomidor.cyfra2 = Many(10, "cyfra2");
+        sz.pomidor = pomidor;
+        scena_skrzat skrzat = new GameObject("skrzat").AddComponent<scena_skrzat>();
+        skrzat.szkicownik = sz;
+        skrzat.figury = new List<figura>();
+        sz.skrzat = skrzat;
+
+        // Task 4: seven pattern parts, tapped in the order the game brings them to the front.
+        scena_krowa krowa = new GameObject("krowa").AddComponent<scena_krowa>();
+        krowa.szkicownik = sz;
+        krowa.wzor = Same(7, "wzor", "wzorShow");
+        krowa.wzorBrod = Colliders(7, "czesc", i => i.ToString());
+        krowa.wzorKollider = krowa.wzorBrod.ConvertAll(b => b.gameObject);
+        krowa.oko = Child("oko", null);
+        sz.krowa = krowa;
+
+        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Success;
+        WaitForAttach(main);
+        AdventureManager.Instance.SetFlagValue(19, 1);
+        Assert.Equal(0, sz.numer_sceny);
+        manager.SetSpeech(10310, 10311, 10312, 10313, 10314, 10315, 10316, 10318);
+
+        sz.scenaBtns[3].OnInputBegan();
+        EngineHost.RunUntil(() => sz.numer_sceny == 4 && main.cameraAttached, 10f);
+        Assert.Equal(4, sz.numer_sceny);
+        Assert.Equal(10309, main.minigameDescriptionSpeechId[0]);
+        Assert.Equal(sz.scena[4].transform.position, sz.kamera.transform.position);
+
+        // One tap at a time, each after the last one's step (0.2 s).
+        for (int n = 0; n < 10 && !krowa.wykonane; n++)
+        {
+            krowa.wzorKollider.Find(k => k.transform.localPosition.z == -1f).GetComponent<BrodcastCollider>().OnInputBegan();
+            EngineHost.Run(0.3f);
+        }
+        Assert.True(krowa.wykonane);
+        Assert.Equal(1, sz.wykonane);
+
+        // Back on the menu: digit 1 shows and the cow's icon takes no more taps.
+        EngineHost.RunUntil(() => sz.numer_sceny == 0 && main.minigameUI.state == MinigameUIState.Visible, 10f);
+        Assert.Equal(0, sz.numer_sceny);
+        Assert.True(sz.cyfra[1].renderer.enabled);
+        Assert.False(sz.scenaIkona[3].collider.enabled);
+
+        // "Bored" on the menu gives the sketchbook up.
+        main.minigameUI.DlgButtons[0].OnInputBegan();
+        WaitForExit(main);
+        Assert.Equal(0, AdventureManager.Instance.GetFlagValue(19));
+        Assert.Equal(MiniGameReturnFlag.Fail, AdventureManager.Instance.minigameReturnFlag);
+    }
 }
