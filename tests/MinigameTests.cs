@@ -866,4 +866,87 @@ public class MinigameTests
         Assert.Equal(0, AdventureManager.Instance.GetFlagValue(19));
         Assert.Equal(MiniGameReturnFlag.Fail, AdventureManager.Instance.minigameReturnFlag);
     }
+
+    // --- Puzzle (11) ---
+
+    [Fact]
+    public void PuzzleAPictureSolvedThenBoredOnTheChooserWins()
+    {
+        EngineHost.Reset();
+        mainPuzzle main = BuildLevel<mainPuzzle>(111);
+        main.kamera = Camera.main.gameObject;
+        main.kameraPlane = new GameObject("kameraPlane");
+        main.targetLewy = new GameObject("targetLewy").transform;
+        main.targetPrawy = new GameObject("targetPrawy").transform;
+        main.targetPrawy.position = new Vector3(53.33f, 0f, 0f);
+        Puzzle puzzle = new GameObject("Puzzle").AddComponent<Puzzle>();
+        puzzle.main = main;
+        main.puzzle = puzzle;
+        puzzle.fade = FadeObject<Fade2>("Fade2");
+        puzzle.tloSuwak = Child("tlo", null, "down").AddComponent<BrodcastCollider>();
+        puzzle.strzalkaBrod = Child("strzalka", null, "kaczka").AddComponent<BrodcastCollider>();
+        puzzle.strzalka = puzzle.strzalkaBrod.gameObject;
+        puzzle.strScr = puzzle.strzalka.AddComponent<strzalka>();
+        puzzle.koniecBrod = Child("koniec", null, "rak").AddComponent<BrodcastCollider>();
+        puzzle.koniecKoll = puzzle.koniecBrod.gameObject;
+        puzzle.blokada = new GameObject("blokada");
+        puzzle.zdjecie = Colliders(1, "zdjecie", i => "0");
+        puzzle.menuBtn = Many(3, "menu");
+        puzzle.desen = new GameObject("desen").transform;
+        puzzle.target = puzzle.transform;
+        puzzle.stronaLewa = new GameObject("stronaLewa").transform;
+        puzzle.stronaPrawa = new GameObject("stronaPrawa").transform;
+        puzzle.puzelMaterial = new List<Material> { new Material((Shader)null) };
+        puzzle.puzelGotowy = Many(12, "gotowy");
+        puzzle.randPos = new List<Transform>();
+        puzzle.puzel = new List<GameObject>();
+        for (int i = 0; i < 12; i++)
+        {
+            // Twelve pieces with their anchors in a row; they scatter to slots below.
+            puzzle.randPos.Add(new GameObject("rand" + i).transform);
+            puzzle.randPos[i].position = new Vector3(i * 3f, -8f, 20f);
+            GameObject piece = Child("puzel" + i, null, i.ToString());
+            piece.AddComponent<Sprite>();
+            puzel p = piece.AddComponent<puzel>();
+            p.bc = piece.AddComponent<BrodcastCollider>();
+            p.bcZapas = Child("zapas" + i, piece).AddComponent<BrodcastCollider>();
+            p.neon = Child("neon" + i, piece);
+            p.kotwica = new GameObject("kotwica" + i).transform;
+            p.kotwica.position = new Vector3(i * 3f, 5f, 10f);
+            p.puzzle = puzzle;
+            puzzle.puzel.Add(piece);
+        }
+
+        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
+        WaitForAttach(main);
+
+        // A tap on the picture (no drag) opens its board; the pieces fly out to their slots.
+        puzzle.zdjecie[0].OnInputBegan();
+        puzzle.zdjecie[0].OnInputEnded();
+        Assert.True(puzzle.ukladam);
+        EngineHost.RunUntil(() => puzzle.puzel.TrueForAll(g => !g.GetComponent<puzel>().start), 20f);
+        Assert.Equal(-8f, puzzle.puzel[0].transform.position.y, 1);
+
+        foreach (GameObject piece in puzzle.puzel)
+        {
+            puzel p = piece.GetComponent<puzel>();
+            p.bc.OnInputBegan();
+            DragTo(p.bc, piece.transform.position);
+            DragTo(p.bc, p.kotwica.position);
+            p.bc.OnInputEnded();
+            Assert.True(p.ulozony);
+        }
+        Assert.Equal(12, puzzle.prawidlowo);
+        EngineHost.RunUntil(() => puzzle.koniecKoll.active, 5f);
+        Assert.True(puzzle.puzelGotowy[0].renderer.enabled);
+
+        // The finished picture taken back to the chooser; "Bored" there ends the game.
+        puzzle.koniecBrod.OnInputBegan();
+        EngineHost.RunUntil(() => !puzzle.fading && main.minigameUI.state == MinigameUIState.Visible, 10f);
+        Assert.False(puzzle.ukladam);
+        main.minigameUI.DlgButtons[0].OnInputBegan();
+        WaitForExit(main);
+        Assert.Equal(1, AdventureManager.Instance.GetFlagValue(21));
+        Assert.Equal(MiniGameReturnFlag.Success, AdventureManager.Instance.minigameReturnFlag);
+    }
 }
