@@ -203,6 +203,128 @@ public class UiTests : IDisposable
         return go;
     }
 
+    // Job 8: on the options screen the music slider and the switches set the sound system and the
+    // manager; Back keeps them in the menu's prefs and returns to the main screen.
+    [Fact]
+    public void Job8_Options()
+    {
+        Menu menu = MenuLevel(Menu.MenuScreens.Options);
+        OptionsMenu options = (OptionsMenu)menu.menuScreens[(int)Menu.MenuScreens.Options];
+        AdventureManager manager = AdventureManager.Instance;
+        Assert.False(manager.alwaysRun || manager.SubtitlesEnabled);
+
+        Tap(new Vector3(1f, 1f, 5f));    // a quarter of the way along the music track
+        Tap(options.alwaysRun.transform.position);
+        Tap(options.subtitles.transform.position);
+        Assert.Equal(0.25f, menu.soundSystem.MusicVolume, 3);
+        Assert.True(manager.alwaysRun && manager.SubtitlesEnabled);
+
+        Tap(options.buttons[0].transform.position);
+        EngineHost.Run(1f);
+        Assert.Equal(Menu.MenuScreens.Main, Menu.currentMenuScreen);
+        Assert.True(manager.optionsChanged);
+        Assert.Equal(0.25f, PlayerPrefs.GetFloat(SoundSystem.MUSIC_VOL), 3);
+        Assert.Equal(1, PlayerPrefs.GetInt("allwaysRun"));
+        Assert.Equal(1, PlayerPrefs.GetInt("Subtitles"));
+        Assert.Empty(errors);
+    }
+
+    // The main menu level as the player builds it, with the screens (level content) made here:
+    // a main screen with its six buttons and an options screen; the others stay empty.
+    Menu MenuLevel(Menu.MenuScreens start)
+    {
+        EngineHost.Reset();
+        PlayerPrefs.EngineFile = Path.Combine(Path.GetTempPath(), "t2-prefs-" + Guid.NewGuid() + ".json");
+        EngineHost.LevelBuilder = name =>
+        {
+            Level.Build(name);
+            Menu menu = (Menu)UnityEngine.Object.FindObjectOfType(typeof(Menu));
+            menu.delete = new GameObject("delete");
+            menu.logoFE = new GameObject("logo").transform;
+            menu.startScreen = start;
+            menu.buttonAnimationClip = new AnimationClip { name = "press", length = 0.2f };
+            menu.menuScreens = new MenuScreen[5];
+            MainMenu main = Screen<MainMenu>("MainScreen", 6);
+            main.miniGameButton = new[] { new GameObject("minigames"), new GameObject("minigamesLocked") };
+            main.exit = new GameObject("exit");
+            main.exitButton = main.buttons[(int)MainMenu.MainMenuButtons.Exit].gameObject;
+            menu.menuScreens[0] = main;
+            menu.menuScreens[1] = Screen<MenuScreen>("PlayScreen", 0);
+            OptionsMenu options = Screen<OptionsMenu>("OptionsScreen", 1);
+            options.klodka = new GameObject("klodka");
+            options.musicSlider = Slider(new Vector3(0f, 1f, 5f));
+            options.dialogSlider = Slider(new Vector3(0f, -1f, 5f));
+            options.activeMusicIcon = Part("a").transform;
+            options.inactiveMusicIcon = Part("b").transform;
+            options.activeDialogIcon = Part("c").transform;
+            options.inactiveDialogIcon = Part("d").transform;
+            options.alwaysRun = Switch(new Vector3(-4f, 3f, 5f));
+            options.subtitles = Switch(new Vector3(-2f, 3f, 5f));
+            options.dialogSkip = Switch(new Vector3(0f, 3f, 5f));
+            foreach (Component c in new Component[] { options.musicSlider, options.dialogSlider, options.alwaysRun, options.subtitles, options.dialogSkip, options.klodka.transform })
+                c.transform.parent = options.transform;
+            menu.menuScreens[2] = options;
+            menu.menuScreens[3] = Screen<MenuScreen>("MiniGamesScreen", 0);
+            menu.menuScreens[4] = Screen<MenuScreen>("CreditsScreen", 0);
+        };
+        Application.LoadLevel("MainMenu");
+        EngineHost.Frame();
+        EngineHost.Run(3f);
+        errors.Clear();   // the level has no mouse cursor prefab (art)
+        return (Menu)UnityEngine.Object.FindObjectOfType(typeof(Menu));
+    }
+
+    // A menu screen whose buttons stand in a row, 1.5 units apart from x = -3 (z = 5: the menu's
+    // camera stands at z = 0).
+    static T Screen<T>(string name, int buttons) where T : MenuScreen
+    {
+        T screen = new GameObject(name).AddComponent<T>();
+        screen.buttons = new BrodcastCollider[buttons];
+        for (int i = 0; i < buttons; i++)
+        {
+            screen.buttons[i] = Clickable(name + "Button" + i, new Vector3(-3f + 1.5f * i, -3f, 5f));
+            screen.buttons[i].gameObject.AddComponent<Animation>();
+            screen.buttons[i].transform.parent = screen.transform;
+        }
+        return screen;
+    }
+
+    // A volume slider whose track runs 4 units right from its left end.
+    static UIVolumeSlider Slider(Vector3 left)
+    {
+        UIVolumeSlider slider = new GameObject("Slider").AddComponent<UIVolumeSlider>();
+        slider.handleCollider = Clickable("Handle", left + new Vector3(2f, 0f, 0f));
+        slider.handleCollider.GetComponent<BoxCollider>().size = new Vector3(4f, 1f, 1f);
+        slider.leftLimit = new GameObject("Left").transform;
+        slider.leftLimit.position = left;
+        slider.rightLimit = new GameObject("Right").transform;
+        slider.rightLimit.position = left + new Vector3(4f, 0f, 0f);
+        slider.handle = new GameObject("Knob").transform;
+        foreach (Transform t in new[] { slider.handleCollider.transform, slider.leftLimit, slider.rightLimit, slider.handle })
+            t.parent = slider.transform;
+        return slider;
+    }
+
+    static UIOnOffSwitch Switch(Vector3 at)
+    {
+        BrodcastCollider bc = Clickable("Switch", at);
+        UIOnOffSwitch onOff = bc.gameObject.AddComponent<UIOnOffSwitch>();
+        onOff.collider = bc;
+        onOff.on = new GameObject("On").transform;
+        onOff.off = new GameObject("Off").transform;
+        onOff.button = new GameObject("Button").transform;
+        return onOff;
+    }
+
+    // A press and release on a world point, through the main camera.
+    static void Tap(Vector3 world)
+    {
+        Vector3 at = Camera.main.WorldToScreenPoint(world);
+        Input.EngineSetMousePosition(new Vector3(at.x, at.y, 0f));
+        EngineHost.Frame();
+        Click(at);
+    }
+
     static void Play(int id, Cutscene step)
     {
         CutsceneManager.Instance.AddCutscene(new RootCutscene(id, CutsceneFlags.Default, null, step));
