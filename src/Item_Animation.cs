@@ -10,7 +10,7 @@ public class Item_Animation : Cutscene {
     public int itemId;
     public BaseAdventureItem item;
     public ItemAnimationState[] animations;
-    public int position;
+    public int position = -1;
     public float nextAnimTime;
     public int loopIndex;
     public ItemAnimationMode mode;
@@ -48,8 +48,7 @@ public class Item_Animation : Cutscene {
             index = UnityEngine.Random.Range(0, animations.Length);
         }
         animations[index].animState = anim.CrossFadeQueued(animations[index].name, animations[index].fadeLength, QueueMode.PlayNow);
-        // The time always comes from entry 0, even when Random picked another index.
-        nextTime = animations[0].PrepareState();
+        nextTime = animations[index].PrepareState();
         if ((mode & ItemAnimationMode.Random) != ItemAnimationMode.Random) {
             for (int i = 1; i < animations.Length; ++i) {
                 animations[i].animState = anim.CrossFadeQueued(animations[i].name, animations[i].fadeLength);
@@ -71,7 +70,7 @@ public class Item_Animation : Cutscene {
             index = UnityEngine.Random.Range(0, animations.Length);
         }
         animations[index].animState = anim.PlayQueued(animations[index].name, QueueMode.PlayNow);
-        nextTime = animations[0].PrepareState();
+        nextTime = animations[index].PrepareState();
         if ((mode & ItemAnimationMode.Random) != ItemAnimationMode.Random) {
             for (int i = 1; i < animations.Length; ++i) {
                 animations[i].animState = anim.PlayQueued(animations[i].name);

@@ -1,0 +1,250 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+// The game's own flows between levels, each level built by the player (Level.Build).
+[Collection("engine")]
+public class FlowTests : IDisposable
+{
+    readonly string dir = Path.Combine(Path.GetTempPath(), "t1-" + Guid.NewGuid().ToString("N"));
+    readonly string oldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+    readonly string oldPrefs = PlayerPrefs.EngineFile, oldData = Application.EnginePersistentDataPath;
+    readonly List<string> levels = new List<string>();
+    readonly List<float> levelTimes = new List<float>();
+    Menu.MenuScreens menuStart = Menu.MenuScreens.Main;
+
+    public FlowTests()
+    {
+        EngineHost.Reset();
+        // Save files (application data), prefs and screenshots all go to this test's folder.
+        Directory.CreateDirectory(dir);
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
+        PlayerPrefs.EngineFile = Path.Combine(dir, "prefs.json");
+        Application.EnginePersistentDataPath = Path.Combine(dir, "data");
+        EngineHost.LevelBuilder = name =>
+        {
+            levels.Add(name);
+            levelTimes.Add(Time.time);
+            Level.Build(name);
+            if (name == "MainMenu") BuildMenuScreens();
+        };
+    }
+
+    public void Dispose()
+    {
+        EngineHost.Reset();
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfig);
+        PlayerPrefs.EngineFile = oldPrefs;
+        Application.EnginePersistentDataPath = oldData;
+        try { Directory.Delete(dir, true); } catch (IOException) { }
+    }
+
+    static AdventureManager M { get { return AdventureManager.Instance; } }
+
+    static string SaveFile(int slot)
+    {
+        return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), AdventureManager.SAVEGAMEDIR, "save_0" + slot + ".sav");
+    }
+
+    void Load(int sceneId)
+    {
+        Application.LoadLevel(Level.Name(sceneId));
+        EngineHost.Frame();
+        EngineHost.Run(3);
+        levels.Clear();
+        levelTimes.Clear();
+    }
+
+    static void Click(Vector3 world)
+    {
+        Input.EngineSetMousePosition(Camera.main.WorldToScreenPoint(world));
+        EngineHost.Frame();
+        Input.EngineSetMouseButton(0, true);
+        EngineHost.Frame();
+        Input.EngineSetMouseButton(0, false);
+        EngineHost.Frame();
+    }
+
+    // The menu's screens (level content, not built by the player): a main screen with its two mini-game
+    // buttons and a play screen with one empty save slot.
+    PlayMenu.SaveGameButton slot;
+    MainMenu mainScreen;
+
+    void BuildMenuScreens()
+    {
+        Menu menu = (Menu)UnityEngine.Object.FindObjectOfType(typeof(Menu));
+        menu.delete = new GameObject("delete");
+        menu.logoFE = new GameObject("logo").transform;
+        menu.startScreen = menuStart;
+        mainScreen = new GameObject("MainScreen").AddComponent<MainMenu>();
+        mainScreen.buttons = new BrodcastCollider[0];
+        mainScreen.miniGameButton = new GameObject[] { new GameObject("minigames"), new GameObject("minigamesLocked") };
+        mainScreen.exit = new GameObject("exit");
+        PlayMenu play = new GameObject("PlayScreen").AddComponent<PlayMenu>();
+        play.buttons = new BrodcastCollider[] { new GameObject("back").AddComponent<BrodcastCollider>() };
+        play.frame = new GameObject("frame").transform;
+        slot = new PlayMenu.SaveGameButton();
+        slot.deleteButton = new GameObject("delete").AddComponent<BrodcastCollider>();
+        slot.imageButton = new GameObject("image").AddComponent<BrodcastCollider>();
+        GameObject main = new GameObject("slot");
+        main.AddComponent<BoxCollider>().size = new Vector3(2f, 2f, 0.1f);
+        slot.mainCollider = main.AddComponent<BrodcastCollider>();
+        slot.emptyTransform = new GameObject("empty").AddComponent<Animation>().transform;
+        slot.fullTransform = new GameObject("full").AddComponent<Animation>().transform;
+        foreach (Transform t in new Transform[] { main.transform, slot.emptyTransform, slot.fullTransform, slot.deleteButton.transform, slot.imageButton.transform })
+            t.parent = play.transform;
+        play.saveGameButtons = new PlayMenu.SaveGameButton[] { slot };
+        menu.menuScreens = new MenuScreen[] { mainScreen, play };
+    }
+
+    [Fact]
+    public void Job1_Start()
+    {
+        AdventureAsset asset = (AdventureAsset)Resources.Load("adventure", typeof(AdventureAsset));
+        Assert.Contains(asset.flags, f => f.id == AdventureGame.flag_00_Pomiedzy_planszami && f.value == AdventureGame.enum_00_Pomiedzy_planszami_tak);
+
+        Load(2);
+
+        Assert.Equal(2, M.CurrentScene.sceneID);
+        Assert.Equal(asset.flags.Length, M.Flags.Count);
+        foreach (int id in new int[] { 5, 326, 327, 328 }) Assert.NotNull(CutsceneManager.Instance.FindCutscene(id));
+        // Only 327, queued by 326, which 5 queues between locations, clears the flag and autosaves.
+        Assert.Equal(AdventureGame.enum_00_Pomiedzy_planszami_nie, M.GetFlagValue(AdventureGame.flag_00_Pomiedzy_planszami));
+        Assert.True(File.Exists(SaveFile(0)));
+        Assert.Equal(1, PlayerPrefs.GetInt("Slot0", -1));
+    }
+
+    [Fact]
+    public void Job5_LocationChange()
+    {
+        Load(2);
+
+        // Scene 2's way to the house: queue the exit (328), then SetLocationCutscene(3).
+        Assert.True(CutsceneManager.Instance.PlayCutsceneCheck(3));
+        EngineHost.Run(4);
+
+        Assert.Equal(new string[] { "emptyscene", "Domek" }, levels);
+        Assert.Equal(3, M.CurrentScene.sceneID);
+        Assert.Equal(2, M.lastLocation);
+        // The exit set "between locations"; the house's entry cutscenes cleared it again.
+        Assert.Equal(AdventureGame.enum_00_Pomiedzy_planszami_nie, M.GetFlagValue(AdventureGame.flag_00_Pomiedzy_planszami));
+    }
+
+    [Fact]
+    public void Job7_SaveLoadDelete()
+    {
+        PlayerPrefs.SetInt("CurrentSlot", 3);
+        Load(2);
+        Assert.Equal(3, M.saveSlot);
+        const int flag = AdventureGame.flag_Peron_Ktory_tekst_Sroczki_ID_13, itemId = 41;
+        AdventureItem item = M.FindActor(itemId);
+        M.SetFlagValue(flag, 3);
+        M.Inventory.Add(12);
+        item.currentSkin = 7;
+        item.active = item.visible = false;
+        // The in-game save button: save, then the slot's screenshot (through the level's in-game UI and cursor).
+        M.CurrentScene.adventureUI = new GameObject("AdventureUI").AddComponent<AdventureUI>();
+        M.CurrentScene.adventureUI.enabled = false;
+        M.cursor = new GameObject("Cursor").AddComponent<Cursor>();
+        M.cursor.frames = new GameObject[0];
+        M.SaveGame(M.saveSlot);
+        M.TakeScreenShot();
+        string screenshot = Path.Combine(Application.persistentDataPath, "screenSave3.png");
+        Assert.True(File.Exists(screenshot));
+
+        M.SetFlagValue(flag, 1);
+        M.Inventory.Clear();
+        item.currentSkin = 0;
+        item.active = item.visible = true;
+        M.ChangeScene(3);
+        EngineHost.Run(3);
+        levels.Clear();
+
+        M.LoadGame(3);
+        EngineHost.Run(4);
+
+        Assert.Equal(new string[] { "emptyscene", "Ulica" }, levels);
+        Assert.Equal(2, M.CurrentScene.sceneID);
+        Assert.Equal(3, M.GetFlagValue(flag));
+        Assert.Equal(new List<int> { 12 }, M.Inventory);
+        item = M.FindActor(itemId);
+        Assert.Equal(7, item.currentSkin);
+        Assert.False(item.active || item.visible);
+
+        PlayerPrefs.SetInt("allwaysRun3", 1);
+        M.DeleteSaveSlot(3);
+        Assert.Equal(-1, PlayerPrefs.GetInt("Slot3", 0));
+        Assert.False(PlayerPrefs.HasKey("allwaysRun3"));
+        Assert.False(File.Exists(screenshot));
+    }
+
+    // Plays the intro from scene 2 and taps the movie once clicks are taken; the time it stayed on the movie level.
+    float PlayIntroAndTap()
+    {
+        levels.Clear();
+        M.ChangeToMovieScene("Intro", -1, 1);
+        EngineHost.RunUntil(() => Application.loadedLevelName == "movieIOS", 2);
+        float start = Time.time;
+        EngineHost.Run(1.2f);
+        // The movie quad in front of the camera (the player leaves it on the camera's plane).
+        Transform movie = GameObject.Find("movie").transform;
+        movie.position = Camera.main.transform.position + Camera.main.transform.forward * 5f;
+        Click(movie.position);
+        EngineHost.Run(3);
+        Assert.Equal(new string[] { "emptyscene", "movieIOS", "emptyscene", "Peron" }, levels);
+        Assert.Equal(1, M.CurrentScene.sceneID);
+        return levelTimes[2] - start;
+    }
+
+    [Fact]
+    public void Job11_MoviesPlayOnceAndATapSkipsThemOnceSeen()
+    {
+        Load(2);
+        // The first time the movie plays to its end (the placeholder lasts 2 s).
+        Assert.True(PlayIntroAndTap() >= 2f);
+        M.ChangeScene(2);
+        EngineHost.Run(3);
+        Assert.True(PlayIntroAndTap() < 2f);
+    }
+
+    [Fact]
+    public void Job11_EndGameReturnsToTheMenuAndUnlocksMinigames()
+    {
+        Load(1);
+        M.SaveGame(M.saveSlot);
+
+        // The platform's last cutscene: end game, then the outro movie back to the menu.
+        M.SetFlagValue(AdventureGame.flag_Cutscene_Intro_ID_68, AdventureGame.enum_Cutscene_Intro_ID_68_outro);
+        Assert.True(CutsceneManager.Instance.PlayCutsceneCheck(0xbd));
+        EngineHost.Run(12);
+
+        Assert.Equal(new string[] { "emptyscene", "movieIOS", "emptyscene", "MainMenu" }, levels);
+        Assert.Equal(1, PlayerPrefs.GetInt("finished", -1));
+        Assert.Equal(-1, PlayerPrefs.GetInt("Slot0", 0));
+        Assert.True(mainScreen.miniGameButton[0].active);
+        Assert.False(mainScreen.miniGameButton[1].active);
+    }
+
+    [Fact]
+    public void Job10_NewGameFromAnEmptySlot()
+    {
+        Load(2);
+        M.SetFlagValue(AdventureGame.flag_Peron_Ktory_tekst_Sroczki_ID_13, 3);
+        M.Inventory.Add(12);
+        menuStart = Menu.MenuScreens.Play;
+        M.DeleteSaveSlot(0);
+        M.ChangeScene(AdventureManager.MAINMENU_SCENEID);
+        EngineHost.Run(3);
+
+        slot.mainCollider.transform.position = Camera.main.transform.position + Camera.main.transform.forward * 5f;
+        Click(slot.mainCollider.transform.position);
+        EngineHost.Run(8);
+
+        Assert.Equal(new string[] { "emptyscene", "MainMenu", "emptyscene", "movieIOS", "emptyscene", "Peron" }, levels);
+        Assert.Equal(1, M.CurrentScene.sceneID);
+        Assert.Equal(0, M.GetFlagValue(AdventureGame.flag_Peron_Ktory_tekst_Sroczki_ID_13));
+        Assert.Empty(M.Inventory);
+    }
+}
