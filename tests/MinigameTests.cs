@@ -19,7 +19,21 @@ public class MinigameTests
         new GameObject("CutsceneManager").AddComponent<CutsceneManager>();
         new GameObject("SoundSystem").AddComponent<SoundSystem>();
         Fade fade = FadeObject<Fade>("Fade");
+        MinigameUI ui = Bar(cam, fade);
 
+        T scene = new GameObject("Scene").AddComponent<T>();
+        scene.sceneID = sceneId;
+        scene.fadeScript = fade;
+        scene.moveAreas = new MoveAreaDescription[0];
+        scene.IS_THIS_A_MINIGAME = true;
+        scene.minigameUI = ui;
+        scene.minigameDescriptionSpeechId = new int[] { 0 };
+        return scene;
+    }
+
+    // The minigame button bar (replay, restart, pause) with its pause popup (Bored, Continue).
+    static MinigameUI Bar(Camera cam, Fade fade)
+    {
         GameObject bar = new GameObject("MinigameUI");
         MinigameUI ui = bar.AddComponent<MinigameUI>();
         ui.parentCam = cam;
@@ -30,15 +44,7 @@ public class MinigameTests
         for (int i = 0; i < 2; i++) ui.DlgButtons[i] = Child("Dlg" + i, bar).AddComponent<BrodcastCollider>();
         ui.popupObj = Child("Popup", bar);
         ui.popupObj.AddComponent<MeshRenderer>();
-
-        T scene = new GameObject("Scene").AddComponent<T>();
-        scene.sceneID = sceneId;
-        scene.fadeScript = fade;
-        scene.moveAreas = new MoveAreaDescription[0];
-        scene.IS_THIS_A_MINIGAME = true;
-        scene.minigameUI = ui;
-        scene.minigameDescriptionSpeechId = new int[] { 0 };
-        return scene;
+        return ui;
     }
 
     static GameObject Child(string name, GameObject parent, string tag = null)
@@ -948,5 +954,50 @@ public class MinigameTests
         WaitForExit(main);
         Assert.Equal(1, AdventureManager.Instance.GetFlagValue(21));
         Assert.Equal(MiniGameReturnFlag.Success, AdventureManager.Instance.minigameReturnFlag);
+    }
+
+    // --- From the adventure into a minigame and back ---
+
+    [Fact]
+    public void MinigameStartAndReturn()
+    {
+        EngineHost.Reset();
+        PlayerPrefs.EngineFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "t4-prefs-" + System.Guid.NewGuid().ToString("N") + ".json");
+        string street = Level.Name(2);
+        EngineHost.LevelBuilder = name =>
+        {
+            Level.Build(name);
+            if (name == street)
+            {
+                // The adventure's result cutscenes: 9001 after a win, 9002 after a loss.
+                CutsceneManager.Instance.AddCutscene(new RootCutscene(9001, CutsceneFlags.Default, null, new SetFlagCutscene(18, 7, SetFlagOperator.Assign)));
+                CutsceneManager.Instance.AddCutscene(new RootCutscene(9002, CutsceneFlags.Default, null, new SetFlagCutscene(18, 8, SetFlagOperator.Assign)));
+            }
+            if (name == "Fotografie")
+            {
+                // The photos level's own objects next to the bare ones.
+                mainFotografie photos = (mainFotografie)Object.FindObjectOfType(typeof(mainFotografie));
+                photos.minigameUI = Bar(Camera.main, photos.fadeScript);
+                photos.minigameDescriptionSpeechId = new int[] { 0 };
+                BuildFotografie(photos);
+            }
+        };
+        Application.LoadLevel(street);
+        EngineHost.Frame();
+        EngineHost.Run(3);
+        Assert.Equal(2, AdventureManager.Instance.CurrentScene.sceneID);
+
+        CutsceneManager.Instance.AddCutscene(new RootCutscene(9000, CutsceneFlags.Default, null,
+            new RunMinigameCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 2, 9001, 9002, -1)));
+        CutsceneManager.Instance.PlayCutsceneCheck(9000);
+        EngineHost.RunUntil(() => AdventureManager.Instance.CurrentScene is mainFotografie && AdventureManager.Instance.CurrentScene.cameraAttached, 20f);
+        Assert.Equal("Fotografie", Application.loadedLevelName);
+        BaseAdventureScene minigame = AdventureManager.Instance.CurrentScene;
+        Assert.True(minigame.cameraAttached);
+
+        minigame.QuitModule(MiniGameReturnFlag.Success);
+        EngineHost.RunUntil(() => Application.loadedLevelName == street && AdventureManager.Instance.GetFlagValue(18) == 7, 20f);
+        Assert.Equal(street, Application.loadedLevelName);
+        Assert.Equal(7, AdventureManager.Instance.GetFlagValue(18));
     }
 }
