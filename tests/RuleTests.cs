@@ -233,4 +233,122 @@ public class RuleTests : IDisposable
         Assert.True(orders.Count > 1);
         Assert.Empty(log);
     }
+
+    // A bare level whose background is three screens wide, with item 20 installed on it at x.
+    static AdventureObject LevelWithItem(float x, params AnimationClip[] clips)
+    {
+        EngineHost.LevelBuilder = Level.Build;
+        Application.LoadLevel("RuleTests");
+        EngineHost.Frame();
+        GameObject.Find("background").transform.localScale = new Vector3(3f, 1f, 1f);
+        EngineHost.Frame();
+        AdventureManager manager = AdventureManager.Instance;
+        GameObject go = new GameObject(manager.FindActor(20).symbol + "_item");
+        go.transform.position = new Vector3(x, 0f, 0f);
+        Animation animation = go.AddComponent<Animation>();
+        foreach (AnimationClip clip in clips) animation.AddClip(clip, clip.name);
+        AdventureObject item = go.AddComponent<AdventureObject>();
+        Assert.True(manager.InstallAdventureItem(20));
+        return item;
+    }
+
+    static AnimationClip Clip(string name, float length)
+    {
+        AnimationClip clip = new AnimationClip();
+        clip.name = name;
+        clip.length = length;
+        return clip;
+    }
+
+    // Job 16: a cutscene sets the camera on an item at once and it keeps following it; a zoom narrows the view by its amount.
+    [Fact]
+    public void CameraFollowAndZoom()
+    {
+        AdventureObject item = LevelWithItem(20f);
+        Camera2D cam = AdventureManager.Instance.CurrentScene.cam;
+        Play(9500, new SetCameraFollow(20, true), new ZoomCameraCutscene("5"));
+        Assert.Equal(20f, cam.transform.localPosition.x, 3);
+
+        item.transform.position = new Vector3(-30f, 0f, 0f);
+        EngineHost.Run(4f);
+        Assert.Equal(-30f, cam.transform.localPosition.x, 1);
+        Assert.Equal(10f, cam.camera.orthographicSize, 1);
+        // The view's bottom edge stays on the scene's.
+        Assert.Equal(10f, cam.transform.localPosition.y, 1);
+
+        Play(9501, new ZoomCameraCutscene("0"));
+        EngineHost.Run(4f);
+        Assert.Equal(15f, cam.camera.orthographicSize, 1);
+        Assert.Empty(log);
+    }
+
+    static Animation Animated(string name, params AnimationClip[] clips)
+    {
+        Animation animation = new GameObject(name).AddComponent<Animation>();
+        foreach (AnimationClip clip in clips) animation.AddClip(clip, clip.name);
+        return animation;
+    }
+
+    static string Playing(Animation animation, params string[] names)
+    {
+        return names.FirstOrDefault(animation.IsPlaying);
+    }
+
+    // Job 16: idle animations loop their clips in turn or at random; a talk animation picks random clips until its
+    // speech ends, then the item goes back to idle.
+    [Fact]
+    public void RandomAndIdleAnimations()
+    {
+        AdventureObject item = LevelWithItem(0f, Clip("idle", 1f), Clip("speak_1", 0.3f), Clip("speak_2", 0.3f), Clip("speak_3", 0.3f));
+        item.anim.clip = item.anim.GetClip("idle");
+        string[] speak = { "speak_1", "speak_2", "speak_3" };
+        Animation walker = Animated("walker", Clip("a", 1f), Clip("b", 1f));
+        walker.gameObject.AddComponent<RandomAnimation>().animClips = new AnimationClip[0];
+        Animation shuffler = Animated("shuffler", Clip("c", 0.5f), Clip("d", 0.5f), Clip("e", 0.5f));
+        RandomAnimation random = shuffler.gameObject.AddComponent<RandomAnimation>();
+        random.animClips = new AnimationClip[0];
+        random.playMode = RandomAnimationPlayMode.Random;
+        Animation idler = Animated("idler", Clip("f", 0.5f), Clip("g", 0.5f));
+        idler.gameObject.AddComponent<AnimRandom>();
+
+        // The talk animation is held by step 1 (the speech), as the scenes' speak groups are.
+        CutsceneManager.Instance.AddCutscene(new RootCutscene(9600, CutsceneFlags.Default, null,
+            new Item_Animation(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId,
+                Cutscene.IgonreCustomEvent, 20, ItemAnimationMode.Blend | ItemAnimationMode.Random, speak.Select(n => new ItemAnimationState(n)).ToArray()),
+            new WaitCutscene(1, CutsceneFlags.Default, 3f)));
+        Assert.True(CutsceneManager.Instance.PlayCutsceneCheck(9600));
+
+        List<string> walked = new List<string>();
+        HashSet<string> shuffled = new HashSet<string>(), idled = new HashSet<string>(), talked = new HashSet<string>();
+        for (int i = 0; i < 28; i++)
+        {
+            EngineHost.Run(0.1f);
+            talked.Add(Playing(item.anim, speak));
+            shuffled.Add(Playing(shuffler, "c", "d", "e"));
+            idled.Add(Playing(idler, "f", "g"));
+            if (i % 10 == 5) walked.Add(Playing(walker, "a", "b"));
+        }
+        // A sample may fall on the frame between one clip's end and the next one's start.
+        shuffled.Remove(null); idled.Remove(null); talked.Remove(null);
+        Assert.Equal(new[] { "a", "b", "a" }, walked);
+        Assert.Equal(new HashSet<string> { "c", "d", "e" }, shuffled);
+        Assert.Equal(new HashSet<string> { "f", "g" }, idled);
+        Assert.True(talked.Count >= 2);
+        Assert.True(CutsceneManager.Instance.IsCutscenePlaying(9600));
+        EngineHost.Run(1f);
+        Assert.False(CutsceneManager.Instance.IsCutscenePlaying(9600));
+        Assert.True(item.anim.IsPlaying("idle"));
+
+        // Without a speech, one random clip plays and the step ends with it, in both blend and play modes.
+        for (int run = 0; run < 12; run++)
+        {
+            ItemAnimationMode mode = run % 2 == 0 ? ItemAnimationMode.Blend : ItemAnimationMode.Play;
+            Play(9601 + run, new Item_Animation(20, mode | ItemAnimationMode.Random, speak.Select(n => new ItemAnimationState(n)).ToArray()));
+            Assert.NotNull(Playing(item.anim, speak));
+            Assert.True(CutsceneManager.Instance.IsCutscenePlaying(9601 + run));
+            EngineHost.Run(0.6f);
+            Assert.False(CutsceneManager.Instance.IsCutscenePlaying(9601 + run));
+        }
+        Assert.Empty(log);
+    }
 }
