@@ -1600,6 +1600,7 @@ public class AdventureManager :  MonoBehaviour
                 {
                     Debug.LogError(String.Format("[ContinueLoadGame] Invalid actor id {0}", itemId));
                 }
+                new AdventureItem().Read(gameReader); // skips its record, so the later sections stay in step
             }
             else
             {

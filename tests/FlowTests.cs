@@ -14,6 +14,7 @@ public class FlowTests : IDisposable
     readonly List<string> levels = new List<string>();
     readonly List<float> levelTimes = new List<float>();
     Menu.MenuScreens menuStart = Menu.MenuScreens.Main;
+    bool storedItem;
 
     public FlowTests()
     {
@@ -28,6 +29,7 @@ public class FlowTests : IDisposable
             levels.Add(name);
             levelTimes.Add(Time.time);
             Level.Build(name);
+            if (storedItem && name == "Ulica") new GameObject("ITEM_31_item").AddComponent<StoredItem>();
             if (name == "MainMenu") BuildMenuScreens();
         };
     }
@@ -246,5 +248,66 @@ public class FlowTests : IDisposable
         Assert.Equal(1, M.CurrentScene.sceneID);
         Assert.Equal(0, M.GetFlagValue(AdventureGame.flag_Peron_Ktory_tekst_Sroczki_ID_13));
         Assert.Empty(M.Inventory);
+    }
+
+    // A scene item that keeps a position record in saves, as the hero does, and notes the record it enters with.
+    class StoredItem : AdventureObject
+    {
+        public static NPCStorage entered;
+        public override IItemStorage GetStorage() { return new NPCStorage(new Vector3(1f, 2f, 3f), new Quaternion(0f, 0.6f, 0f, 0.8f), new Vector3(2f, 2f, 2f)); }
+        public override void OnEnterScene() { entered = Item.itemStorage as NPCStorage; }
+    }
+
+    static bool[] Bits(System.Collections.BitArray a)
+    {
+        bool[] b = new bool[a.Length];
+        a.CopyTo(b, 0);
+        return b;
+    }
+
+    [Fact]
+    public void SaveKeepsRandomDrawsAndItemRecords()
+    {
+        storedItem = true;
+        Load(2);
+        M.RandomFlag(AdventureGame.flag_Peron_Ktory_tekst_Sroczki_ID_13);
+        M.RandomFlag(AdventureGame.flag_Peron_Ktory_tekst_Sroczki_ID_13);
+        bool[] drawn = Bits(M.RandomEnums[AdventureGame.flag_Peron_Ktory_tekst_Sroczki_ID_13]);
+        M.SaveGame(0);
+        M.RandomEnums.Clear();
+        StoredItem.entered = null;
+
+        M.LoadGame(0);
+        EngineHost.Run(4);
+
+        Assert.Equal(drawn, Bits(M.RandomEnums[AdventureGame.flag_Peron_Ktory_tekst_Sroczki_ID_13]));
+        Assert.Equal(2, drawn.Length - Array.FindAll(drawn, b => !b).Length);
+        Assert.Equal(new Vector3(1f, 2f, 3f), StoredItem.entered.position);
+        Assert.Equal(new Quaternion(0f, 0.6f, 0f, 0.8f), StoredItem.entered.rotation);
+        Assert.Equal(new Vector3(2f, 2f, 2f), StoredItem.entered.scale);
+    }
+
+    [Fact]
+    public void UnknownItemIdInASaveSkipsOnlyThatItem()
+    {
+        Load(2);
+        AdventureItem[] items = M.mainAsset.items;
+        AdventureItem item = M.FindActor(41);
+        item.currentSkin = 7;
+        // A save written with an item the data no longer has, first in the items section.
+        AdventureItem[] withUnknown = new AdventureItem[items.Length + 1];
+        withUnknown[0] = new AdventureItem { id = 9999, currentSkin = 5, active = true };
+        items.CopyTo(withUnknown, 1);
+        M.mainAsset.items = withUnknown;
+        M.SaveGame(0);
+        M.mainAsset.items = items;
+        item.currentSkin = 0;
+
+        M.LoadGame(0);
+        EngineHost.Run(4);
+
+        Assert.Equal(2, M.CurrentScene.sceneID);
+        Assert.Equal(7, M.FindActor(41).currentSkin);
+        Assert.Empty(M.RandomEnums);
     }
 }
