@@ -310,4 +310,31 @@ public class FlowTests : IDisposable
         Assert.Equal(7, M.FindActor(41).currentSkin);
         Assert.Empty(M.RandomEnums);
     }
+
+    [Fact]
+    public void SceneIdRangesAndNames()
+    {
+        Load(2);
+        Assert.Equal("MainMenu", M.GetSceneName(AdventureManager.MAINMENU_SCENEID));
+        Assert.Equal("movieIOS", M.GetSceneName(AdventureManager.MOVIE_SCENEID));
+        Assert.Equal("minigame_tester", M.GetSceneName(2000));
+        Assert.Equal("Peron", M.GetSceneName(1));
+        Assert.Equal("Ekwipunek", M.GetSceneName(101));
+        Assert.Equal("Puzzle", M.GetSceneName(111));
+        Assert.Null(M.GetSceneName(-1));
+        Assert.False(M.IsMinigameScene(99) || M.IsMinigameScene(200));
+        Assert.True(M.IsMinigameScene(100) && M.IsMinigameScene(199));
+        Assert.True(M.IsAdventureScene(0) && M.IsAdventureScene(99) && !M.IsAdventureScene(100));
+
+        BaseAdventureScene scene = M.CurrentScene;
+        foreach (int id in new int[] { 0, 99, 666, 1000, 2000 })
+        {
+            scene.sceneID = id;
+            Assert.False(scene.IsMinigame || scene.IsLesson);
+        }
+        scene.sceneID = 150;
+        Assert.True(scene.IsMinigame && !scene.IsLesson);
+        scene.sceneID = 250;
+        Assert.True(scene.IsLesson && !scene.IsMinigame);
+    }
 }
