@@ -229,6 +229,70 @@ public class UiTests : IDisposable
         Assert.Empty(errors);
     }
 
+    // Job 9 (its deepest small part: the in-game bar's own objects are too many to build by hand):
+    // YES on the exit popup keeps the options, saves the game and goes back to the main menu.
+    [Fact]
+    public void Job9_ExitPopupSavesAndReturnsToTheMenu()
+    {
+        EngineHost.Reset();
+        string dir = Path.Combine(Path.GetTempPath(), "t2-" + Guid.NewGuid().ToString("N"));
+        string config = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), data = Application.EnginePersistentDataPath;
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
+        PlayerPrefs.EngineFile = Path.Combine(dir, "prefs.json");
+        Application.EnginePersistentDataPath = Path.Combine(dir, "data");
+        List<string> levels = new List<string>();
+        try
+        {
+            EngineHost.LevelBuilder = name => { levels.Add(name); if (name != "MainMenu") Level.Build(name); };
+            Application.LoadLevel(Level.Name(2));
+            EngineHost.Frame();
+            EngineHost.Run(3f);
+            levels.Clear();
+            AdventureManager manager = AdventureManager.Instance;
+            BaseAdventureScene scene = manager.CurrentScene;
+            manager.cursor = new GameObject("Cursor").AddComponent<Cursor>();
+            manager.cursor.frames = new GameObject[0];
+            manager.cursor.legCursor = manager.cursor.pickCursor = manager.cursor.speakCursor = Part("icon");
+            manager.cursor.doorCursor = manager.cursor.arrowCursor = manager.cursor.fotoCursor = manager.cursor.pickCursor;
+            scene.subtitlesUI = new GameObject("SubtitlesUI").AddComponent<SubtitlesUI>();
+            scene.subtitlesUI.enabled = false;
+            GameObject line = new GameObject("Subtitles");   // the level's subtitle text (a prefab)
+            line.AddComponent<MeshRenderer>();
+            typeof(SubtitlesUI).GetField("text", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(scene.subtitlesUI, line.AddComponent<SpriteText>());
+            AdventureUI ui = new GameObject("AdventureUI").AddComponent<AdventureUI>();
+            ui.enabled = false;
+            ui.adventureScene = scene;
+            ui.fade = scene.fadeScript;
+            foreach (string button in new[] { "pauseButton", "dotsButton", "exitButton" })   // set up by StartAdventureUI
+                typeof(AdventureUI).GetField(button, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ui, Clickable(button, Vector3.zero));
+            scene.adventureUI = ui;
+            ExitPopup popup = new GameObject("ExitPopup").AddComponent<ExitPopup>();
+            popup.adventureUI = ui;
+            popup.halfhade = new GameObject("HalfFade");
+            popup.dialogBtn = new[] { Clickable("Yes", Vector3.zero), Clickable("No", Vector3.zero) };
+            manager.saveSlot = 4;
+            manager.alwaysRun = true;
+            errors.Clear();
+
+            popup.OnShow();
+            popup.dialogBtn[(int)ExitPopup.Button.YES].OnInputBegan();
+            EngineHost.Run(4f);
+
+            Assert.Equal(new[] { "emptyscene", "MainMenu" }, levels);
+            Assert.Equal(1, PlayerPrefs.GetInt("Slot4"));
+            Assert.Equal(1, PlayerPrefs.GetInt("allwaysRun4"));
+            Assert.True(File.Exists(Path.Combine(Application.persistentDataPath, "screenSave4.png")));
+            Assert.Empty(errors);
+        }
+        finally
+        {
+            EngineHost.Reset();
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
+            Application.EnginePersistentDataPath = data;
+            try { Directory.Delete(dir, true); } catch (IOException) { }
+        }
+    }
+
     // The main menu level as the player builds it, with the screens (level content) made here:
     // a main screen with its six buttons and an options screen; the others stay empty.
     Menu MenuLevel(Menu.MenuScreens start)
