@@ -11,6 +11,7 @@ public class UiTests : IDisposable
 {
     readonly List<string> errors = new List<string>();
     readonly string prefsFile = PlayerPrefs.EngineFile;
+    readonly List<string> levels = new List<string>();
 
     public UiTests() { Debug.EngineLog += Collect; }
 
@@ -293,6 +294,61 @@ public class UiTests : IDisposable
         }
     }
 
+    // Job 10: from the main screen to the mini-games screen; a mini-game's button fades the music
+    // out and changes to that mini-game, to come back to the menu.
+    [Fact]
+    public void Job10_MainMenuMiniGames()
+    {
+        Menu menu = MenuLevel(Menu.MenuScreens.Main);
+        MenuScreen main = menu.menuScreens[(int)Menu.MenuScreens.Main];
+        Tap(main.buttons[(int)MainMenu.MainMenuButtons.MiniGames].transform.position);
+        EngineHost.Run(1.5f);
+        Assert.Equal(Menu.MenuScreens.MiniGames, Menu.currentMenuScreen);
+
+        levels.Clear();
+        Tap(menu.menuScreens[(int)Menu.MenuScreens.MiniGames].buttons[(int)MiniGamesMenu.MiniGamesButtons.Karabinki].transform.position);
+        EngineHost.Run(3f);
+        Assert.Equal(new[] { "emptyscene", "Karabinki" }, levels);
+        Assert.Equal(109, AdventureManager.Instance.CurrentScene.sceneID);
+        IChangeSceneDetails details = (IChangeSceneDetails)typeof(AdventureManager).GetField("changeSceneDetails", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(AdventureManager.Instance);
+        Assert.Equal(AdventureManager.MAINMENU_SCENEID, details.backSceneId);
+    }
+
+    // Job 10, exit: the main screen's Exit opens the quit popup (the game paused); YES fades out
+    // and quits.
+    [Fact]
+    public void Job10_MainMenuExit()
+    {
+        Menu menu = MenuLevel(Menu.MenuScreens.Main);
+        MenuScreen main = menu.menuScreens[(int)Menu.MenuScreens.Main];
+        Tap(main.buttons[(int)MainMenu.MainMenuButtons.Exit].transform.position);
+        EngineHost.Run(0.5f);
+        Assert.True(menu.exitPopup.exitActive);
+        Assert.Equal(0f, Time.timeScale);
+
+        Tap(menu.exitPopup.dialogBtn[(int)ExitPop.Button.YES].transform.position);
+        Assert.Equal(1f, Time.timeScale);
+        Assert.False(Application.EngineQuitRequested);
+        EngineHost.Run(1.5f);
+        Assert.True(Application.EngineQuitRequested);
+        Assert.Empty(errors);
+    }
+
+    // A fade over the whole screen whose fadeIn/fadeOut clips (1 s) end with the event that calls OnFinished.
+    static Fade2 MusicFade()
+    {
+        GameObject go = Part("Fade2");
+        go.renderer.sharedMaterial = new Material(Shader.Find("Diffuse"));
+        string[] clips = { "fadeIn", "fadeOut" };
+        for (int i = 0; i < 2; i++)
+        {
+            AnimationClip clip = new AnimationClip { name = clips[i], length = 1f };
+            clip.AddEvent(new AnimationEvent { time = 1f, functionName = "OnFinished", intParameter = i });
+            go.animation.AddClip(clip, clips[i]);
+        }
+        return go.AddComponent<Fade2>();
+    }
+
     // The main menu level as the player builds it, with the screens (level content) made here:
     // a main screen with its six buttons and an options screen; the others stay empty.
     Menu MenuLevel(Menu.MenuScreens start)
@@ -301,7 +357,9 @@ public class UiTests : IDisposable
         PlayerPrefs.EngineFile = Path.Combine(Path.GetTempPath(), "t2-prefs-" + Guid.NewGuid() + ".json");
         EngineHost.LevelBuilder = name =>
         {
+            levels.Add(name);
             Level.Build(name);
+            if (name != "MainMenu") return;
             Menu menu = (Menu)UnityEngine.Object.FindObjectOfType(typeof(Menu));
             menu.delete = new GameObject("delete");
             menu.logoFE = new GameObject("logo").transform;
@@ -328,7 +386,15 @@ public class UiTests : IDisposable
             foreach (Component c in new Component[] { options.musicSlider, options.dialogSlider, options.alwaysRun, options.subtitles, options.dialogSkip, options.klodka.transform })
                 c.transform.parent = options.transform;
             menu.menuScreens[2] = options;
-            menu.menuScreens[3] = Screen<MenuScreen>("MiniGamesScreen", 0);
+            MiniGamesMenu games = Screen<MiniGamesMenu>("MiniGamesScreen", 7);
+            games.fade2 = MusicFade();
+            menu.menuScreens[3] = games;
+            ExitPop exit = new GameObject("ExitPop").AddComponent<ExitPop>();
+            exit.dialogBtn = new[] { Clickable("Yes", new Vector3(-1f, 0f, 4f)), Clickable("No", new Vector3(1f, 0f, 4f)) };
+            exit.halfFade = Part("HalfFade").AddComponent<HalfFade>();
+            exit.halfFade.renderer.material = new Material(Shader.Find("Diffuse"));
+            exit.fade2 = games.fade2;
+            menu.exitPopup = main.exitPopup = exit;
             menu.menuScreens[4] = Screen<MenuScreen>("CreditsScreen", 0);
         };
         Application.LoadLevel("MainMenu");
