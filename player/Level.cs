@@ -93,6 +93,7 @@ public static class Level
         {
             MoviePlay movie = rootObject.AddComponent<MoviePlay>();
             movie.movieRenderer = Blank("movie", 1f, 1f, true);
+            movie.movieRenderer.transform.position = new Vector3(0f, Camera2D.CameraOrthoSize, 0f);
             movie.movieRenderer.AddComponent<BrodcastCollider>();
             movie.movieRenderer.active = false;
             movie.audio = rootObject.AddComponent<AudioSource>();

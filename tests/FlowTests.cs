@@ -190,10 +190,7 @@ public class FlowTests : IDisposable
         EngineHost.RunUntil(() => Application.loadedLevelName == "movieIOS", 2);
         float start = Time.time;
         EngineHost.Run(1.2f);
-        // The movie quad in front of the camera (the player leaves it on the camera's plane).
-        Transform movie = GameObject.Find("movie").transform;
-        movie.position = Camera.main.transform.position + Camera.main.transform.forward * 5f;
-        Click(movie.position);
+        Click(GameObject.Find("movie").transform.position);
         EngineHost.Run(3);
         Assert.Equal(new string[] { "emptyscene", "movieIOS", "emptyscene", "Peron" }, levels);
         Assert.Equal(1, M.CurrentScene.sceneID);
