@@ -61,7 +61,9 @@ public static class Level
         camera.orthographic = true;
         camera.orthographicSize = Camera2D.CameraOrthoSize;
         Camera2D cam2D = camObject.AddComponent<Camera2D>();
+        // Camera2D keeps the camera at z 0 in its parent, so the parent stands back from the scene.
         cam2D.CameraParent = new GameObject("CameraParent").transform;
+        cam2D.CameraParent.position = new Vector3(0f, 0f, -10f);
         camObject.transform.parent = cam2D.CameraParent;
         GameObject background = Blank("background", Camera2D.CameraOrthoSize * 2f * camera.aspect, Camera2D.CameraOrthoSize * 2f, false);
         background.transform.position = new Vector3(0f, Camera2D.CameraOrthoSize, 10f);
