@@ -1,4 +1,3 @@
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -9,16 +8,8 @@ public class CutsceneTests
     public void GroupsPlayInTurnSkippingAFailedRequirementAndWaitingForABlocker()
     {
         EngineHost.Reset();
-        AdventureManager manager = AdventureManager.Instance;
-        manager.StartGame(null);
-        new GameObject("CutsceneManager").AddComponent<CutsceneManager>();
-        // Blocker steps read the current scene's skip dots, so the manager is given a scene with an
-        // in-game UI (both left disabled: only their fields are read).
-        BaseAdventureScene scene = new GameObject("Scene").AddComponent<BaseAdventureScene>();
-        scene.enabled = false;
-        scene.adventureUI = new GameObject("AdventureUI").AddComponent<AdventureUI>();
-        scene.adventureUI.enabled = false;
-        typeof(AdventureManager).GetField("currentScene", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(manager, scene);
+        // Blocker steps read the current scene's skip dots, so the manager is given a scene with an in-game UI.
+        AdventureManager manager = TestLevel.Game();
         int stop = AdventureGame.flag_00_STOP, said = AdventureGame.flag_00_Ktore_NO_mowi_MIS;
         manager.SetFlagValue(stop, 0);
         manager.SetFlagValue(said, 0);

@@ -13,16 +13,6 @@ public class DebuggerTests
         void OnGUI() { view.OnGUI(); }
     }
 
-    // A press and release at a point given in GUI coordinates (y down).
-    static void Click(float x, float y)
-    {
-        Input.EngineSetMousePosition(new Vector3(x, Screen.height - y, 0f));
-        Input.EngineSetMouseButton(0, true);
-        EngineHost.Frame();
-        Input.EngineSetMouseButton(0, false);
-        EngineHost.Frame();
-    }
-
     [Fact]
     public void FlagsTabSavesASnapshotAndLoadsItBack()
     {
@@ -49,17 +39,17 @@ public class DebuggerTests
 
             // The tab bar spans the window's width at window y 20..40; the window starts at (10, 10).
             float cell = (Screen.width - 30) / 5f;
-            Click(15 + cell * 1.5f, 40);
+            TestLevel.ClickGui(15 + cell * 1.5f, 40);
             // Drawing the flag rows leaves every flag as it was.
             Assert.Equal(before, manager.mainAsset.flags.Select(f => f.value).ToArray());
 
             // Left column from screen (15, 60): no file yet, so Refresh, label, name field, Save at 75..95.
             manager.SetFlagValue(flagId, 7);
-            Click(120, 60 + 85);
+            TestLevel.ClickGui(120, 60 + 85);
 
             manager.SetFlagValue(flagId, 3);
             // With a file, the closed file combo takes 0..20 and Load follows at 20..40.
-            Click(120, 60 + 30);
+            TestLevel.ClickGui(120, 60 + 30);
 
             Assert.Equal(7, manager.GetFlagValue(flagId));
             Assert.Equal("7", view.debuggerFlags[flagId].valueStr);

@@ -6,33 +6,14 @@ using Xunit;
 [Collection("engine")]
 public class ItemTests
 {
-    // The game started without a level: an adventure manager with its data, this level's cutscene
-    // manager, and a scene (its in-game UI only read, so both stay disabled).
-    internal static AdventureManager StartWithoutLevel()
-    {
-        EngineHost.Reset();
-        PlayerPrefs.EngineFile = Path.Combine(Path.GetTempPath(), "g3-prefs-" + System.Guid.NewGuid() + ".json");
-        AdventureManager manager = AdventureManager.Instance;
-        manager.StartGame(null);
-        CutsceneManager cutscenes = new GameObject("CutsceneManager").AddComponent<CutsceneManager>();
-        BaseAdventureScene scene = new GameObject("Scene").AddComponent<BaseAdventureScene>();
-        scene.enabled = false;
-        scene.adventureUI = new GameObject("AdventureUI").AddComponent<AdventureUI>();
-        scene.adventureUI.enabled = false;
-        typeof(AdventureManager).GetField("currentScene", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(manager, scene);
-        typeof(AdventureManager).GetField("cutsceneManager", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(manager, CutsceneManager.Instance);
-        return manager;
-    }
+    // UiTests starts its games here.
+    internal static AdventureManager StartWithoutLevel() { return TestLevel.StartWithoutLevel(); }
 
     [Fact]
     public void ClickOnAnItemPlaysItsFirstValidDialog()
     {
-        AdventureManager manager = StartWithoutLevel();
-        Camera cam = new GameObject("Main Camera").AddComponent<Camera>();
-        cam.orthographic = true;
-        cam.transform.position = new Vector3(0, 0, -10);
-        TraceCollider trace = new GameObject("TraceCollider").AddComponent<TraceCollider>();
-        trace.cameras = new CameraData[] { new CameraData { camera = cam, layerData = new LayerData[] { new LayerData { layerMask = -1 } } } };
+        AdventureManager manager = TestLevel.StartWithoutLevel();
+        TestLevel.Pointer(new Vector3(0, 0, -10));
 
         int stop = AdventureGame.flag_00_STOP, said = AdventureGame.flag_00_Ktore_NO_mowi_MIS;
         manager.SetFlagValue(stop, 0);
@@ -51,11 +32,7 @@ public class ItemTests
         Assert.True(manager.InstallAdventureItem(20));
 
         // Press and release in the middle of the screen, where the item is.
-        Input.EngineSetMousePosition(new Vector3(Screen.width / 2, Screen.height / 2, 0));
-        Input.EngineSetMouseButton(0, true);
-        EngineHost.Frame();
-        Input.EngineSetMouseButton(0, false);
-        EngineHost.Frame();
+        TestLevel.ClickMiddle();
 
         // 9001's requirement fails, so the click plays 9002.
         Assert.Equal(2, manager.GetFlagValue(said));
@@ -77,7 +54,7 @@ public class ItemTests
         System.Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "g3-config-" + System.Guid.NewGuid()));
         try
         {
-            AdventureManager manager = StartWithoutLevel();
+            AdventureManager manager = TestLevel.StartWithoutLevel();
             ItemObject(manager, 20);
             ItemObject(manager, 22);
             Assert.True(manager.InstallAdventureItem(20) && manager.InstallAdventureItem(22));
@@ -89,7 +66,7 @@ public class ItemTests
 
             // A new session loads slot 0. The fade-out's end and the level change are done here by
             // hand: the save's location is read, then the rest of the save, as the next level does.
-            manager = StartWithoutLevel();
+            manager = TestLevel.StartWithoutLevel();
             GameObject shown = ItemObject(manager, 20), present = ItemObject(manager, 22);
             new GameObject("SoundSystem").AddComponent<SoundSystem>();
             new GameObject("TraceCollider").AddComponent<TraceCollider>();
@@ -117,12 +94,8 @@ public class ItemTests
     [Fact]
     public void WithAHeroTheClickedDialogPlaysAfterTheWalkToTheItem()
     {
-        AdventureManager manager = StartWithoutLevel();
-        Camera cam = new GameObject("Main Camera").AddComponent<Camera>();
-        cam.orthographic = true;
-        cam.transform.position = new Vector3(0, 0, -10);
-        TraceCollider trace = new GameObject("TraceCollider").AddComponent<TraceCollider>();
-        trace.cameras = new CameraData[] { new CameraData { camera = cam, layerData = new LayerData[] { new LayerData { layerMask = -1 } } } };
+        AdventureManager manager = TestLevel.StartWithoutLevel();
+        TestLevel.Pointer(new Vector3(0, 0, -10));
         int said = AdventureGame.flag_00_Ktore_NO_mowi_MIS;
         manager.SetFlagValue(said, 0);
         CutsceneManager.Instance.AddCutscene(new RootCutscene(9002, CutsceneFlags.Default, null,
@@ -149,11 +122,7 @@ public class ItemTests
         hero.OnEnterScene();
         manager.Hero = hero;
 
-        Input.EngineSetMousePosition(new Vector3(Screen.width / 2, Screen.height / 2, 0));
-        Input.EngineSetMouseButton(0, true);
-        EngineHost.Frame();
-        Input.EngineSetMouseButton(0, false);
-        EngineHost.Frame();
+        TestLevel.ClickMiddle();
         Assert.Equal(0, manager.GetFlagValue(said));
 
         EngineHost.RunUntil(() => manager.GetFlagValue(said) == 2, 10f);

@@ -34,16 +34,6 @@ public class RuleTests : IDisposable
         if (type == LogType.Exception && !message.Contains("instantiate is null")) log.Add(message);
     }
 
-    // A press and release at a point in GUI coordinates (y down).
-    static void Click(float x, float y)
-    {
-        Input.EngineSetMousePosition(new Vector3(x, Screen.height - y, 0f));
-        Input.EngineSetMouseButton(0, true);
-        EngineHost.Frame();
-        Input.EngineSetMouseButton(0, false);
-        EngineHost.Frame();
-    }
-
     // A minigame's button bar: three buttons, two dialog buttons and a popup, each a small quad the bar places.
     static MinigameUI MinigameBar(Fade fade)
     {
@@ -94,8 +84,8 @@ public class RuleTests : IDisposable
 
         // Screen 1024 x 768: the difficulty bar and the day bar are 96 high; "Hard" is the right third.
         // The grid below them holds one column of 994-wide buttons, 100 apart.
-        Click(900, 48);
-        Click(500, 200 + 100 + 48);
+        TestLevel.ClickGui(900, 48);
+        TestLevel.ClickGui(500, 200 + 100 + 48);
         EngineHost.RunUntil(() => manager.CurrentScene is mainKarabinki, 10f);
         Assert.Equal(109, manager.CurrentScene.sceneID);
         Assert.Equal(2, manager.difficulty);
@@ -134,7 +124,7 @@ public class RuleTests : IDisposable
     [Fact]
     public void RequirementExpressions()
     {
-        AdventureManager manager = ItemTests.StartWithoutLevel();
+        AdventureManager manager = TestLevel.StartWithoutLevel();
         int a = AdventureGame.flag_Peron_Rozmowa_z_Podrozny_1_byla_ID_4, b = AdventureGame.flag_Peron_Rozmowa_z_Podrozny_2_byla_ID_5;
         manager.SetFlagValue(a, 3);
         int step = 9100;
@@ -179,7 +169,7 @@ public class RuleTests : IDisposable
     [Fact]
     public void FlagRequirementsAndFlagSteps()
     {
-        AdventureManager manager = ItemTests.StartWithoutLevel();
+        AdventureManager manager = TestLevel.StartWithoutLevel();
         int f = AdventureGame.flag_Peron_Rozmowa_z_Podrozny_1_byla_ID_4;
         manager.SetFlagValue(f, 2);
         Func<CheckFlagOperator, int, bool> check = (op, value) => new CheckFlagRequirement(f, value, op).Evaluate();
@@ -203,7 +193,7 @@ public class RuleTests : IDisposable
     [Fact]
     public void RandomAndPermutatedFlags()
     {
-        AdventureManager manager = ItemTests.StartWithoutLevel();
+        AdventureManager manager = TestLevel.StartWithoutLevel();
         int single = AdventureGame.flag_00_Szukamy_Klucza_ID_14, pair = AdventureGame.flag_Peron_Tutorial_byl_ID_12;
         manager.SetFlagValue(single, 7);
         Play(9300, new RandomFlagCutscene(single));

@@ -114,8 +114,8 @@ public class SlipTests : IDisposable
         Resources.EngineRoot = temp;
         manager.enabled = false; // the scene change stays a request
         manager.movie = "Probe";
-        Set(manager, "changeSceneDetails", new MovieSceneDetails("Probe", -1, 7));
-        Pointer();
+        TestLevel.Set(manager, "changeSceneDetails", new MovieSceneDetails("Probe", -1, 7));
+        TestLevel.Pointer(Vector3.zero);
         GameObject quad = new GameObject("Movie");
         quad.AddComponent<MeshFilter>();
         quad.AddComponent<MeshRenderer>().material = new Material(Shader.Find("Diffuse"));
@@ -137,7 +137,7 @@ public class SlipTests : IDisposable
         scene.soundSystem = new GameObject("SoundSystem").AddComponent<SoundSystem>();
         scene.adventureUI.adventureScene = scene;
         scene.adventureUI.halfFade = HalfFadeObject();
-        Pointer();
+        TestLevel.Pointer(Vector3.zero);
         SkipPopup popup = new GameObject("SkipPopup").AddComponent<SkipPopup>();
         popup.adventureUI = scene.adventureUI;
         popup.dialogBtn = new[] { Clickable("Yes"), Clickable("No") };
@@ -158,8 +158,8 @@ public class SlipTests : IDisposable
         Menu menu = new GameObject("Menu").AddComponent<Menu>();
         menu.enabled = false;
         menu.soundSystem = new GameObject("SoundSystem").AddComponent<SoundSystem>();
-        Set(manager, "currentScene", menu);
-        Pointer();
+        TestLevel.Set(manager, "currentScene", menu);
+        TestLevel.Pointer(Vector3.zero);
         OptionsMenu options = new GameObject("Options").AddComponent<OptionsMenu>();
         options.klodka = new GameObject("Klodka");
         options.musicSlider = Slider();
@@ -176,7 +176,7 @@ public class SlipTests : IDisposable
         Assert.False(options.dialogSkip.isOn);
 
         EngineHost.Frame();
-        Tap();
+        TestLevel.ClickMiddle();
         Assert.False(options.dialogSkip.isOn);
     }
 
@@ -221,9 +221,9 @@ public class SlipTests : IDisposable
         Animation anim = new GameObject("Npc").AddComponent<Animation>();
         anim.AddClip(new AnimationClip { length = 1f }, "mouth");
         NPC_Mouth mouth = new NPC_Mouth(1, 1);
-        Set(mouth, "mouthState", anim["mouth"]);
-        Set(mouth, "freqData", new float[256]);
-        Set(mouth, "mouthCurrentPose", 1f); // open last frame; the voice band is silent now
+        TestLevel.Set(mouth, "mouthState", anim["mouth"]);
+        TestLevel.Set(mouth, "freqData", new float[256]);
+        TestLevel.Set(mouth, "mouthCurrentPose", 1f); // open last frame; the voice band is silent now
         mouth.IsPlaying = true;
         EngineHost.Frame();
         mouth.Update();
@@ -319,51 +319,12 @@ public class SlipTests : IDisposable
         Assert.False(inventory.slot[2].active);
     }
 
-    // The manager with the asset loaded, a cutscene manager and a bare current scene whose in-game
-    // UI the cutscene manager reads.
+    // The game without a level, its cutscene manager in place.
     static AdventureManager Game()
     {
-        AdventureManager manager = AdventureManager.Instance;
-        manager.StartGame(null);
-        new GameObject("CutsceneManager").AddComponent<CutsceneManager>();
+        AdventureManager manager = TestLevel.Game();
         Assert.NotNull(CutsceneManager.Instance);
-        BaseAdventureScene scene = new GameObject("Scene").AddComponent<BaseAdventureScene>();
-        scene.enabled = false;
-        scene.adventureUI = new GameObject("AdventureUI").AddComponent<AdventureUI>();
-        scene.adventureUI.enabled = false;
-        Set(manager, "currentScene", scene);
         return manager;
-    }
-
-    static void Set(object target, string field, object value)
-    {
-        for (Type t = target.GetType(); t != null; t = t.BaseType)
-        {
-            FieldInfo f = t.GetField(field, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
-            if (f != null) { f.SetValue(target, value); return; }
-        }
-        throw new MissingFieldException(field);
-    }
-
-    // An orthographic main camera at the origin looking along +z, and the TraceCollider that turns
-    // its clicks into taps.
-    static void Pointer()
-    {
-        GameObject go = new GameObject("Main Camera");
-        go.tag = "MainCamera";
-        Camera camera = go.AddComponent<Camera>();
-        camera.orthographic = true;
-        TraceCollider trace = new GameObject("TraceCollider").AddComponent<TraceCollider>();
-        trace.cameras = new[] { new CameraData { camera = camera, layerData = new[] { new LayerData { layerMask = -1 } } } };
-    }
-
-    static void Tap()
-    {
-        Input.EngineSetMousePosition(new Vector3(Screen.width / 2f, Screen.height / 2f, 0f));
-        Input.EngineSetMouseButton(0, true);
-        EngineHost.Frame();
-        Input.EngineSetMouseButton(0, false);
-        EngineHost.Frame();
     }
 
     static BrodcastCollider Clickable(string name)

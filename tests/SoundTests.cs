@@ -1,5 +1,4 @@
 using System.IO;
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -9,7 +8,7 @@ public class SoundTests
     [Fact]
     public void ASpeechGroupEndsWithItsClipAndReleasesThePlayer()
     {
-        AdventureManager manager = ItemTests.StartWithoutLevel();
+        AdventureManager manager = TestLevel.StartWithoutLevel();
         SoundSystem sound = new GameObject("SoundSystem").AddComponent<SoundSystem>();
         // Speech steps hide their subtitle when they end (the UI is only read here).
         manager.CurrentScene.subtitlesUI = new GameObject("SubtitlesUI").AddComponent<SubtitlesUI>();
@@ -25,7 +24,7 @@ public class SoundTests
             SpeechAsset speech = ScriptableObject.CreateInstance<SpeechAsset>();
             speech.entities = new SpeechEntity[] { new SpeechEntity(1, "Dzien dobry", "g3_line", 1.5f) };
             speech.Initialize();
-            typeof(AdventureManager).GetField("speechAsset", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(manager, speech);
+            TestLevel.Set(manager, "speechAsset", speech);
 
             // The speaker only needs its mouth clip here, so its own updates stay off.
             GameObject speaker = new GameObject("WUJEK");
@@ -66,7 +65,7 @@ public class SoundTests
     [Fact]
     public void OptionVolumesAreKeptPerSlotAndForTheMenu()
     {
-        AdventureManager manager = ItemTests.StartWithoutLevel();
+        AdventureManager manager = TestLevel.StartWithoutLevel();
         SoundSystem sound = new GameObject("SoundSystem").AddComponent<SoundSystem>();
         manager.CurrentScene.soundSystem = sound;
 

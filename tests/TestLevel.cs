@@ -1,0 +1,71 @@
+using System;
+using System.IO;
+using System.Reflection;
+using UnityEngine;
+
+// The set-up the test classes share: the game without a level, clicks through the stand-in's mouse.
+public static class TestLevel
+{
+    // The manager with the asset loaded, a cutscene manager and a bare current scene whose in-game UI the
+    // cutscene player reads (both left disabled: only their fields are read).
+    public static AdventureManager Game()
+    {
+        AdventureManager manager = AdventureManager.Instance;
+        manager.StartGame(null);
+        new GameObject("CutsceneManager").AddComponent<CutsceneManager>();
+        BaseAdventureScene scene = new GameObject("Scene").AddComponent<BaseAdventureScene>();
+        scene.enabled = false;
+        scene.adventureUI = new GameObject("AdventureUI").AddComponent<AdventureUI>();
+        scene.adventureUI.enabled = false;
+        Set(manager, "currentScene", scene);
+        return manager;
+    }
+
+    // Game() on a reset engine with prefs of its own, the manager holding its cutscene manager as a level's entry gives it.
+    public static AdventureManager StartWithoutLevel()
+    {
+        EngineHost.Reset();
+        PlayerPrefs.EngineFile = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid().ToString("N") + ".json");
+        AdventureManager manager = Game();
+        Set(manager, "cutsceneManager", CutsceneManager.Instance);
+        return manager;
+    }
+
+    public static void Set(object target, string field, object value)
+    {
+        for (Type t = target.GetType(); t != null; t = t.BaseType)
+        {
+            FieldInfo f = t.GetField(field, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+            if (f != null) { f.SetValue(target, value); return; }
+        }
+        throw new MissingFieldException(field);
+    }
+
+    // An orthographic main camera at this point looking along +z, and the TraceCollider that picks through it.
+    public static Camera Pointer(Vector3 at)
+    {
+        GameObject go = new GameObject("Main Camera");
+        go.tag = "MainCamera";
+        Camera camera = go.AddComponent<Camera>();
+        camera.orthographic = true;
+        go.transform.position = at;
+        TraceCollider trace = new GameObject("TraceCollider").AddComponent<TraceCollider>();
+        trace.cameras = new[] { new CameraData { camera = camera, layerData = new[] { new LayerData { layerMask = -1 } } } };
+        return camera;
+    }
+
+    // A press and release at a screen point, a frame each.
+    public static void Click(Vector3 screen)
+    {
+        Input.EngineSetMousePosition(screen);
+        Input.EngineSetMouseButton(0, true);
+        EngineHost.Frame();
+        Input.EngineSetMouseButton(0, false);
+        EngineHost.Frame();
+    }
+
+    // The same at a point in GUI coordinates (y down), and in the middle of the screen.
+    public static void ClickGui(float x, float y) { Click(new Vector3(x, Screen.height - y, 0f)); }
+
+    public static void ClickMiddle() { Click(new Vector3(Screen.width / 2f, Screen.height / 2f, 0f)); }
+}
