@@ -12,14 +12,25 @@ public class UiTests : IDisposable
     readonly List<string> errors = new List<string>();
     readonly string prefsFile = PlayerPrefs.EngineFile;
     readonly List<string> levels = new List<string>();
+    readonly string dir = Path.Combine(Path.GetTempPath(), "t5-" + Guid.NewGuid().ToString("N"));
+    readonly string configHome = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), dataPath = Application.EnginePersistentDataPath;
 
-    public UiTests() { Debug.EngineLog += Collect; }
+    public UiTests()
+    {
+        Debug.EngineLog += Collect;
+        // Save files and screenshots go to this test's folder.
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
+        Application.EnginePersistentDataPath = Path.Combine(dir, "data");
+    }
 
     public void Dispose()
     {
         Debug.EngineLog -= Collect;
         PlayerPrefs.EngineFile = prefsFile;
         EngineHost.Reset();
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configHome);
+        Application.EnginePersistentDataPath = dataPath;
+        try { Directory.Delete(dir, true); } catch (IOException) { }
     }
 
     void Collect(string message, LogType type)
@@ -294,6 +305,124 @@ public class UiTests : IDisposable
         }
     }
 
+    // Job 9, skip: the bar's skip button pauses the game under the skip popup; YES skips the
+    // tutorial: the bag emptied, flag 12 set and the game goes on from scene 1.
+    [Fact]
+    public void Job9_SkipTutorial()
+    {
+        AdventureUI ui = InGameLevel();
+        AdventureManager manager = AdventureManager.Instance;
+        manager.Inventory.Add(68);
+
+        ui.adventureUIButtons[(int)AdventureUI.AdventureUIButtons.skip].OnInputEnded();
+        Assert.Equal(0f, Time.timeScale);
+        Assert.True(ui.skipPopUp.gameObject.active);
+        ui.skipPopUp.dialogBtn[(int)SkipPopup.Button.YES].OnInputEnded();
+        EngineHost.Run(4f);
+
+        Assert.Equal(new[] { "emptyscene", Level.Name(1) }, levels);
+        Assert.Equal(1, manager.CurrentScene.sceneID);
+        Assert.Equal(1, manager.GetFlagValue(12));
+        Assert.Empty(manager.Inventory);
+        errors.RemoveAll(e => e.Contains("instantiate is null"));   // the new level has no mouse cursor prefab (art)
+        Assert.Empty(errors);
+    }
+
+    // Job 9, pause: the bar's pause button stops the game (time, the pause cameras) under the
+    // panel; the panel's subtitles switch turns them on, and play resumes the game and keeps them.
+    [Fact]
+    public void Job9_PauseAndResume()
+    {
+        AdventureUI ui = InGameLevel();
+        BaseAdventureScene scene = AdventureManager.Instance.CurrentScene;
+
+        ui.adventureUIButtons[(int)AdventureUI.AdventureUIButtons.pause].OnInputEnded();
+        EngineHost.Frame();
+        Assert.Equal(0f, Time.timeScale);
+        Assert.Same(scene.pauseCameraData, TraceCollider.Instance.cameras);
+        Assert.True(ui.adventureUIPopUp.playButton.gameObject.active);
+        ui.adventureUIPopUp.napisyOnOff.collider.OnInputEnded();
+        Assert.True(AdventureManager.Instance.SubtitlesEnabled);
+
+        ui.adventureUIPopUp.playButton.OnInputEnded();
+        Assert.Equal(1f, Time.timeScale);
+        Assert.Same(scene.inGameCameraData, TraceCollider.Instance.cameras);
+        Assert.False(ui.adventureUIPopUp.playButton.gameObject.active);
+        Assert.Equal(1, PlayerPrefs.GetInt("Subtitles"));
+        EngineHost.Frame();
+        Assert.Equal(AdventureUI.AdventureUIState.shown, ui.currentUIState);
+        Assert.Empty(errors);
+    }
+
+    // Level 2 as the player builds it, a hero, and the in-game bar as the level carries it (level
+    // content): its five buttons, the pause panel, the skip popup, the inventory and the subtitle
+    // line, wired by the bar's own InitializeAdventureUI and shown.
+    AdventureUI InGameLevel()
+    {
+        EngineHost.Reset();
+        PlayerPrefs.EngineFile = Path.Combine(dir, "prefs.json");
+        EngineHost.LevelBuilder = name => { levels.Add(name); Level.Build(name); };
+        Application.LoadLevel(Level.Name(2));
+        EngineHost.Frame();
+        EngineHost.Run(3f);
+        levels.Clear();
+        BaseAdventureScene scene = AdventureManager.Instance.CurrentScene;
+        AdventureManager.Instance.Hero = Hero();
+        Subtitles(scene);
+        AdventureUI ui = new GameObject("AdventureUI").AddComponent<AdventureUI>();
+        ui.fade = scene.fadeScript;
+        ui.halfFade = Dim();
+        ui.parentCam = new GameObject("UICamera").AddComponent<Camera>();
+        ui.buttonsParent = new GameObject("buttons");
+        ui.invParent = new GameObject("bar");
+        ui.activeMusicIcon = Part("music").transform;
+        ui.inactiveMusicIcon = Part("noMusic").transform;
+        ui.activeDialogIcon = Part("dialog").transform;
+        ui.inactiveDialogIcon = Part("noDialog").transform;
+        ui.adventureUIButtons = new BrodcastCollider[5];
+        for (int i = 0; i < 5; i++)
+            ui.adventureUIButtons[i] = Part(((AdventureUI.AdventureUIButtons)i).ToString()).AddComponent<BrodcastCollider>();
+        AdventureUIPopup panel = ui.adventureUIPopUp = new GameObject("AdventureUIPopup").AddComponent<AdventureUIPopup>();
+        panel.popUpParent = panel.transform;
+        panel.playButton = Clickable("play", Vector3.zero);
+        panel.exitButton = Clickable("exit", Vector3.zero);
+        panel.musicSlider = Slider(new Vector3(0f, 1f, 5f));
+        panel.dialogSlider = Slider(new Vector3(0f, -1f, 5f));
+        panel.napisyOnOff = Switch(new Vector3(0f, 3f, 5f));
+        foreach (Component c in new Component[] { panel.playButton, panel.exitButton, panel.musicSlider, panel.dialogSlider, panel.napisyOnOff })
+            c.transform.parent = panel.transform;
+        panel.exitPopup = new GameObject("ExitPopup").AddComponent<ExitPopup>();
+        ui.skipPopUp = new GameObject("SkipPopup").AddComponent<SkipPopup>();
+        ui.skipPopUp.adventureUI = ui;
+        ui.skipPopUp.dialogBtn = new[] { Clickable("Yes", Vector3.zero), Clickable("No", Vector3.zero) };
+        scene.adventureUI = ui;
+        ui.adventureScene = scene;
+        Bar(ui).mapa.AddComponent<BoxCollider>();
+        ui.InitializeAdventureUI();
+        ui.ShowAdventureUI();
+        EngineHost.Frame();
+        errors.Clear();
+        return ui;
+    }
+
+    // The level's subtitle line (a prefab the scene instantiates) under a subtitles UI that stays off.
+    static void Subtitles(BaseAdventureScene scene)
+    {
+        scene.subtitlesUI = new GameObject("SubtitlesUI").AddComponent<SubtitlesUI>();
+        scene.subtitlesUI.enabled = false;
+        GameObject line = new GameObject("Subtitles");
+        line.AddComponent<MeshRenderer>();
+        typeof(SubtitlesUI).GetField("text", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(scene.subtitlesUI, line.AddComponent<SpriteText>());
+    }
+
+    // A half fade over the screen.
+    static HalfFade Dim()
+    {
+        HalfFade dim = Part("HalfFade").AddComponent<HalfFade>();
+        dim.renderer.material = new Material(Shader.Find("Diffuse"));
+        return dim;
+    }
+
     // Job 10: from the main screen to the mini-games screen; a mini-game's button fades the music
     // out and changes to that mini-game, to come back to the menu.
     [Fact]
@@ -334,6 +463,184 @@ public class UiTests : IDisposable
         Assert.Empty(errors);
     }
 
+    // Job 10, continue: on the play screen a saved slot shows full, and its press loads that slot's game.
+    [Fact]
+    public void Job10_ContinueASavedSlot()
+    {
+        Menu menu = MenuLevel(Menu.MenuScreens.Main);
+        AdventureManager.Instance.currentLocation = 2;   // a game saved in scene 2
+        AdventureManager.Instance.SaveGame(2);
+        PlayMenu play = OpenPlayScreen(menu);
+        Assert.True(play.saveGameButtons[2].fullTransform.gameObject.active);
+
+        levels.Clear();
+        Tap(play.saveGameButtons[2].mainCollider.transform.position);
+        EngineHost.Run(4f);
+        Assert.Equal(new[] { "emptyscene", Level.Name(2) }, levels);
+        Assert.Equal(2, AdventureManager.Instance.CurrentScene.sceneID);
+    }
+
+    // Job 10, a saved slot's picture and delete: the picture button shows the slot's screenshot over
+    // the paused menu until the next press; the delete button asks, and YES forgets the slot and
+    // shows it empty.
+    [Fact]
+    public void Job10_SavedSlotScreenshotAndDelete()
+    {
+        Menu menu = MenuLevel(Menu.MenuScreens.Main);
+        AdventureManager.Instance.SaveGame(1);
+        Directory.CreateDirectory(Application.persistentDataPath);
+        File.WriteAllBytes(Path.Combine(Application.persistentDataPath, "screenSave1.png"), new Texture2D(8, 4).EncodeToPNG());
+        PlayMenu.SaveGameButton slot = OpenPlayScreen(menu).saveGameButtons[1];
+
+        Tap(slot.imageButton.transform.position);
+        EngineHost.Run(0.5f);
+        Assert.Equal(0f, Time.timeScale);
+        Assert.Equal(8, slot.scrPopup.screen.renderer.material.mainTexture.width);
+        Tap(slot.scrPopup.bs.transform.position);
+        Assert.Equal(1f, Time.timeScale);
+        EngineHost.Run(1f);
+        Assert.False(slot.scrPopup.gameObject.active);
+
+        Tap(slot.deleteButton.transform.position);
+        Assert.Equal(0f, Time.timeScale);
+        Tap(slot.delPopup.dialogBtn[(int)DeletePop.Button.YES].transform.position);
+        Assert.Equal(1f, Time.timeScale);
+        Assert.Equal(-1, PlayerPrefs.GetInt("Slot1"));
+        Assert.False(slot.hasSaveGame || slot.fullTransform.gameObject.active);
+        Assert.True(slot.emptyTransform.gameObject.active);
+        Assert.Empty(errors);
+    }
+
+    // Job 10, credits: the main screen's Credits button opens the credits (their plane rolling, the
+    // wagon hidden); Back returns to the main screen, the wagon shown again.
+    [Fact]
+    public void Job10_Credits()
+    {
+        Menu menu = MenuLevel(Menu.MenuScreens.Main);
+        CreditsMenu credits = (CreditsMenu)menu.menuScreens[(int)Menu.MenuScreens.Credits];
+        Tap(menu.menuScreens[(int)Menu.MenuScreens.Main].buttons[(int)MainMenu.MainMenuButtons.Credits].transform.position);
+        EngineHost.Run(1.5f);
+        Assert.Equal(Menu.MenuScreens.Credits, Menu.currentMenuScreen);
+        Assert.True(credits.creditsPlane.animation.IsPlaying("credits"));
+        Assert.False(credits.wagon.sprite[0].renderer.enabled);
+
+        Tap(credits.buttons[(int)CreditsMenu.CreditsButtons.Back].transform.position);
+        EngineHost.Run(1.5f);
+        Assert.Equal(Menu.MenuScreens.Main, Menu.currentMenuScreen);
+        Assert.True(credits.wagon.sprite[0].renderer.enabled);
+        Assert.Empty(errors);
+    }
+
+    // Rule: always-run is kept per save slot, subtitles and dialog skip for all; a slot's options are
+    // kept for the menu too; deleting the slot forgets only that slot's own keys.
+    [Fact]
+    public void OptionsAreKeptPerSlotAndForTheMenuAndGoWithTheirSlot()
+    {
+        AdventureManager manager = ItemTests.StartWithoutLevel();
+        manager.CurrentScene.soundSystem = new GameObject("SoundSystem").AddComponent<SoundSystem>();
+        manager.saveSlot = 1;
+        manager.alwaysRun = manager.dialogSkip = manager.SubtitlesEnabled = true;
+        manager.SavePrefs();
+        manager.alwaysRun = manager.dialogSkip = manager.SubtitlesEnabled = false;
+
+        manager.saveSlot = 2;
+        manager.LoadPrefs();
+        Assert.False(manager.alwaysRun);
+        Assert.True(manager.SubtitlesEnabled);
+        manager.saveSlot = 1;
+        manager.LoadPrefs();
+        Assert.True(manager.alwaysRun);
+        manager.alwaysRun = manager.SubtitlesEnabled = false;
+        manager.LoadMenuPrefs();
+        Assert.True(manager.alwaysRun && manager.dialogSkip && manager.SubtitlesEnabled);
+
+        manager.DeleteSaveSlot(1);
+        foreach (string key in new[] { "allwaysRun", SoundSystem.MUSIC_VOL, SoundSystem.SPEECH_VOL, SoundSystem.SFX_VOL })
+        {
+            Assert.False(PlayerPrefs.HasKey(key + "1"));
+            Assert.True(PlayerPrefs.HasKey(key));
+        }
+        Assert.Equal(1, PlayerPrefs.GetInt("Subtitles"));
+        Assert.Equal(1, PlayerPrefs.GetInt("dialogSkip"));
+    }
+
+    // Rule: dropping a middle item fades it out of its slot and slides the later icons left; when the
+    // slide ends each slot shows the item it now holds, the last one is empty, and after the fade
+    // the bar takes taps again.
+    [Fact]
+    public void DroppingAMiddleItemSlidesTheLaterIconsLeft()
+    {
+        AdventureManager manager = ItemTests.StartWithoutLevel();
+        BaseAdventureScene scene = InGame(manager, MainCamera());
+        manager.Inventory.AddRange(new[] { 68, 69, 61 });
+        Inventory bar = Bar(scene.adventureUI);
+        int key = bar.slotIcon[2].GetComponent<Sprite>().frameIdx;
+
+        bar.DeleteItem(69);
+        Assert.Equal(new List<int> { 68, 61 }, manager.Inventory);
+        Assert.False(bar.slot[1].active);
+        Assert.True(bar.slotIcon[2].animation.IsPlaying("moveLeft"));
+        EngineHost.Run(0.5f);
+        Assert.True(bar.slot[1].active);
+        Assert.Equal(key, bar.slotIcon[1].GetComponent<Sprite>().frameIdx);
+        Assert.False(bar.slot[2].active);
+        Assert.Equal(Inventory.State.droping, bar.currState);
+        EngineHost.Run(3f);
+        Assert.Equal(Inventory.State.none, bar.currState);
+        Assert.Empty(errors);
+    }
+
+    PlayMenu OpenPlayScreen(Menu menu)
+    {
+        Tap(menu.menuScreens[(int)Menu.MenuScreens.Main].buttons[(int)MainMenu.MainMenuButtons.Play].transform.position);
+        EngineHost.Run(1.5f);
+        Assert.Equal(Menu.MenuScreens.Play, Menu.currentMenuScreen);
+        return (PlayMenu)menu.menuScreens[(int)Menu.MenuScreens.Play];
+    }
+
+    // The play screen: three save slots side by side, each with its picture and delete buttons
+    // above it, and the delete and screenshot popups (z = 3, in front of the screens) they open.
+    static PlayMenu PlayScreen()
+    {
+        PlayMenu play = Screen<PlayMenu>("PlayScreen", 1);
+        play.frame = new GameObject("frame").transform;
+        DeletePop delete = new GameObject("DeletePop").AddComponent<DeletePop>();
+        delete.playMenu = play;
+        delete.halfFade = Dim();
+        delete.dialogBtn = new[] { Clickable("Yes", new Vector3(-1f, -1.5f, 3f)), Clickable("No", new Vector3(1f, -1.5f, 3f)) };
+        ScreenPop shot = Part("ScreenPop", "ShowScreen").AddComponent<ScreenPop>();
+        AnimationClip hide = new AnimationClip { name = "HideScreen", length = 0.5f };
+        hide.AddEvent(new AnimationEvent { functionName = "HideFinished", time = 0.5f });
+        shot.animation.AddClip(hide, "HideScreen");
+        shot.screen = Part("screen");
+        shot.screen.AddComponent<MeshFilter>();
+        shot.screen.renderer.material = new Material(Shader.Find("Diffuse"));
+        shot.ramka = new GameObject("ramka");
+        shot.ramka.AddComponent<MeshFilter>().sharedMesh = new Mesh();
+        shot.bs = Clickable("bs", new Vector3(0f, -6f, 3f));
+        shot.halfFade = Dim();
+        foreach (Component c in new Component[] { delete.dialogBtn[0], delete.dialogBtn[1], shot.screen.transform, shot.ramka.transform, shot.bs })
+            c.transform.parent = c is BrodcastCollider && c != shot.bs ? delete.transform : shot.transform;
+        delete.gameObject.SetActiveRecursively(false);
+        shot.gameObject.SetActiveRecursively(false);
+        play.saveGameButtons = new PlayMenu.SaveGameButton[3];
+        for (int i = 0; i < 3; i++)
+        {
+            float x = -4f + 4f * i;
+            PlayMenu.SaveGameButton slot = play.saveGameButtons[i] = new PlayMenu.SaveGameButton();
+            slot.mainCollider = Clickable("slot" + i, new Vector3(x, 2f, 5f));
+            slot.imageButton = Clickable("picture" + i, new Vector3(x - 1f, 3.5f, 5f));
+            slot.deleteButton = Clickable("delete" + i, new Vector3(x + 1f, 3.5f, 5f));
+            slot.emptyTransform = Part("empty" + i).transform;
+            slot.fullTransform = Part("full" + i).transform;
+            slot.delPopup = delete;
+            slot.scrPopup = shot;
+            foreach (Component c in new Component[] { slot.mainCollider, slot.imageButton, slot.deleteButton, slot.emptyTransform, slot.fullTransform })
+                c.transform.parent = play.transform;
+        }
+        return play;
+    }
+
     // A fade over the whole screen whose fadeIn/fadeOut clips (1 s) end with the event that calls OnFinished.
     static Fade2 MusicFade()
     {
@@ -350,7 +657,8 @@ public class UiTests : IDisposable
     }
 
     // The main menu level as the player builds it, with the screens (level content) made here:
-    // a main screen with its six buttons and an options screen; the others stay empty.
+    // a main screen with its six buttons, the play screen with its save slots, the options,
+    // mini-games and credits screens, and the quit popup.
     Menu MenuLevel(Menu.MenuScreens start)
     {
         EngineHost.Reset();
@@ -371,7 +679,7 @@ public class UiTests : IDisposable
             main.exit = new GameObject("exit");
             main.exitButton = main.buttons[(int)MainMenu.MainMenuButtons.Exit].gameObject;
             menu.menuScreens[0] = main;
-            menu.menuScreens[1] = Screen<MenuScreen>("PlayScreen", 0);
+            menu.menuScreens[1] = PlayScreen();
             OptionsMenu options = Screen<OptionsMenu>("OptionsScreen", 1);
             options.klodka = new GameObject("klodka");
             options.musicSlider = Slider(new Vector3(0f, 1f, 5f));
@@ -391,11 +699,17 @@ public class UiTests : IDisposable
             menu.menuScreens[3] = games;
             ExitPop exit = new GameObject("ExitPop").AddComponent<ExitPop>();
             exit.dialogBtn = new[] { Clickable("Yes", new Vector3(-1f, 0f, 4f)), Clickable("No", new Vector3(1f, 0f, 4f)) };
-            exit.halfFade = Part("HalfFade").AddComponent<HalfFade>();
-            exit.halfFade.renderer.material = new Material(Shader.Find("Diffuse"));
+            exit.halfFade = Dim();
             exit.fade2 = games.fade2;
             menu.exitPopup = main.exitPopup = exit;
-            menu.menuScreens[4] = Screen<MenuScreen>("CreditsScreen", 0);
+            CreditsMenu credits = Screen<CreditsMenu>("CreditsScreen", 1);
+            credits.planeAnimation = new AnimationClip { name = "credits", length = 60f };
+            credits.creditsPlane = new GameObject("creditsPlane").transform;
+            credits.creditsPlane.gameObject.AddComponent<Animation>().AddClip(credits.planeAnimation, "credits");
+            credits.wagon = new GameObject("wagon").AddComponent<WagonikAnimacja>();
+            credits.wagon.sprite = new[] { Part("wagonSprite") };
+            credits.wagon.wagon = credits.wagon.sprite[0];
+            menu.menuScreens[4] = credits;
         };
         Application.LoadLevel("MainMenu");
         EngineHost.Frame();
