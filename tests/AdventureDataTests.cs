@@ -42,15 +42,9 @@ public class AdventureDataTests
     public void RandomFlagOnFlag13DealsEachRemarkOnceACycle()
     {
         EngineHost.Reset();
-        string oldPrefs = PlayerPrefs.EngineFile;
-        PlayerPrefs.EngineFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "g2-prefs-" + System.Guid.NewGuid().ToString("N") + ".json");
-        try
+        using (new TestLevel.TempFolder())
         {
             DrawFlag13();
-        }
-        finally
-        {
-            PlayerPrefs.EngineFile = oldPrefs;
         }
     }
 

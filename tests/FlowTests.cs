@@ -8,9 +8,8 @@ using Xunit;
 [Collection("engine")]
 public class FlowTests : IDisposable
 {
-    readonly string dir = Path.Combine(Path.GetTempPath(), "t1-" + Guid.NewGuid().ToString("N"));
-    readonly string oldConfig = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-    readonly string oldPrefs = PlayerPrefs.EngineFile, oldData = Application.EnginePersistentDataPath;
+    // Save files (application data), prefs and screenshots all go to this test's folder.
+    readonly TestLevel.TempFolder folder = new TestLevel.TempFolder();
     readonly List<string> levels = new List<string>();
     readonly List<float> levelTimes = new List<float>();
     Menu.MenuScreens menuStart = Menu.MenuScreens.Main;
@@ -19,11 +18,6 @@ public class FlowTests : IDisposable
     public FlowTests()
     {
         EngineHost.Reset();
-        // Save files (application data), prefs and screenshots all go to this test's folder.
-        Directory.CreateDirectory(dir);
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
-        PlayerPrefs.EngineFile = Path.Combine(dir, "prefs.json");
-        Application.EnginePersistentDataPath = Path.Combine(dir, "data");
         EngineHost.LevelBuilder = name =>
         {
             levels.Add(name);
@@ -37,10 +31,7 @@ public class FlowTests : IDisposable
     public void Dispose()
     {
         EngineHost.Reset();
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", oldConfig);
-        PlayerPrefs.EngineFile = oldPrefs;
-        Application.EnginePersistentDataPath = oldData;
-        try { Directory.Delete(dir, true); } catch (IOException) { }
+        folder.Dispose();
     }
 
     static AdventureManager M { get { return AdventureManager.Instance; } }

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -50,9 +49,7 @@ public class ItemTests
     [Fact]
     public void AnItemHiddenByACutsceneStaysHiddenAfterASaveAndALoad()
     {
-        string config = System.Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-        System.Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "g3-config-" + System.Guid.NewGuid()));
-        try
+        using (new TestLevel.TempFolder())
         {
             AdventureManager manager = TestLevel.StartWithoutLevel();
             ItemObject(manager, 20);
@@ -84,10 +81,6 @@ public class ItemTests
             Assert.False(shown.renderer.enabled);
             Assert.True(shown.active);
             Assert.False(present.active);
-        }
-        finally
-        {
-            System.Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
         }
     }
 

@@ -3,8 +3,19 @@ using UnityEngine;
 using Xunit;
 
 [Collection("engine")]
-public class MinigameTests
+public class MinigameTests : System.IDisposable
 {
+    // Prefs, saves and the data folder the painted picture goes to are the test's own.
+    readonly TestLevel.TempFolder folder = new TestLevel.TempFolder();
+
+    public MinigameTests() { EngineHost.Reset(); }
+
+    public void Dispose()
+    {
+        EngineHost.Reset();
+        folder.Dispose();
+    }
+
     // The bare objects a minigame level holds (camera, input, sound, fade, the minigame button bar),
     // with the scene root last: its Start enters the scene, the fade-in ends and the bar shows.
     static T BuildLevel<T>(int sceneId) where T : BaseAdventureScene
@@ -162,7 +173,6 @@ public class MinigameTests
     [Fact]
     public void KarabinkiTenCarabinersWin()
     {
-        EngineHost.Reset();
         HashSet<Swistak> templates;
         Karabinki k = BuildKarabinki(out templates);
         AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
@@ -177,7 +187,6 @@ public class MinigameTests
     [Fact]
     public void KarabinkiThreeMissesLose()
     {
-        EngineHost.Reset();
         HashSet<Swistak> templates;
         Karabinki k = BuildKarabinki(out templates);
         AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Success;
@@ -248,7 +257,6 @@ public class MinigameTests
     [Fact]
     public void OwceRepeatingTheMelodyWins()
     {
-        EngineHost.Reset();
         Owce owce = BuildOwce();
         AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
         WaitForAttach(owce);
@@ -265,7 +273,6 @@ public class MinigameTests
     [Fact]
     public void OwceWrongSheepLoses()
     {
-        EngineHost.Reset();
         Owce owce = BuildOwce();
         AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Success;
         WaitForAttach(owce);
@@ -282,7 +289,6 @@ public class MinigameTests
     [Fact]
     public void PozytywkaBothGaugesFullWins()
     {
-        EngineHost.Reset();
         mainPozytywka main = BuildLevel<mainPozytywka>(108);
         main.fade = FadeObject<Fade2>("Fade2");
         main.kamera = Camera.main.gameObject;
@@ -365,7 +371,6 @@ public class MinigameTests
     [Fact]
     public void SkrzatAllFiguresBuiltCountsTheTask()
     {
-        EngineHost.Reset();
         SpeechManager manager = new GameObject("AdventureManager").AddComponent<SpeechManager>();
         Task5Level main = BuildLevel<Task5Level>(103);
         main.fade = FadeObject<Fade2>("Fade2");
@@ -448,7 +453,6 @@ public class MinigameTests
     [Fact]
     public void EkwipunekFiveRealThreatsWinAfterAWrongRoundResets()
     {
-        EngineHost.Reset();
         SpeechManager manager = new GameObject("AdventureManager").AddComponent<SpeechManager>();
         mainEkwipunek main = BuildLevel<mainEkwipunek>(101);
         main.fade = FadeObject<Fade2>("Fade2");
@@ -502,7 +506,6 @@ public class MinigameTests
     [Fact]
     public void FotografieFiveDifferencesOnEasyWin()
     {
-        EngineHost.Reset();
         SpeechManager manager = new GameObject("AdventureManager").AddComponent<SpeechManager>();
         mainFotografie main = BuildFotografie(BuildLevel<mainFotografie>(102));
         AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
@@ -526,7 +529,6 @@ public class MinigameTests
     [Fact]
     public void SprzatanieTwentyItemsInTheirBinWin()
     {
-        EngineHost.Reset();
         mainSprzatanie main = BuildLevel<mainSprzatanie>(106);
         main.fade = FadeObject<Fade2>("Fade2");
         main.guiBtns = Many(3, "gui");
@@ -599,7 +601,6 @@ public class MinigameTests
     [Fact]
     public void TryptykTenElementsPlacedWin()
     {
-        EngineHost.Reset();
         SpeechManager manager = new GameObject("AdventureManager").AddComponent<SpeechManager>();
         Tryptyk t = BuildLevel<Tryptyk>(110);
         t.minigameDescriptionSpeechId = new int[] { 0, 0, 0 };
@@ -673,8 +674,6 @@ public class MinigameTests
 
     static Obrazek_dla_bacy BuildObrazek(out BrodcastCollider[] tools)
     {
-        // The picture is saved to and read from the data folder: a fresh one per test.
-        Application.EnginePersistentDataPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "t4-" + System.Guid.NewGuid().ToString("N"));
         mainObrazekDlaBacy main = BuildLevel<mainObrazekDlaBacy>(107);
         main.guiBtns = Many(3, "gui");
         Obrazek_dla_bacy baca = new GameObject("Baca").AddComponent<Obrazek_dla_bacy>();
@@ -717,7 +716,6 @@ public class MinigameTests
     [Fact]
     public void ObrazekFourToolsInTheirColoursForASecondWin()
     {
-        EngineHost.Reset();
         BrodcastCollider[] tools;
         Obrazek_dla_bacy baca = BuildObrazek(out tools);
         AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
@@ -746,7 +744,6 @@ public class MinigameTests
     [Fact]
     public void ObrazekNotPaintedLoses()
     {
-        EngineHost.Reset();
         BrodcastCollider[] tools;
         Obrazek_dla_bacy baca = BuildObrazek(out tools);
         AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Success;
@@ -774,7 +771,6 @@ public class MinigameTests
     [Fact]
     public void SzkicownikMenuOpensTheCowTaskAndCountsItDone()
     {
-        EngineHost.Reset();
         SpeechManager manager = new GameObject("AdventureManager").AddComponent<SpeechManager>();
         mainSzkicownik main = BuildLevel<mainSzkicownik>(103);
         main.fade = FadeObject<Fade2>("Fade2");
@@ -878,7 +874,6 @@ public class MinigameTests
     [Fact]
     public void PuzzleAPictureSolvedThenBoredOnTheChooserWins()
     {
-        EngineHost.Reset();
         mainPuzzle main = BuildLevel<mainPuzzle>(111);
         main.kamera = Camera.main.gameObject;
         main.kameraPlane = new GameObject("kameraPlane");
@@ -961,8 +956,6 @@ public class MinigameTests
     [Fact]
     public void MinigameStartAndReturn()
     {
-        EngineHost.Reset();
-        PlayerPrefs.EngineFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "t4-prefs-" + System.Guid.NewGuid().ToString("N") + ".json");
         string street = Level.Name(2);
         EngineHost.LevelBuilder = name =>
         {

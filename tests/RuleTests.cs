@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -10,28 +9,20 @@ using TT = ReversePolishNotationToken.TokenType;
 [Collection("engine")]
 public class RuleTests : IDisposable
 {
-    readonly string prefsFile = PlayerPrefs.EngineFile;
-    readonly List<string> log = new List<string>();
+    readonly TestLevel.TempFolder folder = new TestLevel.TempFolder();
+    // The PC cursor prefab is art the repository does not hold; every level entry misses it the same way.
+    readonly TestLevel.Log log = new TestLevel.Log((message, type) => type == LogType.Exception && !message.Contains("instantiate is null"));
 
     public RuleTests()
     {
         EngineHost.Reset();
-        PlayerPrefs.EngineFile = Path.Combine(Path.GetTempPath(), "t3-prefs-" + Guid.NewGuid().ToString("N") + ".json");
-        Debug.EngineLog += Collect;
     }
 
     public void Dispose()
     {
-        Debug.EngineLog -= Collect;
-        File.Delete(PlayerPrefs.EngineFile);
-        PlayerPrefs.EngineFile = prefsFile;
+        log.Dispose();
         EngineHost.Reset();
-    }
-
-    void Collect(string message, LogType type)
-    {
-        // The PC cursor prefab is art the repository does not hold; every level entry misses it the same way.
-        if (type == LogType.Exception && !message.Contains("instantiate is null")) log.Add(message);
+        folder.Dispose();
     }
 
     // A minigame's button bar: three buttons, two dialog buttons and a popup, each a small quad the bar places.

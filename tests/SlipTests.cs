@@ -10,34 +10,20 @@ using Xunit;
 [Collection("engine")]
 public class SlipTests : IDisposable
 {
-    readonly string temp = Path.Combine(Path.GetTempPath(), "slips-" + Guid.NewGuid().ToString("N"));
-    readonly string prefsFile = PlayerPrefs.EngineFile;
-    readonly string resourcesRoot = Resources.EngineRoot;
-    readonly string configHome = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-    readonly List<string> log = new List<string>();
+    readonly TestLevel.TempFolder folder = new TestLevel.TempFolder();
+    readonly TestLevel.Log log = new TestLevel.Log();
 
     public SlipTests()
     {
         EngineHost.Reset();
-        Directory.CreateDirectory(temp);
-        PlayerPrefs.EngineFile = Path.Combine(temp, "prefs.json");
-        Debug.EngineLog += Collect;
     }
 
     public void Dispose()
     {
-        Debug.EngineLog -= Collect;
+        log.Dispose();
         DebuggerStop.InneDebugLog = false;
-        PlayerPrefs.EngineFile = prefsFile;
-        Resources.EngineRoot = resourcesRoot;
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configHome);
         EngineHost.Reset();
-        Directory.Delete(temp, true);
-    }
-
-    void Collect(string message, LogType type)
-    {
-        log.Add(type == LogType.Exception ? "Exception " + message : message);
+        folder.Dispose();
     }
 
     // 1. A QueueCutscene step with wait == false ends at once, so its root finishes.
@@ -94,7 +80,6 @@ public class SlipTests : IDisposable
     [Fact]
     public void SavingToASlotRegistersThatSlot()
     {
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", temp);
         AdventureManager manager = Game();
         manager.saveSlot = 0;
         manager.SaveGame(3);
@@ -109,9 +94,9 @@ public class SlipTests : IDisposable
     public void AMovieReturnsToTheGameOnce()
     {
         AdventureManager manager = Game();
-        Directory.CreateDirectory(Path.Combine(temp, "Movies"));
-        File.WriteAllText(Path.Combine(temp, "Movies", "Probe.json"), "{\"engineType\": \"MovieTexture\", \"duration\": 1.0}");
-        Resources.EngineRoot = temp;
+        Directory.CreateDirectory(Path.Combine(folder.Path, "Movies"));
+        File.WriteAllText(Path.Combine(folder.Path, "Movies", "Probe.json"), "{\"engineType\": \"MovieTexture\", \"duration\": 1.0}");
+        Resources.EngineRoot = folder.Path;
         manager.enabled = false; // the scene change stays a request
         manager.movie = "Probe";
         TestLevel.Set(manager, "changeSceneDetails", new MovieSceneDetails("Probe", -1, 7));

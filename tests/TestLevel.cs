@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using UnityEngine;
 
-// The set-up the test classes share: the game without a level, clicks through the stand-in's mouse.
+// The set-up the test classes share: the game without a level, clicks through the stand-in's mouse, a folder of
+// their own for prefs, saves and data, and what the engine logs.
 public static class TestLevel
 {
     // The manager with the asset loaded, a cutscene manager and a bare current scene whose in-game UI the
@@ -68,4 +70,50 @@ public static class TestLevel
     public static void ClickGui(float x, float y) { Click(new Vector3(x, Screen.height - y, 0f)); }
 
     public static void ClickMiddle() { Click(new Vector3(Screen.width / 2f, Screen.height / 2f, 0f)); }
+
+    // A fresh folder that prefs, saves (application data) and persistent data point into until Dispose puts them
+    // back, with the resource root a test may move, and deletes it.
+    public sealed class TempFolder : IDisposable
+    {
+        public readonly string Path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "test-" + Guid.NewGuid().ToString("N"));
+        readonly string config = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+        readonly string prefs = PlayerPrefs.EngineFile, data = Application.EnginePersistentDataPath, resources = Resources.EngineRoot;
+
+        public TempFolder()
+        {
+            Directory.CreateDirectory(Path);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path);
+            PlayerPrefs.EngineFile = System.IO.Path.Combine(Path, "prefs.json");
+            Application.EnginePersistentDataPath = System.IO.Path.Combine(Path, "data");
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
+            PlayerPrefs.EngineFile = prefs;
+            Application.EnginePersistentDataPath = data;
+            Resources.EngineRoot = resources;
+            try { Directory.Delete(Path, true); } catch (IOException) { }
+        }
+    }
+
+    // The messages the engine logs until Dispose (script exceptions are logged, not thrown), those it keeps,
+    // an exception as "Exception <message>".
+    public sealed class Log : List<string>, IDisposable
+    {
+        readonly Func<string, LogType, bool> keep;
+
+        public Log(Func<string, LogType, bool> keep = null)
+        {
+            this.keep = keep;
+            Debug.EngineLog += Collect;
+        }
+
+        void Collect(string message, LogType type)
+        {
+            if (keep == null || keep(message, type)) Add(type == LogType.Exception ? "Exception " + message : message);
+        }
+
+        public void Dispose() { Debug.EngineLog -= Collect; }
+    }
 }
