@@ -241,68 +241,36 @@ public class UiTests : IDisposable
         Assert.Empty(errors);
     }
 
-    // Job 9 (its deepest small part: the in-game bar's own objects are too many to build by hand):
-    // YES on the exit popup keeps the options, saves the game and goes back to the main menu.
+    // Job 9, exit: the pause panel's exit opens the exit popup; YES keeps the options, saves the
+    // game with its screenshot and goes back to the main menu.
     [Fact]
     public void Job9_ExitPopupSavesAndReturnsToTheMenu()
     {
-        EngineHost.Reset();
-        string dir = Path.Combine(Path.GetTempPath(), "t2-" + Guid.NewGuid().ToString("N"));
-        string config = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), data = Application.EnginePersistentDataPath;
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
-        PlayerPrefs.EngineFile = Path.Combine(dir, "prefs.json");
-        Application.EnginePersistentDataPath = Path.Combine(dir, "data");
-        List<string> levels = new List<string>();
-        try
-        {
-            EngineHost.LevelBuilder = name => { levels.Add(name); if (name != "MainMenu") Level.Build(name); };
-            Application.LoadLevel(Level.Name(2));
-            EngineHost.Frame();
-            EngineHost.Run(3f);
-            levels.Clear();
-            AdventureManager manager = AdventureManager.Instance;
-            BaseAdventureScene scene = manager.CurrentScene;
-            manager.cursor = new GameObject("Cursor").AddComponent<Cursor>();
-            manager.cursor.frames = new GameObject[0];
-            manager.cursor.legCursor = manager.cursor.pickCursor = manager.cursor.speakCursor = Part("icon");
-            manager.cursor.doorCursor = manager.cursor.arrowCursor = manager.cursor.fotoCursor = manager.cursor.pickCursor;
-            scene.subtitlesUI = new GameObject("SubtitlesUI").AddComponent<SubtitlesUI>();
-            scene.subtitlesUI.enabled = false;
-            GameObject line = new GameObject("Subtitles");   // the level's subtitle text (a prefab)
-            line.AddComponent<MeshRenderer>();
-            typeof(SubtitlesUI).GetField("text", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(scene.subtitlesUI, line.AddComponent<SpriteText>());
-            AdventureUI ui = new GameObject("AdventureUI").AddComponent<AdventureUI>();
-            ui.enabled = false;
-            ui.adventureScene = scene;
-            ui.fade = scene.fadeScript;
-            foreach (string button in new[] { "pauseButton", "dotsButton", "exitButton" })   // set up by StartAdventureUI
-                typeof(AdventureUI).GetField(button, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ui, Clickable(button, Vector3.zero));
-            scene.adventureUI = ui;
-            ExitPopup popup = new GameObject("ExitPopup").AddComponent<ExitPopup>();
-            popup.adventureUI = ui;
-            popup.halfhade = new GameObject("HalfFade");
-            popup.dialogBtn = new[] { Clickable("Yes", Vector3.zero), Clickable("No", Vector3.zero) };
-            manager.saveSlot = 4;
-            manager.alwaysRun = true;
-            errors.Clear();
+        AdventureUI ui = InGameLevel();
+        AdventureManager manager = AdventureManager.Instance;
+        manager.cursor = new GameObject("Cursor").AddComponent<Cursor>();
+        manager.cursor.frames = new GameObject[0];
+        manager.cursor.legCursor = manager.cursor.pickCursor = manager.cursor.speakCursor = Part("icon");
+        manager.cursor.doorCursor = manager.cursor.arrowCursor = manager.cursor.fotoCursor = manager.cursor.pickCursor;
+        ExitPopup popup = ui.adventureUIPopUp.exitPopup;
+        popup.adventureUI = ui;
+        popup.halfhade = new GameObject("HalfFade");
+        popup.dialogBtn = new[] { Clickable("Yes", Vector3.zero), Clickable("No", Vector3.zero) };
+        manager.saveSlot = 4;
 
-            popup.OnShow();
-            popup.dialogBtn[(int)ExitPopup.Button.YES].OnInputBegan();
-            EngineHost.Run(4f);
+        ui.adventureUIButtons[(int)AdventureUI.AdventureUIButtons.pause].OnInputEnded();
+        EngineHost.Frame();
+        manager.alwaysRun = true;   // the pause reloads the slot's options; then the option changes
+        ui.adventureUIPopUp.exitButton.OnInputEnded();
+        Assert.True(popup.gameObject.active);
+        popup.dialogBtn[(int)ExitPopup.Button.YES].OnInputBegan();
+        EngineHost.Run(4f);
 
-            Assert.Equal(new[] { "emptyscene", "MainMenu" }, levels);
-            Assert.Equal(1, PlayerPrefs.GetInt("Slot4"));
-            Assert.Equal(1, PlayerPrefs.GetInt("allwaysRun4"));
-            Assert.True(File.Exists(Path.Combine(Application.persistentDataPath, "screenSave4.png")));
-            Assert.Empty(errors);
-        }
-        finally
-        {
-            EngineHost.Reset();
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
-            Application.EnginePersistentDataPath = data;
-            try { Directory.Delete(dir, true); } catch (IOException) { }
-        }
+        Assert.Equal(new[] { "emptyscene", "MainMenu" }, levels);
+        Assert.Equal(1, PlayerPrefs.GetInt("Slot4"));
+        Assert.Equal(1, PlayerPrefs.GetInt("allwaysRun4"));
+        Assert.True(File.Exists(Path.Combine(Application.persistentDataPath, "screenSave4.png")));
+        Assert.Empty(errors);
     }
 
     // Job 9, skip: the bar's skip button pauses the game under the skip popup; YES skips the
@@ -361,7 +329,7 @@ public class UiTests : IDisposable
     {
         EngineHost.Reset();
         PlayerPrefs.EngineFile = Path.Combine(dir, "prefs.json");
-        EngineHost.LevelBuilder = name => { levels.Add(name); Level.Build(name); };
+        EngineHost.LevelBuilder = name => { levels.Add(name); if (name != "MainMenu") Level.Build(name); };   // the menu's screens are not built here
         Application.LoadLevel(Level.Name(2));
         EngineHost.Frame();
         EngineHost.Run(3f);
