@@ -10,27 +10,16 @@ using Xunit;
 public class UiTests : IDisposable
 {
     readonly List<string> errors = new List<string>();
-    readonly string prefsFile = PlayerPrefs.EngineFile;
     readonly List<string> levels = new List<string>();
-    readonly string dir = Path.Combine(Path.GetTempPath(), "t5-" + Guid.NewGuid().ToString("N"));
-    readonly string configHome = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), dataPath = Application.EnginePersistentDataPath;
+    readonly TestLevel.TempFolder temp = new TestLevel.TempFolder();   // prefs, saves and screenshots
 
-    public UiTests()
-    {
-        Debug.EngineLog += Collect;
-        // Save files and screenshots go to this test's folder.
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
-        Application.EnginePersistentDataPath = Path.Combine(dir, "data");
-    }
+    public UiTests() { Debug.EngineLog += Collect; }
 
     public void Dispose()
     {
         Debug.EngineLog -= Collect;
-        PlayerPrefs.EngineFile = prefsFile;
         EngineHost.Reset();
-        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configHome);
-        Application.EnginePersistentDataPath = dataPath;
-        try { Directory.Delete(dir, true); } catch (IOException) { }
+        temp.Dispose();
     }
 
     void Collect(string message, LogType type)
@@ -328,7 +317,6 @@ public class UiTests : IDisposable
     AdventureUI InGameLevel()
     {
         EngineHost.Reset();
-        PlayerPrefs.EngineFile = Path.Combine(dir, "prefs.json");
         EngineHost.LevelBuilder = name => { levels.Add(name); if (name != "MainMenu") Level.Build(name); };   // the menu's screens are not built here
         Application.LoadLevel(Level.Name(2));
         EngineHost.Frame();
@@ -630,7 +618,6 @@ public class UiTests : IDisposable
     Menu MenuLevel(Menu.MenuScreens start)
     {
         EngineHost.Reset();
-        PlayerPrefs.EngineFile = Path.Combine(Path.GetTempPath(), "t2-prefs-" + Guid.NewGuid() + ".json");
         EngineHost.LevelBuilder = name =>
         {
             levels.Add(name);
