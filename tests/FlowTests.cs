@@ -18,14 +18,6 @@ public class FlowTests : IDisposable
     public FlowTests()
     {
         EngineHost.Reset();
-        EngineHost.LevelBuilder = name =>
-        {
-            levels.Add(name);
-            levelTimes.Add(Time.time);
-            Level.Build(name);
-            if (storedItem && name == "Ulica") new GameObject("ITEM_31_item").AddComponent<StoredItem>();
-            if (name == "MainMenu") BuildMenuScreens();
-        };
     }
 
     public void Dispose()
@@ -41,11 +33,16 @@ public class FlowTests : IDisposable
         return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), AdventureManager.SAVEGAMEDIR, "save_0" + slot + ".sav");
     }
 
+    // Every level the game loads from here on is noted, and given the content these tests add.
     void Load(int sceneId)
     {
-        Application.LoadLevel(Level.Name(sceneId));
-        EngineHost.Frame();
-        EngineHost.Run(3);
+        TestLevel.Load(Level.Name(sceneId), 3, name =>
+        {
+            levels.Add(name);
+            levelTimes.Add(Time.time);
+            if (storedItem && name == "Ulica") new GameObject("ITEM_31_item").AddComponent<StoredItem>();
+            if (name == "MainMenu") BuildMenuScreens();
+        });
         levels.Clear();
         levelTimes.Clear();
     }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
+using static TestLevel;
 
 [Collection("engine")]
 public class MinigameTests : System.IDisposable
@@ -30,7 +31,7 @@ public class MinigameTests : System.IDisposable
         new GameObject("CutsceneManager").AddComponent<CutsceneManager>();
         new GameObject("SoundSystem").AddComponent<SoundSystem>();
         Fade fade = FadeObject<Fade>("Fade");
-        MinigameUI ui = Bar(cam, fade);
+        MinigameUI ui = MinigameBar(cam, fade);
 
         T scene = new GameObject("Scene").AddComponent<T>();
         scene.sceneID = sceneId;
@@ -42,37 +43,10 @@ public class MinigameTests : System.IDisposable
         return scene;
     }
 
-    // The minigame button bar (replay, restart, pause) with its pause popup (Bored, Continue).
-    static MinigameUI Bar(Camera cam, Fade fade)
-    {
-        GameObject bar = new GameObject("MinigameUI");
-        MinigameUI ui = bar.AddComponent<MinigameUI>();
-        ui.parentCam = cam;
-        ui.fadeScript = fade;
-        ui.Buttons = new BrodcastCollider[3];
-        for (int i = 0; i < 3; i++) ui.Buttons[i] = Child("Button" + i, bar).AddComponent<BrodcastCollider>();
-        ui.DlgButtons = new BrodcastCollider[2];
-        for (int i = 0; i < 2; i++) ui.DlgButtons[i] = Child("Dlg" + i, bar).AddComponent<BrodcastCollider>();
-        ui.popupObj = Child("Popup", bar);
-        ui.popupObj.AddComponent<MeshRenderer>();
-        return ui;
-    }
-
-    static GameObject Child(string name, GameObject parent, string tag = null)
-    {
-        GameObject g = new GameObject(name);
-        if (parent != null) g.transform.parent = parent.transform;
-        if (tag != null) g.tag = tag;
-        g.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
-        g.AddComponent<BoxCollider>();
-        g.AddComponent<Animation>();
-        return g;
-    }
-
     static List<GameObject> Many(int n, string name)
     {
         List<GameObject> list = new List<GameObject>();
-        for (int i = 0; i < n; i++) list.Add(Child(name + i, null));
+        for (int i = 0; i < n; i++) list.Add(Part(name + i));
         return list;
     }
 
@@ -106,16 +80,20 @@ public class MinigameTests : System.IDisposable
         return g.AddComponent<F>();
     }
 
-    static void WaitForAttach(BaseAdventureScene scene)
+    // Sets the result the game is to change, and waits for the fade-in to hand the scene its camera.
+    static void WaitForAttach(BaseAdventureScene scene, MiniGameReturnFlag before)
     {
+        AdventureManager.Instance.minigameReturnFlag = before;
         EngineHost.RunUntil(() => scene.cameraAttached, 10f);
         Assert.True(scene.cameraAttached);
     }
 
-    static void WaitForExit(BaseAdventureScene scene)
+    // Waits for the bar to leave the minigame, with this result.
+    static void WaitForExit(BaseAdventureScene scene, MiniGameReturnFlag result)
     {
         EngineHost.RunUntil(() => scene.minigameUI.state == MinigameUIState.TransitionToExit, 120f);
         Assert.Equal(MinigameUIState.TransitionToExit, scene.minigameUI.state);
+        Assert.Equal(result, AdventureManager.Instance.minigameReturnFlag);
     }
 
     // --- Karabinki (9) ---
@@ -139,7 +117,7 @@ public class MinigameTests : System.IDisposable
             // Kinds 0-4 carry a carabiner (tag = kind), the rest a nut; each marmot sits in a holder.
             GameObject holder = new GameObject("swistak" + i);
             holder.transform.position = new Vector3(0, -200, 0);
-            GameObject m = Child("s", holder, i % 11 < 5 ? (i % 11).ToString() : "orzech");
+            GameObject m = Part("s", holder, i % 11 < 5 ? (i % 11).ToString() : "orzech");
             m.animation.AddClip(Clip("swistakShow", 1f), "swistakShow");
             m.AddComponent<BrodcastCollider>();
             Swistak s = m.AddComponent<Swistak>();
@@ -175,13 +153,11 @@ public class MinigameTests : System.IDisposable
     {
         HashSet<Swistak> templates;
         Karabinki k = BuildKarabinki(out templates);
-        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
-        WaitForAttach(k.main);
+        WaitForAttach(k.main, MiniGameReturnFlag.Fail);
 
         TapMarmots(k, templates, tag => tag != "orzech");
         Assert.True(k.wygrana);
-        WaitForExit(k.main);
-        Assert.Equal(MiniGameReturnFlag.Success, AdventureManager.Instance.minigameReturnFlag);
+        WaitForExit(k.main, MiniGameReturnFlag.Success);
     }
 
     [Fact]
@@ -189,13 +165,11 @@ public class MinigameTests : System.IDisposable
     {
         HashSet<Swistak> templates;
         Karabinki k = BuildKarabinki(out templates);
-        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Success;
-        WaitForAttach(k.main);
+        WaitForAttach(k.main, MiniGameReturnFlag.Success);
 
         TapMarmots(k, templates, tag => tag == "orzech");
         Assert.Equal(3, k.skuchy);
-        WaitForExit(k.main);
-        Assert.Equal(MiniGameReturnFlag.Fail, AdventureManager.Instance.minigameReturnFlag);
+        WaitForExit(k.main, MiniGameReturnFlag.Fail);
     }
 
     // --- Owce (5) ---
@@ -206,7 +180,7 @@ public class MinigameTests : System.IDisposable
         owce.sheep = new Owca[7];
         for (int i = 0; i < 7; i++)
         {
-            GameObject g = Child("owca" + i, null);
+            GameObject g = Part("owca" + i);
             g.AddComponent<BrodcastCollider>();
             owce.sheep[i] = g.AddComponent<Owca>();
             owce.sheep[i].owce = owce;
@@ -225,7 +199,7 @@ public class MinigameTests : System.IDisposable
         {
             containers[t] = new GameObject("n_" + t).transform;
             containers[t].parent = d.transform;
-            GameObject n = Child("note", containers[t].gameObject);
+            GameObject n = Part("note", containers[t].gameObject);
             // The note's run: its sheep bleats halfway, and it runs out at the end.
             AnimationClip clip = Clip("nuta", 1f, Event(0.5f, "MoanSheep"), Event(0.95f, "RepeatEvent"));
             n.animation.AddClip(clip, "nuta");
@@ -258,30 +232,26 @@ public class MinigameTests : System.IDisposable
     public void OwceRepeatingTheMelodyWins()
     {
         Owce owce = BuildOwce();
-        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
-        WaitForAttach(owce);
+        WaitForAttach(owce, MiniGameReturnFlag.Fail);
 
         WaitForNote(owce, 0);
         owce.sheep[(int)Owce.SheepNoteType.Red].GetComponent<BrodcastCollider>().OnInputBegan();
         WaitForNote(owce, 1);
         owce.sheep[(int)Owce.SheepNoteType.Blue].GetComponent<BrodcastCollider>().OnInputBegan();
 
-        WaitForExit(owce);
-        Assert.Equal(MiniGameReturnFlag.Success, AdventureManager.Instance.minigameReturnFlag);
+        WaitForExit(owce, MiniGameReturnFlag.Success);
     }
 
     [Fact]
     public void OwceWrongSheepLoses()
     {
         Owce owce = BuildOwce();
-        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Success;
-        WaitForAttach(owce);
+        WaitForAttach(owce, MiniGameReturnFlag.Success);
 
         WaitForNote(owce, 0);
         owce.sheep[(int)Owce.SheepNoteType.Blue].GetComponent<BrodcastCollider>().OnInputBegan();
 
-        WaitForExit(owce);
-        Assert.Equal(MiniGameReturnFlag.Fail, AdventureManager.Instance.minigameReturnFlag);
+        WaitForExit(owce, MiniGameReturnFlag.Fail);
     }
 
     // --- Pozytywka (8) ---
@@ -294,10 +264,10 @@ public class MinigameTests : System.IDisposable
         main.kamera = Camera.main.gameObject;
         main.wskaznik = Many(2, "wskaznik");
         main.guiBtns = Many(3, "gui");
-        main.gacek = Child("gacek", null);
+        main.gacek = Part("gacek");
         main.gacek.animation.AddClip(Clip("MinigameSpeak", 1f), "MinigameSpeak");
         main.gacek.animation.AddClip(Clip("idle_1", 1f), "idle_1");
-        main.gacekParent = Child("gacekParent", null);
+        main.gacekParent = Part("gacekParent");
         main.gacekParent.animation.AddClip(Clip("gacekHide", 1f), "gacekHide");
 
         // The catcher spans the three lanes at the height the notes appear.
@@ -327,7 +297,7 @@ public class MinigameTests : System.IDisposable
         {
             // A white ("1") or black ("2") note in its holder; the spawner activates the copies.
             GameObject holder = new GameObject("nuta" + tag);
-            GameObject n = Child("n", holder, tag);
+            GameObject n = Part("n", holder, tag);
             n.collider.isTrigger = true;
             n.animation.clip = Clip("zlap", 0.2f);
             n.animation.AddClip(n.animation.clip, "zlap");
@@ -339,13 +309,11 @@ public class MinigameTests : System.IDisposable
             nutka.nutka.Add(holder);
         }
 
-        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
-        WaitForAttach(main);
+        WaitForAttach(main, MiniGameReturnFlag.Fail);
         EngineHost.RunUntil(() => poz.koniec, 400f);
         Assert.True(poz.nutkiBiale >= 6 && poz.nutkiCzarne >= 6);
-        WaitForExit(main);
+        WaitForExit(main, MiniGameReturnFlag.Success);
         Assert.Equal(1, AdventureManager.Instance.GetFlagValue(25));
-        Assert.Equal(MiniGameReturnFlag.Success, AdventureManager.Instance.minigameReturnFlag);
     }
 
     // --- Szkicownik task 5 (skrzat) ---
@@ -394,7 +362,7 @@ public class MinigameTests : System.IDisposable
                 starts[set][p].transform.position = new Vector3(set * 20 + p * 5, 0, 0);
                 ends[set].Add(new GameObject("koniec"));
                 ends[set][p].transform.position = new Vector3(set * 20 + p * 5, 10, 0);
-                GameObject piece = Child("figura", null, p.ToString());
+                GameObject piece = Part("figura", null, p.ToString());
                 figura f = piece.AddComponent<figura>();
                 f.figuraBrod = piece.AddComponent<BrodcastCollider>();
                 f.skrzat = skrzat;
@@ -444,7 +412,7 @@ public class MinigameTests : System.IDisposable
     static List<BrodcastCollider> Colliders(int n, string name, System.Func<int, string> tag)
     {
         List<BrodcastCollider> list = new List<BrodcastCollider>();
-        for (int i = 0; i < n; i++) list.Add(Child(name + i, null, tag(i)).AddComponent<BrodcastCollider>());
+        for (int i = 0; i < n; i++) list.Add(Part(name + i, null, tag(i)).AddComponent<BrodcastCollider>());
         return list;
     }
 
@@ -466,8 +434,7 @@ public class MinigameTests : System.IDisposable
         ek.kolideryBS = Colliders(7, "item", i => i < 6 ? (i + 1).ToString() : "9");
         ek.kolidery = ek.kolideryBS.ConvertAll(b => b.gameObject).ToArray();
 
-        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
-        WaitForAttach(main);
+        WaitForAttach(main, MiniGameReturnFlag.Fail);
         manager.SetSpeech(10101, 10102, 10103, 10104, 10105, 10106);
 
         // Four right and one false: the speech for four, then the board is cleared for another round.
@@ -479,10 +446,9 @@ public class MinigameTests : System.IDisposable
         Assert.NotEqual(MinigameUIState.TransitionToExit, main.minigameUI.state);
 
         for (int i = 0; i < 5; i++) ek.kolideryBS[i].OnInputEnded();
-        WaitForExit(main);
+        WaitForExit(main, MiniGameReturnFlag.Success);
         Assert.True(ek.koniec);
         Assert.Equal(1, AdventureManager.Instance.GetFlagValue(17));
-        Assert.Equal(MiniGameReturnFlag.Success, AdventureManager.Instance.minigameReturnFlag);
     }
 
     // --- Fotografie (2) ---
@@ -498,7 +464,7 @@ public class MinigameTests : System.IDisposable
         f.kolideryBS = Colliders(10, "roznica", i => (i + 11).ToString()).ToArray();
         f.kolidery = System.Array.ConvertAll(f.kolideryBS, b => b.gameObject);
         f.zaznaczenia = new GameObject[10];
-        for (int i = 0; i < 10; i++) f.zaznaczenia[i] = Child("znak" + i, null, (i + 1).ToString());
+        for (int i = 0; i < 10; i++) f.zaznaczenia[i] = Part("znak" + i, null, (i + 1).ToString());
         f.cyfry = Many(11, "cyfra").ToArray();
         return main;
     }
@@ -508,8 +474,7 @@ public class MinigameTests : System.IDisposable
     {
         SpeechManager manager = new GameObject("AdventureManager").AddComponent<SpeechManager>();
         mainFotografie main = BuildFotografie(BuildLevel<mainFotografie>(102));
-        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
-        WaitForAttach(main);
+        WaitForAttach(main, MiniGameReturnFlag.Fail);
         manager.SetSpeech(10202, 10203, 10204);
 
         for (int i = 0; i < 4; i++) main.fotografie.kolideryBS[i * 2].OnInputEnded();
@@ -519,9 +484,8 @@ public class MinigameTests : System.IDisposable
         main.fotografie.kolideryBS[9].OnInputEnded();
         Assert.True(main.fotografie.wygrana);
 
-        WaitForExit(main);
+        WaitForExit(main, MiniGameReturnFlag.Success);
         Assert.Equal(1, AdventureManager.Instance.GetFlagValue(18));
-        Assert.Equal(MiniGameReturnFlag.Success, AdventureManager.Instance.minigameReturnFlag);
     }
 
     // --- Sprzatanie (6) ---
@@ -533,10 +497,10 @@ public class MinigameTests : System.IDisposable
         main.fade = FadeObject<Fade2>("Fade2");
         main.guiBtns = Many(3, "gui");
         main.kamera = Camera.main.gameObject;
-        main.swistakowa = Child("swistakowa", null);
+        main.swistakowa = Part("swistakowa");
         foreach (string clip in new[] { "speak_4", "mouth", "piont", "speak_1", "idle_2" })
             main.swistakowa.animation.AddClip(Clip(clip, 1f), clip);
-        main.swistakowaParent = Child("swistakowaParent", null);
+        main.swistakowaParent = Part("swistakowaParent");
         main.swistakowaParent.animation.AddClip(Clip("swistakowaHide", 1f), "swistakowaHide");
 
         miniSprzatanie_szlaku game = new GameObject("Sprzatanie").AddComponent<miniSprzatanie_szlaku>();
@@ -548,7 +512,7 @@ public class MinigameTests : System.IDisposable
         game.item0 = new List<GameObject>();
         for (int i = 0; i < 20; i++)
         {
-            GameObject item = Child("p", layout, "1");
+            GameObject item = Part("p", layout, "1");
             item.name = "p";
             item.transform.localPosition = new Vector3(-10f, 0f, -19f + i);
             item.AddComponent<BrodcastCollider>();
@@ -556,18 +520,17 @@ public class MinigameTests : System.IDisposable
         }
         game.item1 = game.item0;
         game.item2 = game.item0;
-        GameObject paper = Child("1", null);
+        GameObject paper = Part("1");
         paper.transform.position = new Vector3(10f, 0f, 0f);
         ((BoxCollider)paper.collider).size = new Vector3(4f, 4f, 4f);
-        GameObject glass = Child("3", null);
+        GameObject glass = Part("3");
         glass.transform.position = new Vector3(0f, 10f, 0f);
         ((BoxCollider)glass.collider).size = new Vector3(4f, 4f, 4f);
         game.kolajdery = new BoxCollider[] { (BoxCollider)glass.collider, (BoxCollider)paper.collider };
-        GameObject marker = Child("marker", null, "1p");
+        GameObject marker = Part("marker", null, "1p");
         game.itemki = new List<GameObject> { marker };
 
-        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
-        WaitForAttach(main);
+        WaitForAttach(main, MiniGameReturnFlag.Fail);
 
         // A paper dropped on the glass bin is not sorted.
         GameObject first = game.item0[0];
@@ -591,9 +554,8 @@ public class MinigameTests : System.IDisposable
         Assert.True(marker.renderer.enabled);
         Assert.True(game.koniec);
 
-        WaitForExit(main);
+        WaitForExit(main, MiniGameReturnFlag.Success);
         Assert.Equal(1, AdventureManager.Instance.GetFlagValue(22));
-        Assert.Equal(MiniGameReturnFlag.Success, AdventureManager.Instance.minigameReturnFlag);
     }
 
     // --- Tryptyk (10) ---
@@ -604,7 +566,7 @@ public class MinigameTests : System.IDisposable
         SpeechManager manager = new GameObject("AdventureManager").AddComponent<SpeechManager>();
         Tryptyk t = BuildLevel<Tryptyk>(110);
         t.minigameDescriptionSpeechId = new int[] { 0, 0, 0 };
-        foreach (string n in new[] { "leftArrow", "rightArrow", "leftScroll", "rightScroll" }) Child(n, null);
+        foreach (string n in new[] { "leftArrow", "rightArrow", "leftScroll", "rightScroll" }) Part(n);
         t.leftArrow = GameObject.Find("leftArrow").transform;
         t.rightArrow = GameObject.Find("rightArrow").transform;
         t.leftScrollCollider = GameObject.Find("leftScroll").transform;
@@ -612,16 +574,16 @@ public class MinigameTests : System.IDisposable
         t.elementPosBin = new GameObject("bin").transform;
         t.elementPosBin.position = new Vector3(0f, -100f, 0f);
         // One element, one target and one flat picture stand for each of the ten.
-        Transform element = Child("element", null).transform;
-        GameObject target = Child("target", null);
+        Transform element = Part("element").transform;
+        GameObject target = Part("target");
         target.transform.position = new Vector3(5f, 2f, 0f);
         ((BoxCollider)target.collider).size = new Vector3(4f, 4f, 4f);
-        Transform flat = Child("flat", null).transform;
+        Transform flat = Part("flat").transform;
         t.element = new Transform[10];
         t.colliders = new BoxCollider[10];
         for (int i = 0; i < 10; i++) { t.element[i] = element; t.colliders[i] = (BoxCollider)target.collider; }
 
-        TryptykBkg bkg = Child("bkg", null).AddComponent<TryptykBkg>();
+        TryptykBkg bkg = Part("bkg").AddComponent<TryptykBkg>();
         bkg.collider = bkg.gameObject.AddComponent<BrodcastCollider>();
         bkg.tryptyk = t;
         bkg.background = bkg.transform;
@@ -636,8 +598,8 @@ public class MinigameTests : System.IDisposable
         TryptykFrame frame = new GameObject("frame").AddComponent<TryptykFrame>();
         frame.tryptyk = t;
         frame.bkg = bkg;
-        frame.ribbonCollider = Child("ribbon", null).AddComponent<BrodcastCollider>();
-        frame.frameCollider = Child("frameCollider", null).AddComponent<BrodcastCollider>();
+        frame.ribbonCollider = Part("ribbon").AddComponent<BrodcastCollider>();
+        frame.frameCollider = Part("frameCollider").AddComponent<BrodcastCollider>();
         frame.upperPos = new GameObject("upper").transform;
         frame.upperPos.position = new Vector3(0f, 10f, 0f);
         frame.lowerPos = new GameObject("lower").transform;
@@ -645,8 +607,7 @@ public class MinigameTests : System.IDisposable
         for (int i = 0; i < 10; i++) frame.images[i] = frame.ribbonCollider.transform;
         t.frame = frame;
 
-        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
-        WaitForAttach(t);
+        WaitForAttach(t, MiniGameReturnFlag.Fail);
         manager.SetSpeech(11001, 11002, 11003, 11004, 11005, 11006, 11007, 11008, 11009, 11010);
 
         // A drop off the target sends the element back to its bin.
@@ -665,9 +626,8 @@ public class MinigameTests : System.IDisposable
             frame.frameCollider.OnInputEnded();
             EngineHost.RunUntil(() => (int)t.level != level || t.minigameUI.state != MinigameUIState.Visible, 20f);
         }
-        WaitForExit(t);
+        WaitForExit(t, MiniGameReturnFlag.Success);
         Assert.Equal(1, AdventureManager.Instance.GetFlagValue(27));
-        Assert.Equal(MiniGameReturnFlag.Success, AdventureManager.Instance.minigameReturnFlag);
     }
 
     // --- Obrazek dla bacy (7) ---
@@ -683,14 +643,14 @@ public class MinigameTests : System.IDisposable
         baca.kamera = Camera.main.gameObject;
         baca.paleta = new GameObject("paleta");
         baca.lewaKartka = new GameObject("lewaKartka");
-        baca.strzala = Child("strzala", null);
-        baca.strzalaBS = Child("arrow", null, "arrowLeft").AddComponent<BrodcastCollider>();
+        baca.strzala = Part("strzala");
+        baca.strzalaBS = Part("arrow", null, "arrowLeft").AddComponent<BrodcastCollider>();
         baca.przybory = Many(5, "przybor").ToArray();
         baca.kursor = Many(5, "kursor").ToArray();
         // One row of nine colour variants stands for each tool's.
         baca.olowek = baca.olowekGruby = baca.pedzel = baca.pedzelGruby = Many(9, "wariant").ToArray();
 
-        GameObject page = Child("kartka", null);
+        GameObject page = Part("kartka");
         page.AddComponent<BrodcastCollider>();
         Rysowanie rys = page.AddComponent<Rysowanie>();
         rys.baca = baca;
@@ -704,7 +664,7 @@ public class MinigameTests : System.IDisposable
         tools = new BrodcastCollider[5];
         for (int i = 0; i < 5; i++)
         {
-            GameObject g = Child("narzedzie" + i, null);
+            GameObject g = Part("narzedzie" + i);
             tools[i] = g.AddComponent<BrodcastCollider>();
             PodmienNarzedzie tool = g.AddComponent<PodmienNarzedzie>();
             tool.typ = i;
@@ -718,8 +678,7 @@ public class MinigameTests : System.IDisposable
     {
         BrodcastCollider[] tools;
         Obrazek_dla_bacy baca = BuildObrazek(out tools);
-        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
-        WaitForAttach(baca.main);
+        WaitForAttach(baca.main, MiniGameReturnFlag.Fail);
         Assert.Equal(1, AdventureManager.Instance.GetFlagValue(F.Flag_kred3));
 
         // Each tool keeps its own colour (2, 8, 7, 4): four colours and four tool changes, painted 1.2 s.
@@ -734,10 +693,9 @@ public class MinigameTests : System.IDisposable
         baca.strzalaBS.OnInputBegan();
         Assert.True(baca.rys.ocena >= 1.5f);
 
-        WaitForExit(baca.main);
+        WaitForExit(baca.main, MiniGameReturnFlag.Success);
         Assert.Equal(1, AdventureManager.Instance.GetFlagValue((int)AdventureFlags.ObrazekDlaBacyZagrane));
         Assert.Equal(0, AdventureManager.Instance.GetFlagValue((int)AdventureFlags.ObrazekDlaBacyWygrana));
-        Assert.Equal(MiniGameReturnFlag.Success, AdventureManager.Instance.minigameReturnFlag);
         Assert.True(System.IO.File.Exists(System.IO.Path.Combine(Application.persistentDataPath, "obrazekdlabacy" + AdventureManager.Instance.saveSlot + ".png")));
     }
 
@@ -746,14 +704,12 @@ public class MinigameTests : System.IDisposable
     {
         BrodcastCollider[] tools;
         Obrazek_dla_bacy baca = BuildObrazek(out tools);
-        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Success;
-        WaitForAttach(baca.main);
+        WaitForAttach(baca.main, MiniGameReturnFlag.Success);
 
         baca.strzalaBS.OnInputBegan();
-        WaitForExit(baca.main);
+        WaitForExit(baca.main, MiniGameReturnFlag.Fail);
         Assert.Equal(1, AdventureManager.Instance.GetFlagValue((int)AdventureFlags.ObrazekDlaBacyZagrane));
         Assert.Equal(1, AdventureManager.Instance.GetFlagValue((int)AdventureFlags.ObrazekDlaBacyWygrana));
-        Assert.Equal(MiniGameReturnFlag.Fail, AdventureManager.Instance.minigameReturnFlag);
     }
 
     // --- Szkicownik (3): the menu of five tasks ---
@@ -761,7 +717,7 @@ public class MinigameTests : System.IDisposable
     // n copies of one object that carries the named clips (a task's many sprites of one kind).
     static List<GameObject> Same(int n, string name, params string[] clips)
     {
-        GameObject g = Child(name, null);
+        GameObject g = Part(name);
         foreach (string c in clips) g.animation.AddClip(Clip(c, 0.2f), c);
         List<GameObject> list = new List<GameObject>();
         for (int i = 0; i < n; i++) list.Add(g);
@@ -832,11 +788,10 @@ public class MinigameTests : System.IDisposable
         krowa.wzor = Same(7, "wzor", "wzorShow");
         krowa.wzorBrod = Colliders(7, "czesc", i => i.ToString());
         krowa.wzorKollider = krowa.wzorBrod.ConvertAll(b => b.gameObject);
-        krowa.oko = Child("oko", null);
+        krowa.oko = Part("oko");
         sz.krowa = krowa;
 
-        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Success;
-        WaitForAttach(main);
+        WaitForAttach(main, MiniGameReturnFlag.Success);
         AdventureManager.Instance.SetFlagValue(19, 1);
         Assert.Equal(0, sz.numer_sceny);
         manager.SetSpeech(10310, 10311, 10312, 10313, 10314, 10315, 10316, 10318);
@@ -864,9 +819,8 @@ public class MinigameTests : System.IDisposable
 
         // "Bored" on the menu gives the sketchbook up.
         main.minigameUI.DlgButtons[0].OnInputBegan();
-        WaitForExit(main);
+        WaitForExit(main, MiniGameReturnFlag.Fail);
         Assert.Equal(0, AdventureManager.Instance.GetFlagValue(19));
-        Assert.Equal(MiniGameReturnFlag.Fail, AdventureManager.Instance.minigameReturnFlag);
     }
 
     // --- Puzzle (11) ---
@@ -884,11 +838,11 @@ public class MinigameTests : System.IDisposable
         puzzle.main = main;
         main.puzzle = puzzle;
         puzzle.fade = FadeObject<Fade2>("Fade2");
-        puzzle.tloSuwak = Child("tlo", null, "down").AddComponent<BrodcastCollider>();
-        puzzle.strzalkaBrod = Child("strzalka", null, "kaczka").AddComponent<BrodcastCollider>();
+        puzzle.tloSuwak = Part("tlo", null, "down").AddComponent<BrodcastCollider>();
+        puzzle.strzalkaBrod = Part("strzalka", null, "kaczka").AddComponent<BrodcastCollider>();
         puzzle.strzalka = puzzle.strzalkaBrod.gameObject;
         puzzle.strScr = puzzle.strzalka.AddComponent<strzalka>();
-        puzzle.koniecBrod = Child("koniec", null, "rak").AddComponent<BrodcastCollider>();
+        puzzle.koniecBrod = Part("koniec", null, "rak").AddComponent<BrodcastCollider>();
         puzzle.koniecKoll = puzzle.koniecBrod.gameObject;
         puzzle.blokada = new GameObject("blokada");
         puzzle.zdjecie = Colliders(1, "zdjecie", i => "0");
@@ -906,20 +860,19 @@ public class MinigameTests : System.IDisposable
             // Twelve pieces with their anchors in a row; they scatter to slots below.
             puzzle.randPos.Add(new GameObject("rand" + i).transform);
             puzzle.randPos[i].position = new Vector3(i * 3f, -8f, 20f);
-            GameObject piece = Child("puzel" + i, null, i.ToString());
+            GameObject piece = Part("puzel" + i, null, i.ToString());
             piece.AddComponent<Sprite>();
             puzel p = piece.AddComponent<puzel>();
             p.bc = piece.AddComponent<BrodcastCollider>();
-            p.bcZapas = Child("zapas" + i, piece).AddComponent<BrodcastCollider>();
-            p.neon = Child("neon" + i, piece);
+            p.bcZapas = Part("zapas" + i, piece).AddComponent<BrodcastCollider>();
+            p.neon = Part("neon" + i, piece);
             p.kotwica = new GameObject("kotwica" + i).transform;
             p.kotwica.position = new Vector3(i * 3f, 5f, 10f);
             p.puzzle = puzzle;
             puzzle.puzel.Add(piece);
         }
 
-        AdventureManager.Instance.minigameReturnFlag = MiniGameReturnFlag.Fail;
-        WaitForAttach(main);
+        WaitForAttach(main, MiniGameReturnFlag.Fail);
 
         // A tap on the picture (no drag) opens its board; the pieces fly out to their slots.
         puzzle.zdjecie[0].OnInputBegan();
@@ -946,9 +899,8 @@ public class MinigameTests : System.IDisposable
         EngineHost.RunUntil(() => !puzzle.fading && main.minigameUI.state == MinigameUIState.Visible, 10f);
         Assert.False(puzzle.ukladam);
         main.minigameUI.DlgButtons[0].OnInputBegan();
-        WaitForExit(main);
+        WaitForExit(main, MiniGameReturnFlag.Success);
         Assert.Equal(1, AdventureManager.Instance.GetFlagValue(21));
-        Assert.Equal(MiniGameReturnFlag.Success, AdventureManager.Instance.minigameReturnFlag);
     }
 
     // --- From the adventure into a minigame and back ---
@@ -957,9 +909,8 @@ public class MinigameTests : System.IDisposable
     public void MinigameStartAndReturn()
     {
         string street = Level.Name(2);
-        EngineHost.LevelBuilder = name =>
+        Load(street, 3, name =>
         {
-            Level.Build(name);
             if (name == street)
             {
                 // The adventure's result cutscenes: 9001 after a win, 9002 after a loss.
@@ -970,14 +921,11 @@ public class MinigameTests : System.IDisposable
             {
                 // The photos level's own objects next to the bare ones.
                 mainFotografie photos = (mainFotografie)Object.FindObjectOfType(typeof(mainFotografie));
-                photos.minigameUI = Bar(Camera.main, photos.fadeScript);
+                photos.minigameUI = MinigameBar(Camera.main, photos.fadeScript);
                 photos.minigameDescriptionSpeechId = new int[] { 0 };
                 BuildFotografie(photos);
             }
-        };
-        Application.LoadLevel(street);
-        EngineHost.Frame();
-        EngineHost.Run(3);
+        });
         Assert.Equal(2, AdventureManager.Instance.CurrentScene.sceneID);
 
         CutsceneManager.Instance.AddCutscene(new RootCutscene(9000, CutsceneFlags.Default, null,

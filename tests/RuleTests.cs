@@ -25,38 +25,12 @@ public class RuleTests : IDisposable
         folder.Dispose();
     }
 
-    // A minigame's button bar: three buttons, two dialog buttons and a popup, each a small quad the bar places.
-    static MinigameUI MinigameBar(Fade fade)
-    {
-        GameObject bar = new GameObject("MinigameUI");
-        MinigameUI ui = bar.AddComponent<MinigameUI>();
-        ui.parentCam = Camera.main;
-        ui.fadeScript = fade;
-        ui.Buttons = new BrodcastCollider[3];
-        for (int i = 0; i < 3; i++) ui.Buttons[i] = Part("Button" + i, bar).AddComponent<BrodcastCollider>();
-        ui.DlgButtons = new BrodcastCollider[2];
-        for (int i = 0; i < 2; i++) ui.DlgButtons[i] = Part("Dlg" + i, bar).AddComponent<BrodcastCollider>();
-        ui.popupObj = Part("Popup", bar);
-        return ui;
-    }
-
-    static GameObject Part(string name, GameObject parent)
-    {
-        GameObject g = new GameObject(name);
-        g.transform.parent = parent.transform;
-        g.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
-        g.AddComponent<BoxCollider>();
-        g.AddComponent<Animation>();
-        return g;
-    }
-
     // Job 14: the tester's grid starts the clicked minigame at the chosen difficulty, and the minigame comes back to it.
     [Fact]
     public void MinigameTester()
     {
-        EngineHost.LevelBuilder = name =>
+        TestLevel.Load("minigame_tester", 2f, name =>
         {
-            Level.Build(name);
             // Level content: the tester's list of minigames, and the carabiners' fade and button bar.
             minigameTester tester = UnityEngine.Object.FindObjectOfType(typeof(minigameTester)) as minigameTester;
             if (tester != null) tester.minigameList = new[] { "Fotografie", "Karabinki" };
@@ -64,12 +38,9 @@ public class RuleTests : IDisposable
             if (karabinki != null)
             {
                 karabinki.fade = new GameObject("Fade2").AddComponent<Fade2>();
-                karabinki.minigameUI = MinigameBar(karabinki.fadeScript);
+                karabinki.minigameUI = TestLevel.MinigameBar(Camera.main, karabinki.fadeScript);
             }
-        };
-        Application.LoadLevel("minigame_tester");
-        EngineHost.Frame();
-        EngineHost.Run(2f);
+        });
         AdventureManager manager = AdventureManager.Instance;
         Assert.Equal(2000, manager.CurrentScene.sceneID);
 
@@ -218,9 +189,7 @@ public class RuleTests : IDisposable
     // A bare level whose background is three screens wide, with item 20 installed on it at x.
     static AdventureObject LevelWithItem(float x, params AnimationClip[] clips)
     {
-        EngineHost.LevelBuilder = Level.Build;
-        Application.LoadLevel("RuleTests");
-        EngineHost.Frame();
+        TestLevel.Load("RuleTests");
         GameObject.Find("background").transform.localScale = new Vector3(3f, 1f, 1f);
         EngineHost.Frame();
         AdventureManager manager = AdventureManager.Instance;

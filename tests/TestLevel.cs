@@ -4,8 +4,8 @@ using System.IO;
 using System.Reflection;
 using UnityEngine;
 
-// The set-up the test classes share: the game without a level, clicks through the stand-in's mouse, a folder of
-// their own for prefs, saves and data, and what the engine logs.
+// The set-up the test classes share: the game without a level, a level built by the player, a minigame's button bar,
+// clicks through the stand-in's mouse, a folder of their own for prefs, saves and data, and what the engine logs.
 public static class TestLevel
 {
     // The manager with the asset loaded, a cutscene manager and a bare current scene whose in-game UI the
@@ -31,6 +31,47 @@ public static class TestLevel
         AdventureManager manager = Game();
         Set(manager, "cutsceneManager", CutsceneManager.Instance);
         return manager;
+    }
+
+    // Loads a level as the game does: the player builds its bare objects (Level.Build), then the test adds its own
+    // (more); the load ends the first frame, then the level runs its entry for that long.
+    public static void Load(string name, float seconds = 0f, Action<string> more = null)
+    {
+        EngineHost.LevelBuilder = level =>
+        {
+            Level.Build(level);
+            if (more != null) more(level);
+        };
+        Application.LoadLevel(name);
+        EngineHost.Frame();
+        if (seconds > 0f) EngineHost.Run(seconds);
+    }
+
+    // The minigame button bar (replay, restart, pause) with its pause popup (Bored, Continue).
+    public static MinigameUI MinigameBar(Camera cam, Fade fade)
+    {
+        GameObject bar = new GameObject("MinigameUI");
+        MinigameUI ui = bar.AddComponent<MinigameUI>();
+        ui.parentCam = cam;
+        ui.fadeScript = fade;
+        ui.Buttons = new BrodcastCollider[3];
+        for (int i = 0; i < 3; i++) ui.Buttons[i] = Part("Button" + i, bar).AddComponent<BrodcastCollider>();
+        ui.DlgButtons = new BrodcastCollider[2];
+        for (int i = 0; i < 2; i++) ui.DlgButtons[i] = Part("Dlg" + i, bar).AddComponent<BrodcastCollider>();
+        ui.popupObj = Part("Popup", bar);
+        return ui;
+    }
+
+    // A small quad of a level: renderer, box collider and animation.
+    public static GameObject Part(string name, GameObject parent = null, string tag = null)
+    {
+        GameObject g = new GameObject(name);
+        if (parent != null) g.transform.parent = parent.transform;
+        if (tag != null) g.tag = tag;
+        g.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
+        g.AddComponent<BoxCollider>();
+        g.AddComponent<Animation>();
+        return g;
     }
 
     public static void Set(object target, string field, object value)
