@@ -47,14 +47,13 @@ public class FlowTests : IDisposable
         levelTimes.Clear();
     }
 
+    // The pointer rests a frame on the world point before the press.
     static void Click(Vector3 world)
     {
-        Input.EngineSetMousePosition(Camera.main.WorldToScreenPoint(world));
+        Vector3 at = Camera.main.WorldToScreenPoint(world);
+        Input.EngineSetMousePosition(at);
         EngineHost.Frame();
-        Input.EngineSetMouseButton(0, true);
-        EngineHost.Frame();
-        Input.EngineSetMouseButton(0, false);
-        EngineHost.Frame();
+        TestLevel.Click(at);
     }
 
     // The menu's screens (level content, not built by the player): a main screen with its two mini-game

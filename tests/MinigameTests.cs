@@ -50,15 +50,6 @@ public class MinigameTests : System.IDisposable
         return list;
     }
 
-    static AnimationClip Clip(string name, float length, params AnimationEvent[] events)
-    {
-        AnimationClip clip = new AnimationClip();
-        clip.name = name;
-        clip.length = length;
-        foreach (AnimationEvent e in events) clip.AddEvent(e);
-        return clip;
-    }
-
     static AnimationEvent Event(float time, string function, int arg = 0)
     {
         AnimationEvent e = new AnimationEvent();

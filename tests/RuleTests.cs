@@ -3,15 +3,16 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Xunit;
+using static TestLevel;
 using TT = ReversePolishNotationToken.TokenType;
 
 // Jobs 14 and 16, then the rules they rest on: requirement expressions, flag steps, camera steps, idle animations.
 [Collection("engine")]
 public class RuleTests : IDisposable
 {
-    readonly TestLevel.TempFolder folder = new TestLevel.TempFolder();
+    readonly TempFolder folder = new TempFolder();
     // The PC cursor prefab is art the repository does not hold; every level entry misses it the same way.
-    readonly TestLevel.Log log = new TestLevel.Log((message, type) => type == LogType.Exception && !message.Contains("instantiate is null"));
+    readonly Log log = new Log((message, type) => type == LogType.Exception && !message.Contains("instantiate is null"));
 
     public RuleTests()
     {
@@ -29,7 +30,7 @@ public class RuleTests : IDisposable
     [Fact]
     public void MinigameTester()
     {
-        TestLevel.Load("minigame_tester", 2f, name =>
+        Load("minigame_tester", 2f, name =>
         {
             // Level content: the tester's list of minigames, and the carabiners' fade and button bar.
             minigameTester tester = UnityEngine.Object.FindObjectOfType(typeof(minigameTester)) as minigameTester;
@@ -38,7 +39,7 @@ public class RuleTests : IDisposable
             if (karabinki != null)
             {
                 karabinki.fade = new GameObject("Fade2").AddComponent<Fade2>();
-                karabinki.minigameUI = TestLevel.MinigameBar(Camera.main, karabinki.fadeScript);
+                karabinki.minigameUI = MinigameBar(Camera.main, karabinki.fadeScript);
             }
         });
         AdventureManager manager = AdventureManager.Instance;
@@ -46,8 +47,8 @@ public class RuleTests : IDisposable
 
         // Screen 1024 x 768: the difficulty bar and the day bar are 96 high; "Hard" is the right third.
         // The grid below them holds one column of 994-wide buttons, 100 apart.
-        TestLevel.ClickGui(900, 48);
-        TestLevel.ClickGui(500, 200 + 100 + 48);
+        ClickGui(900, 48);
+        ClickGui(500, 200 + 100 + 48);
         EngineHost.RunUntil(() => manager.CurrentScene is mainKarabinki, 10f);
         Assert.Equal(109, manager.CurrentScene.sceneID);
         Assert.Equal(2, manager.difficulty);
@@ -86,7 +87,7 @@ public class RuleTests : IDisposable
     [Fact]
     public void RequirementExpressions()
     {
-        AdventureManager manager = TestLevel.StartWithoutLevel();
+        AdventureManager manager = StartWithoutLevel();
         int a = AdventureGame.flag_Peron_Rozmowa_z_Podrozny_1_byla_ID_4, b = AdventureGame.flag_Peron_Rozmowa_z_Podrozny_2_byla_ID_5;
         manager.SetFlagValue(a, 3);
         int step = 9100;
@@ -131,7 +132,7 @@ public class RuleTests : IDisposable
     [Fact]
     public void FlagRequirementsAndFlagSteps()
     {
-        AdventureManager manager = TestLevel.StartWithoutLevel();
+        AdventureManager manager = StartWithoutLevel();
         int f = AdventureGame.flag_Peron_Rozmowa_z_Podrozny_1_byla_ID_4;
         manager.SetFlagValue(f, 2);
         Func<CheckFlagOperator, int, bool> check = (op, value) => new CheckFlagRequirement(f, value, op).Evaluate();
@@ -155,7 +156,7 @@ public class RuleTests : IDisposable
     [Fact]
     public void RandomAndPermutatedFlags()
     {
-        AdventureManager manager = TestLevel.StartWithoutLevel();
+        AdventureManager manager = StartWithoutLevel();
         int single = AdventureGame.flag_00_Szukamy_Klucza_ID_14, pair = AdventureGame.flag_Peron_Tutorial_byl_ID_12;
         manager.SetFlagValue(single, 7);
         Play(9300, new RandomFlagCutscene(single));
@@ -189,7 +190,7 @@ public class RuleTests : IDisposable
     // A bare level whose background is three screens wide, with item 20 installed on it at x.
     static AdventureObject LevelWithItem(float x, params AnimationClip[] clips)
     {
-        TestLevel.Load("RuleTests");
+        Load("RuleTests");
         GameObject.Find("background").transform.localScale = new Vector3(3f, 1f, 1f);
         EngineHost.Frame();
         AdventureManager manager = AdventureManager.Instance;
@@ -200,14 +201,6 @@ public class RuleTests : IDisposable
         AdventureObject item = go.AddComponent<AdventureObject>();
         Assert.True(manager.InstallAdventureItem(20));
         return item;
-    }
-
-    static AnimationClip Clip(string name, float length)
-    {
-        AnimationClip clip = new AnimationClip();
-        clip.name = name;
-        clip.length = length;
-        return clip;
     }
 
     // Job 16: a cutscene sets the camera on an item at once and it keeps following it; a zoom narrows the view by its amount.

@@ -74,6 +74,15 @@ public static class TestLevel
         return g;
     }
 
+    public static AnimationClip Clip(string name, float length, params AnimationEvent[] events)
+    {
+        AnimationClip clip = new AnimationClip();
+        clip.name = name;
+        clip.length = length;
+        foreach (AnimationEvent e in events) clip.AddEvent(e);
+        return clip;
+    }
+
     public static void Set(object target, string field, object value)
     {
         for (Type t = target.GetType(); t != null; t = t.BaseType)
