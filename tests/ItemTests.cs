@@ -5,9 +5,6 @@ using Xunit;
 [Collection("engine")]
 public class ItemTests
 {
-    // UiTests starts its games here.
-    internal static AdventureManager StartWithoutLevel() { return TestLevel.StartWithoutLevel(); }
-
     [Fact]
     public void ClickOnAnItemPlaysItsFirstValidDialog()
     {

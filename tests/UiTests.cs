@@ -30,7 +30,7 @@ public class UiTests : IDisposable
     [Fact]
     public void Job4_Walking()
     {
-        AdventureManager manager = ItemTests.StartWithoutLevel();
+        AdventureManager manager = TestLevel.StartWithoutLevel();
         Camera cam = MainCamera();
         BrodcastCollider path = WalkArea();
         manager.SetMoveArea(new MoveAreaDescription { name = "start", onWalkPaths = new[] { path },
@@ -66,7 +66,7 @@ public class UiTests : IDisposable
     [Fact]
     public void Job6_Inventory()
     {
-        AdventureManager manager = ItemTests.StartWithoutLevel();
+        AdventureManager manager = TestLevel.StartWithoutLevel();
         Camera cam = MainCamera();
         BaseAdventureScene scene = InGame(manager, cam);
         manager.Hero = Hero();
@@ -110,7 +110,7 @@ public class UiTests : IDisposable
     [Fact]
     public void Job6_MapPhotoFragment()
     {
-        AdventureManager manager = ItemTests.StartWithoutLevel();
+        AdventureManager manager = TestLevel.StartWithoutLevel();
         Camera cam = MainCamera();
         BaseAdventureScene scene = InGame(manager, cam);
         Inventory bar = Bar(scene.adventureUI);
@@ -139,7 +139,7 @@ public class UiTests : IDisposable
     [Fact]
     public void TheMapShowsADotPerBitOfFlag100AndACameraPerBitOfFlag101()
     {
-        AdventureManager manager = ItemTests.StartWithoutLevel();
+        AdventureManager manager = TestLevel.StartWithoutLevel();
         Camera cam = MainCamera();
         BaseAdventureScene scene = InGame(manager, cam);
         InventoryMap map = Map(scene.adventureUI);
@@ -492,7 +492,7 @@ public class UiTests : IDisposable
     [Fact]
     public void OptionsAreKeptPerSlotAndForTheMenuAndGoWithTheirSlot()
     {
-        AdventureManager manager = ItemTests.StartWithoutLevel();
+        AdventureManager manager = TestLevel.StartWithoutLevel();
         manager.CurrentScene.soundSystem = new GameObject("SoundSystem").AddComponent<SoundSystem>();
         manager.saveSlot = 1;
         manager.alwaysRun = manager.dialogSkip = manager.SubtitlesEnabled = true;
@@ -526,7 +526,7 @@ public class UiTests : IDisposable
     [Fact]
     public void DroppingAMiddleItemSlidesTheLaterIconsLeft()
     {
-        AdventureManager manager = ItemTests.StartWithoutLevel();
+        AdventureManager manager = TestLevel.StartWithoutLevel();
         BaseAdventureScene scene = InGame(manager, MainCamera());
         manager.Inventory.AddRange(new[] { 68, 69, 61 });
         Inventory bar = Bar(scene.adventureUI);
