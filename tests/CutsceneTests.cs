@@ -5,7 +5,7 @@ using Xunit;
 public class CutsceneTests
 {
     [Fact]
-    public void GroupsPlayInTurnSkippingAFailedRequirementAndWaitingForABlocker()
+    public void Job2_CutscenePlayback_GroupsPlayInTurnSkippingAFailedRequirementAndWaitingForABlocker()
     {
         EngineHost.Reset();
         // Blocker steps read the current scene's skip dots, so the manager is given a scene with an in-game UI.

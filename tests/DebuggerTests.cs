@@ -14,7 +14,7 @@ public class DebuggerTests
     }
 
     [Fact]
-    public void FlagsTabSavesASnapshotAndLoadsItBack()
+    public void Job15_Debugger_FlagsTabSavesASnapshotAndLoadsItBack()
     {
         EngineHost.Reset();
         string oldDir = Directory.GetCurrentDirectory();

@@ -6,7 +6,7 @@ using Xunit;
 public class ItemTests
 {
     [Fact]
-    public void ClickOnAnItemPlaysItsFirstValidDialog()
+    public void Job3_ItemClick_PlaysItsFirstValidDialog()
     {
         AdventureManager manager = TestLevel.StartWithoutLevel();
         TestLevel.Pointer(new Vector3(0, 0, -10));
@@ -82,7 +82,7 @@ public class ItemTests
     }
 
     [Fact]
-    public void WithAHeroTheClickedDialogPlaysAfterTheWalkToTheItem()
+    public void Job3_ItemClick_WithAHeroTheDialogPlaysAfterTheWalkToTheItem()
     {
         AdventureManager manager = TestLevel.StartWithoutLevel();
         TestLevel.Pointer(new Vector3(0, 0, -10));

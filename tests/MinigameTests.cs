@@ -897,7 +897,7 @@ public class MinigameTests : System.IDisposable
     // --- From the adventure into a minigame and back ---
 
     [Fact]
-    public void MinigameStartAndReturn()
+    public void Job13_MinigameStartAndReturn()
     {
         string street = Level.Name(2);
         Load(street, 3, name =>

@@ -28,7 +28,7 @@ public class RuleTests : IDisposable
 
     // Job 14: the tester's grid starts the clicked minigame at the chosen difficulty, and the minigame comes back to it.
     [Fact]
-    public void MinigameTester()
+    public void Job14_MinigameTester()
     {
         Load("minigame_tester", 2f, name =>
         {
@@ -85,7 +85,7 @@ public class RuleTests : IDisposable
 
     // Job 16: requirement expressions in postfix order, read by requirements and written to flags by AssignCutscene.
     [Fact]
-    public void RequirementExpressions()
+    public void Job16_RequirementExpressions()
     {
         AdventureManager manager = StartWithoutLevel();
         int a = AdventureGame.flag_Peron_Rozmowa_z_Podrozny_1_byla_ID_4, b = AdventureGame.flag_Peron_Rozmowa_z_Podrozny_2_byla_ID_5;
@@ -205,7 +205,7 @@ public class RuleTests : IDisposable
 
     // Job 16: a cutscene sets the camera on an item at once and it keeps following it; a zoom narrows the view by its amount.
     [Fact]
-    public void CameraFollowAndZoom()
+    public void Job16_CameraFollowAndZoom()
     {
         AdventureObject item = LevelWithItem(20f);
         Camera2D cam = AdventureManager.Instance.CurrentScene.cam;
@@ -240,7 +240,7 @@ public class RuleTests : IDisposable
     // Job 16: idle animations loop their clips in turn or at random; a talk animation picks random clips until its
     // speech ends, then the item goes back to idle.
     [Fact]
-    public void RandomAndIdleAnimations()
+    public void Job16_RandomAndIdleAnimations()
     {
         AdventureObject item = LevelWithItem(0f, Clip("idle", 1f), Clip("speak_1", 0.3f), Clip("speak_2", 0.3f), Clip("speak_3", 0.3f));
         item.anim.clip = item.anim.GetClip("idle");

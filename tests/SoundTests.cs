@@ -6,7 +6,7 @@ using Xunit;
 public class SoundTests
 {
     [Fact]
-    public void ASpeechGroupEndsWithItsClipAndReleasesThePlayer()
+    public void Job12_Speech_ASpeechGroupEndsWithItsClipAndReleasesThePlayer()
     {
         using TestLevel.TempFolder folder = new TestLevel.TempFolder();
         AdventureManager manager = TestLevel.StartWithoutLevel();
