@@ -54,6 +54,7 @@ public static class Level
 
     public static void Build(string name)
     {
+        Debug.Log("[Level] " + name);
         GameObject camObject = new GameObject("Main Camera");
         camObject.tag = "MainCamera";
         camObject.transform.position = new Vector3(0f, Camera2D.CameraOrthoSize, -10f);
