@@ -79,6 +79,11 @@ public class SoundSystem : MonoBehaviour
         return masterVolume * (clip.IsSfx ? sfxVolume : speechVolume);
     }
 
+    private float GetMusicVolume()
+    {
+        return muted ? 0f : masterVolume * musicVolume;
+    }
+
     public void AdjustPlayerVolumes()
     {
         for (int i = 0; i < players.Count; ++i)
@@ -90,7 +95,7 @@ public class SoundSystem : MonoBehaviour
         }
         if (music != null)
         {
-            music.volume = muted ? 0f : masterVolume * musicVolume;
+            music.volume = GetMusicVolume();
         }
     }
 
@@ -108,32 +113,39 @@ public class SoundSystem : MonoBehaviour
 
     public void LoadPrefs()
     {
-        string slot = AdventureManager.Instance.saveSlot.ToString();
+        LoadPrefs(AdventureManager.Instance.saveSlot.ToString());
+    }
+
+    public void CommitPrefs()
+    {
+        CommitPrefs(AdventureManager.Instance.saveSlot.ToString());
+    }
+
+    public void LoadMenuPrefs()
+    {
+        LoadPrefs("");
+    }
+
+    public void CommitMenuPrefs()
+    {
+        CommitPrefs("");
+    }
+
+    /// <summary>
+    /// The volume keys end in the save slot for a game's prefs, and in nothing for the menu's.
+    /// </summary>
+    private void LoadPrefs(string slot)
+    {
         MusicVolume = PlayerPrefs.GetFloat(MUSIC_VOL + slot, musicVolume);
         SpeechVolume = PlayerPrefs.GetFloat(SPEECH_VOL + slot, speechVolume);
         SfxVolume = PlayerPrefs.GetFloat(SFX_VOL + slot, sfxVolume);
     }
 
-    public void CommitPrefs()
+    private void CommitPrefs(string slot)
     {
-        string slot = AdventureManager.Instance.saveSlot.ToString();
         PlayerPrefs.SetFloat(MUSIC_VOL + slot, musicVolume);
         PlayerPrefs.SetFloat(SPEECH_VOL + slot, speechVolume);
         PlayerPrefs.SetFloat(SFX_VOL + slot, sfxVolume);
-    }
-
-    public void LoadMenuPrefs()
-    {
-        MusicVolume = PlayerPrefs.GetFloat(MUSIC_VOL, musicVolume);
-        SpeechVolume = PlayerPrefs.GetFloat(SPEECH_VOL, speechVolume);
-        SfxVolume = PlayerPrefs.GetFloat(SFX_VOL, sfxVolume);
-    }
-
-    public void CommitMenuPrefs()
-    {
-        PlayerPrefs.SetFloat(MUSIC_VOL, musicVolume);
-        PlayerPrefs.SetFloat(SPEECH_VOL, speechVolume);
-        PlayerPrefs.SetFloat(SFX_VOL, sfxVolume);
     }
 
     /// <summary>
@@ -164,7 +176,7 @@ public class SoundSystem : MonoBehaviour
             if (clip != null)
             {
                 music.clip = clip;
-                music.volume = muted ? 0f : masterVolume * musicVolume;
+                music.volume = GetMusicVolume();
                 music.Play();
                 return;
             }
