@@ -233,18 +233,7 @@ public class SlipTests : IDisposable
     public void AnNpcWithAWalkButNoRunClipStandsWithoutErrors()
     {
         Game();
-        GameObject go = new GameObject("Npc");
-        go.AddComponent<NavMeshAgent>();
-        go.AddComponent<ScaleNPC>();
-        Animation anim = go.AddComponent<Animation>();
-        AnimationClip idle = new AnimationClip { name = "idle", length = 2f };
-        anim.AddClip(idle, "idle");
-        anim.AddClip(new AnimationClip { name = "walk", length = 1f }, "walk");
-        AdventureNPC npc = go.AddComponent<AdventureNPC>();
-        npc.surfaces = new AnimationSurface[0];
-        npc.animationSetup = new[] { new AnimationSetup { clips = new[] { idle } } };
-        npc.Initialize(new AdventureItem { id = 500, active = true, visible = true });
-        npc.OnEnterScene();
+        TestLevel.Npc("Npc", Vector3.zero, 3.5f, "walk");
         EngineHost.Run(0.5f);
         Assert.DoesNotContain(log, l => l.StartsWith("Exception"));
     }

@@ -83,6 +83,26 @@ public static class TestLevel
         return clip;
     }
 
+    // An NPC as a level's prefab would bring it: an agent of that speed, its scale, an idle clip and the given
+    // move clips (1 s each).
+    public static AdventureNPC Npc(string name, Vector3 position, float speed, params string[] moveClips)
+    {
+        GameObject go = new GameObject(name);
+        go.transform.position = position;
+        go.AddComponent<NavMeshAgent>().speed = speed;
+        go.AddComponent<ScaleNPC>();
+        Animation anim = go.AddComponent<Animation>();
+        AnimationClip idle = new AnimationClip { name = "idle", length = 2f };
+        anim.AddClip(idle, "idle");
+        foreach (string clip in moveClips) anim.AddClip(new AnimationClip { name = clip, length = 1f }, clip);
+        AdventureNPC npc = go.AddComponent<AdventureNPC>();
+        npc.surfaces = new AnimationSurface[0];
+        npc.animationSetup = new[] { new AnimationSetup { clips = new[] { idle } } };
+        npc.Initialize(new AdventureItem { id = 500, active = true, visible = true });
+        npc.OnEnterScene();
+        return npc;
+    }
+
     public static void Set(object target, string field, object value)
     {
         for (Type t = target.GetType(); t != null; t = t.BaseType)

@@ -827,21 +827,7 @@ public class UiTests : IDisposable
     // A hero with an agent, its scale and idle, walk and run clips, standing at the middle of the area.
     static AdventureNPC Hero()
     {
-        GameObject go = new GameObject("MIS");
-        go.transform.position = new Vector3(0f, 0f, 5f);
-        go.AddComponent<NavMeshAgent>().speed = 100f;
-        go.AddComponent<ScaleNPC>();
-        Animation anim = go.AddComponent<Animation>();
-        AnimationClip idle = new AnimationClip { name = "idle", length = 2f };
-        anim.AddClip(idle, "idle");
-        anim.AddClip(new AnimationClip { name = "walk", length = 1f }, "walk");
-        anim.AddClip(new AnimationClip { name = "run", length = 1f }, "run");
-        AdventureNPC npc = go.AddComponent<AdventureNPC>();
-        npc.surfaces = new AnimationSurface[0];
-        npc.animationSetup = new[] { new AnimationSetup { clips = new[] { idle } } };
-        npc.Initialize(new AdventureItem { id = 500, active = true, visible = true });
-        npc.OnEnterScene();
-        return npc;
+        return TestLevel.Npc("MIS", new Vector3(0f, 0f, 5f), 100f, "walk", "run");
     }
 
     static void Click(Vector3 at)
