@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Text.Json;
+using System.Text.Json.Serialization.Metadata;
 
 namespace UnityEngine
 {
@@ -13,7 +14,11 @@ namespace UnityEngine
         public static string EngineRoot;
 
         static readonly Dictionary<(string, Type), Object> cache = new Dictionary<(string, Type), Object>();
-        static readonly JsonSerializerOptions json = new JsonSerializerOptions { IncludeFields = true };
+        // a type without a parameterless constructor is made without running one, as the engine's serializer does
+        static readonly JsonSerializerOptions json = new JsonSerializerOptions { IncludeFields = true, TypeInfoResolver = new DefaultJsonTypeInfoResolver
+        {
+            Modifiers = { info => { if (info.Kind == JsonTypeInfoKind.Object && info.CreateObject == null) info.CreateObject = () => RuntimeHelpers.GetUninitializedObject(info.Type); } }
+        } };
 
         internal static string EngineRootFolder()
         {
