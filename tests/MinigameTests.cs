@@ -309,87 +309,57 @@ public class MinigameTests : System.IDisposable
 
     // --- Szkicownik task 5 (skrzat) ---
 
-    // The sketchbook level entered without its menu, so the task is started by hand.
-    class Task5Level : mainSzkicownik
+    // A drag with the stand-in's mouse from one world point to another: the press and a first move on the start (where
+    // the object takes hold), four moves to the end, the release there.
+    static void MouseDrag(Vector3 from, Vector3 to)
     {
-        public override void OnEnterScene() { }
-    }
-
-    // The manager with the scene's speech lines handed in (no speech asset file in Resources).
-    class SpeechManager : AdventureManager
-    {
-        public void SetSpeech(params int[] ids)
+        Input.EngineSetMouseButton(0, true);
+        for (int i = -1; i <= 4; i++)
         {
-            speechAsset = ScriptableObject.CreateInstance<SpeechAsset>();
-            speechAsset.entities = new SpeechEntity[ids.Length];
-            for (int i = 0; i < ids.Length; i++) speechAsset.entities[i] = new SpeechEntity(ids[i], "", "speech" + ids[i], 0.5f);
-            speechAsset.Initialize();
+            Vector3 at = Camera.main.WorldToScreenPoint(Vector3.Lerp(from, to, i / 4f));
+            Input.EngineSetMousePosition(new Vector3(at.x, at.y, 0f));
+            EngineHost.Frame();
         }
+        Input.EngineSetMouseButton(0, false);
+        EngineHost.Frame();
     }
 
     [Fact]
     public void SkrzatAllFiguresBuiltCountsTheTask()
     {
-        SpeechManager manager = new GameObject("AdventureManager").AddComponent<SpeechManager>();
-        Task5Level main = BuildLevel<Task5Level>(103);
-        main.fade = FadeObject<Fade2>("Fade2");
-        Szkicownik szkicownik = new GameObject("Szkicownik").AddComponent<Szkicownik>();
-        szkicownik.main = main;
-        szkicownik.guiBtns = Many(3, "gui");
-        main.szkicownik = szkicownik;
-        scena_skrzat skrzat = new GameObject("Skrzat").AddComponent<scena_skrzat>();
-        skrzat.szkicownik = szkicownik;
-        szkicownik.skrzat = skrzat;
-
-        List<GameObject>[] starts = new List<GameObject>[5], ends = new List<GameObject>[5];
-        skrzat.figury = new List<figura>();
-        for (int set = 0; set < 5; set++)
+        Szkicownik sz = null;
+        Load("Szkicownik", 0f, name =>
         {
-            starts[set] = new List<GameObject>();
-            ends[set] = new List<GameObject>();
-            for (int p = 0; p < 3; p++)
-            {
-                starts[set].Add(new GameObject("start"));
-                starts[set][p].transform.position = new Vector3(set * 20 + p * 5, 0, 0);
-                ends[set].Add(new GameObject("koniec"));
-                ends[set][p].transform.position = new Vector3(set * 20 + p * 5, 10, 0);
-                GameObject piece = Part("figura", null, p.ToString());
-                figura f = piece.AddComponent<figura>();
-                f.figuraBrod = piece.AddComponent<BrodcastCollider>();
-                f.skrzat = skrzat;
-                f.idx = set;
-                skrzat.figury.Add(f);
-            }
-        }
-        skrzat.dinoStart = starts[0]; skrzat.dinoKoniec = ends[0];
-        skrzat.piesStart = starts[1]; skrzat.piesKoniec = ends[1];
-        skrzat.skrzatStart = starts[2]; skrzat.skrzatKoniec = ends[2];
-        skrzat.sowaStart = starts[3]; skrzat.sowaKoniec = ends[3];
-        skrzat.wielStart = starts[4]; skrzat.wielKoniec = ends[4];
+            // The sketchbook level's own objects next to the bare ones.
+            mainSzkicownik main = (mainSzkicownik)Object.FindObjectOfType(typeof(mainSzkicownik));
+            main.minigameUI = MinigameBar(Camera.main, main.fadeScript);
+            main.minigameDescriptionSpeechId = new int[] { 0 };
+            sz = BuildSzkicownik(main);
+        });
+        WaitForAttach(sz.main, MiniGameReturnFlag.Fail);
+        scena_skrzat skrzat = sz.skrzat;
 
-        EngineHost.Run(0.2f);
-        manager.SetSpeech(10341, 10342);
-        skrzat.scenaStart();
+        sz.scenaBtns[4].OnInputBegan();
+        EngineHost.RunUntil(() => sz.numer_sceny == 5 && sz.main.cameraAttached, 10f);
+        Assert.Equal(5, sz.numer_sceny);
 
         for (int set = 0; set < 5; set++)
         {
             int current = set;
             EngineHost.RunUntil(() => skrzat.figury[current * 3].gameObject.activeInHierarchy, 5f);
-            EngineHost.Frame();
             for (int p = 0; p < 3; p++)
             {
-                // A drag that ends on the piece's target.
                 figura f = skrzat.figury[set * 3 + p];
-                f.figuraBrod.OnInputBegan();
-                f.transform.position = ends[set][p].transform.position + new Vector3(1f, -1f, 0);
-                f.figuraBrod.OnInputEnded();
+                MouseDrag(f.transform.position, skrzat.dinoKoniec[p].transform.position);
                 Assert.True(f.ulozony);
             }
             Assert.Equal(3, skrzat.prawidlowo);
         }
 
-        EngineHost.RunUntil(() => szkicownik.wykonane == 1, 5f);
-        Assert.Equal(1, szkicownik.wykonane);
+        // After the closing line, back on the menu with the task counted.
+        EngineHost.RunUntil(() => sz.numer_sceny == 0 && sz.main.minigameUI.state == MinigameUIState.Visible, 10f);
+        Assert.Equal(0, sz.numer_sceny);
+        Assert.Equal(1, sz.wykonane);
         Assert.True(skrzat.wykonane);
     }
 
@@ -412,7 +382,6 @@ public class MinigameTests : System.IDisposable
     [Fact]
     public void EkwipunekFiveRealThreatsWinAfterAWrongRoundResets()
     {
-        SpeechManager manager = new GameObject("AdventureManager").AddComponent<SpeechManager>();
         mainEkwipunek main = BuildLevel<mainEkwipunek>(101);
         main.fade = FadeObject<Fade2>("Fade2");
         main.guiBtns = Many(3, "gui");
@@ -426,7 +395,6 @@ public class MinigameTests : System.IDisposable
         ek.kolidery = ek.kolideryBS.ConvertAll(b => b.gameObject).ToArray();
 
         WaitForAttach(main, MiniGameReturnFlag.Fail);
-        manager.SetSpeech(10101, 10102, 10103, 10104, 10105, 10106);
 
         // Four right and one false: the speech for four, then the board is cleared for another round.
         foreach (int i in new[] { 0, 1, 2, 3, 6 }) ek.kolideryBS[i].OnInputEnded();
@@ -463,10 +431,8 @@ public class MinigameTests : System.IDisposable
     [Fact]
     public void FotografieFiveDifferencesOnEasyWin()
     {
-        SpeechManager manager = new GameObject("AdventureManager").AddComponent<SpeechManager>();
         mainFotografie main = BuildFotografie(BuildLevel<mainFotografie>(102));
         WaitForAttach(main, MiniGameReturnFlag.Fail);
-        manager.SetSpeech(10202, 10203, 10204);
 
         for (int i = 0; i < 4; i++) main.fotografie.kolideryBS[i * 2].OnInputEnded();
         Assert.True(main.fotografie.cyfry[1].active);
@@ -554,7 +520,6 @@ public class MinigameTests : System.IDisposable
     [Fact]
     public void TryptykTenElementsPlacedWin()
     {
-        SpeechManager manager = new GameObject("AdventureManager").AddComponent<SpeechManager>();
         Tryptyk t = BuildLevel<Tryptyk>(110);
         t.minigameDescriptionSpeechId = new int[] { 0, 0, 0 };
         foreach (string n in new[] { "leftArrow", "rightArrow", "leftScroll", "rightScroll" }) Part(n);
@@ -599,7 +564,6 @@ public class MinigameTests : System.IDisposable
         t.frame = frame;
 
         WaitForAttach(t, MiniGameReturnFlag.Fail);
-        manager.SetSpeech(11001, 11002, 11003, 11004, 11005, 11006, 11007, 11008, 11009, 11010);
 
         // A drop off the target sends the element back to its bin.
         frame.frameCollider.OnInputBegan();
@@ -616,6 +580,13 @@ public class MinigameTests : System.IDisposable
             DragTo(frame.frameCollider, target.transform.position);
             frame.frameCollider.OnInputEnded();
             EngineHost.RunUntil(() => (int)t.level != level || t.minigameUI.state != MinigameUIState.Visible, 20f);
+            if (level < 9)
+            {
+                // The next element's narration plays with the frame down; when it ends, the frame goes back up.
+                System.Func<bool> frameUp = () => frame.ribbonCollider.collider.enabled && frame.ribbonCollider.transform.position.y == frame.upperPos.position.y;
+                EngineHost.RunUntil(frameUp, 5f);
+                Assert.True(frameUp());
+            }
         }
         WaitForExit(t, MiniGameReturnFlag.Success);
         Assert.Equal(1, AdventureManager.Instance.GetFlagValue(27));
@@ -715,11 +686,10 @@ public class MinigameTests : System.IDisposable
         return list;
     }
 
-    [Fact]
-    public void SzkicownikMenuOpensTheCowTaskAndCountsItDone()
+    // The sketchbook level's content: its fade, the menu of five tasks and the tasks, each with one object
+    // standing for its many sprites of a kind.
+    static Szkicownik BuildSzkicownik(mainSzkicownik main)
     {
-        SpeechManager manager = new GameObject("AdventureManager").AddComponent<SpeechManager>();
-        mainSzkicownik main = BuildLevel<mainSzkicownik>(103);
         main.fade = FadeObject<Fade2>("Fade2");
         Szkicownik sz = new GameObject("Szkicownik").AddComponent<Szkicownik>();
         sz.main = main;
@@ -734,7 +704,7 @@ public class MinigameTests : System.IDisposable
         sz.guiBtns = Many(3, "gui");
         sz.cyfra = Many(6, "cyfra");
 
-        // The four other tasks, each with one object standing for its many sprites.
+        // Tasks 1-3, each with one object standing for its many sprites.
         scena_kolory kolory = new GameObject("kolory").AddComponent<scena_kolory>();
         kolory.szkicownik = sz;
         string[] scroll = { "dol1", "dol2", "dol3", "dol4", "gora1", "gora2", "gora3", "gora4" };
@@ -770,8 +740,30 @@ public class MinigameTests : System.IDisposable
         sz.pomidor = pomidor;
         scena_skrzat skrzat = new GameObject("skrzat").AddComponent<scena_skrzat>();
         skrzat.szkicownik = sz;
-        skrzat.figury = new List<figura>();
         sz.skrzat = skrzat;
+        // Task 5: five figures of three pieces; their three starts and three targets are shared.
+        List<GameObject> starts = new List<GameObject>(), ends = new List<GameObject>();
+        skrzat.figury = new List<figura>();
+        for (int p = 0; p < 3; p++)
+        {
+            starts.Add(new GameObject("start" + p));
+            starts[p].transform.position = new Vector3(p * 8f - 8f, 8f, 0f);
+            ends.Add(new GameObject("koniec" + p));
+            ends[p].transform.position = new Vector3(p * 8f - 8f, 22f, 0f);
+        }
+        for (int i = 0; i < 15; i++)
+        {
+            GameObject piece = Part("figura" + i, null, (i % 3).ToString());
+            figura f = piece.AddComponent<figura>();
+            f.figuraBrod = piece.AddComponent<BrodcastCollider>();
+            f.figuraBrod.Drag = true;
+            f.figuraBrod.InsideDrag = false;
+            f.skrzat = skrzat;
+            f.idx = i / 3;
+            skrzat.figury.Add(f);
+        }
+        skrzat.dinoStart = skrzat.piesStart = skrzat.skrzatStart = skrzat.sowaStart = skrzat.wielStart = starts;
+        skrzat.dinoKoniec = skrzat.piesKoniec = skrzat.skrzatKoniec = skrzat.sowaKoniec = skrzat.wielKoniec = ends;
 
         // Task 4: seven pattern parts, tapped in the order the game brings them to the front.
         scena_krowa krowa = new GameObject("krowa").AddComponent<scena_krowa>();
@@ -781,11 +773,19 @@ public class MinigameTests : System.IDisposable
         krowa.wzorKollider = krowa.wzorBrod.ConvertAll(b => b.gameObject);
         krowa.oko = Part("oko");
         sz.krowa = krowa;
+        return sz;
+    }
+
+    [Fact]
+    public void SzkicownikMenuOpensTheCowTaskAndCountsItDone()
+    {
+        mainSzkicownik main = BuildLevel<mainSzkicownik>(103);
+        Szkicownik sz = BuildSzkicownik(main);
+        scena_krowa krowa = sz.krowa;
 
         WaitForAttach(main, MiniGameReturnFlag.Success);
         AdventureManager.Instance.SetFlagValue(19, 1);
         Assert.Equal(0, sz.numer_sceny);
-        manager.SetSpeech(10310, 10311, 10312, 10313, 10314, 10315, 10316, 10318);
 
         sz.scenaBtns[3].OnInputBegan();
         EngineHost.RunUntil(() => sz.numer_sceny == 4 && main.cameraAttached, 10f);
