@@ -9,19 +9,27 @@ public class SoundTests
     public void Job12_Speech_ASpeechGroupEndsWithItsClipAndReleasesThePlayer()
     {
         using TestLevel.TempFolder folder = new TestLevel.TempFolder();
-        AdventureManager manager = TestLevel.StartWithoutLevel();
-        SoundSystem sound = new GameObject("SoundSystem").AddComponent<SoundSystem>();
-        // Speech steps hide their subtitle when they end (the UI is only read here).
-        manager.CurrentScene.subtitlesUI = new GameObject("SubtitlesUI").AddComponent<SubtitlesUI>();
-        manager.CurrentScene.subtitlesUI.enabled = false;
-        // The line's clip is a 1.5 s placeholder in a resource folder of its own.
+        EngineHost.Reset();
+        // A resource folder of the test's own: the game's data, the street's speech asset with one line and the
+        // line's clip, a 1.5 s placeholder.
+        string street = Level.Name(2);
+        File.Copy(Path.Combine(Resources.EngineRoot, "adventure.json"), Path.Combine(folder.Path, "adventure.json"));
+        Directory.CreateDirectory(Path.Combine(folder.Path, "SpeechAssets", "EN"));
+        File.WriteAllText(Path.Combine(folder.Path, "SpeechAssets", "EN", "speech_2.json"),
+            "{\"entities\": [{\"id\": 1, \"subtitle\": \"Dzien dobry\", \"clipName\": \"g3_line\", \"clipLength\": 1.5}]}");
         Directory.CreateDirectory(Path.Combine(folder.Path, "Speech", "EN"));
         File.WriteAllText(Path.Combine(folder.Path, "Speech", "EN", "g3_line.json"), "{\"length\": 1.5}");
         Resources.EngineRoot = folder.Path;
-        SpeechAsset speech = ScriptableObject.CreateInstance<SpeechAsset>();
-        speech.entities = new SpeechEntity[] { new SpeechEntity(1, "Dzien dobry", "g3_line", 1.5f) };
-        speech.Initialize();
-        TestLevel.Set(manager, "speechAsset", speech);
+        // The street loaded as the game does, with its subtitle line (speech steps hide it when they end; it is
+        // only read here).
+        TestLevel.Load(street, 3f, name =>
+        {
+            BaseAdventureScene scene = (BaseAdventureScene)Object.FindObjectOfType(typeof(BaseAdventureScene));
+            scene.subtitlesUI = new GameObject("SubtitlesUI").AddComponent<SubtitlesUI>();
+            scene.subtitlesUI.enabled = false;
+        });
+        AdventureManager manager = AdventureManager.Instance;
+        SoundSystem sound = SoundSystem.Instance;
 
         // The speaker only needs its mouth clip here, so its own updates stay off.
         GameObject speaker = new GameObject("WUJEK");
