@@ -2162,10 +2162,18 @@ public class AdventureManager :  MonoBehaviour
         if (isDeveloper)
         {
             Event e = Event.current;
-            if (e.type == EventType.MouseDown) { isDebugButtonDown = rcDebugButton.Contains(e.mousePosition); }
-            if (currentScene != null && (e.type == EventType.KeyDown && e.keyCode == KeyCode.BackQuote || e.type == EventType.MouseUp && isDebugButtonDown && rcDebugButton.Contains(e.mousePosition)))
+            if (e.type == EventType.MouseDown)
             {
-                if (debuggerView == null) { debuggerView = new DebuggerView(); }
+                isDebugButtonDown = rcDebugButton.Contains(e.mousePosition);
+            }
+            bool toggleKey = e.type == EventType.KeyDown && e.keyCode == KeyCode.BackQuote;
+            bool toggleButton = e.type == EventType.MouseUp && isDebugButtonDown && rcDebugButton.Contains(e.mousePosition);
+            if (currentScene != null && (toggleKey || toggleButton))
+            {
+                if (debuggerView == null)
+                {
+                    debuggerView = new DebuggerView();
+                }
                 debuggerView.ToggleView();
                 e.Use();
             }

@@ -15,7 +15,10 @@ public class DebuggerChangeSceneCommand : IDebuggerCommand
 
     public void Execute()
     {
-        Debug.Log("[Debugger] Teleport to scene " + this.sceneId);
+        if (DebuggerStop.InneDebugLog)
+        {
+            Debug.Log("[Debugger] Teleport to scene " + this.sceneId);
+        }
 
         if (AdventureManager.Instance.IsMinigameScene(this.sceneId))
         {

@@ -30,6 +30,9 @@ public class DebuggerDialog : IDebuggerCommand
     {
         // Played without its requirements, so any dialog can be tried.
         bool played = CutsceneManager.Instance.PlayCutscene(this.id);
-        Debug.Log(string.Format("[Debugger] Play dialog {0}: {1}", this.id, played ? "started" : "not started"));
+        if (DebuggerStop.InneDebugLog)
+        {
+            Debug.Log(string.Format("[Debugger] Play dialog {0}: {1}", this.id, played ? "started" : "not started"));
+        }
     }
 }

@@ -93,7 +93,10 @@ public class DebuggerFlag
     private void SetValue(int value)
     {
         AdventureManager.Instance.SetFlagValue(this.flag.id, value);
-        Debug.Log(string.Format("[Debugger] Flag {0} set to {1}", this.listName, this.flag.value));
+        if (DebuggerStop.InneDebugLog)
+        {
+            Debug.Log(string.Format("[Debugger] Flag {0} set to {1}", this.listName, this.flag.value));
+        }
         this.RefreshFlagValue();
     }
 

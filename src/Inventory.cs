@@ -139,7 +139,7 @@ public class Inventory : MonoBehaviour {
 			if(itemId == bilet && gdzieJestesmy == 5)
 			{
 				adv.Inventory.Remove(itemId);
-				for(int i = id; i > -1 && i < 6; i++) { slot[i].SetActiveRecursively(false); if(i < adv.Inventory.Count) ReloadSlotItem(i, adv.Inventory[i]); }
+				RedrawSlotsFrom(id);
 				return;
 			}
 			if(itemId == aparat && gdzieJestesmy == 5)
@@ -152,7 +152,7 @@ public class Inventory : MonoBehaviour {
 				AdventureManager.Instance.alwaysRun = true;
 				// The key includes the save slot, so always-run is stored only for this save.
 				PlayerPrefs.SetInt("allwaysRun" + AdventureManager.Instance.saveSlot,1);
-				for(int i = id; i > -1 && i < 6; i++) { slot[i].SetActiveRecursively(false); if(i < adv.Inventory.Count) ReloadSlotItem(i, adv.Inventory[i]); }
+				RedrawSlotsFrom(id);
 				return;
 			}
 			if(id >-1)
@@ -223,6 +223,21 @@ public class Inventory : MonoBehaviour {
 		else
 		{
 			Debug.Log("There is no items in inventory");
+		}
+	}
+	/// <summary>
+	/// Hides the slots from id on and redraws the items left in them, so the later icons move one
+	/// slot to the left at once.
+	/// </summary>
+	private void RedrawSlotsFrom(int id)
+	{
+		for(int i = id; i > -1 && i < 6; i++)
+		{
+			slot[i].SetActiveRecursively(false);
+			if(i < adv.Inventory.Count)
+			{
+				ReloadSlotItem(i, adv.Inventory[i]);
+			}
 		}
 	}
 	public void ChangeState(int id)

@@ -5,10 +5,14 @@ public class Item_SetActive : Cutscene {
     protected bool active;
     protected BaseAdventureItem item;
 
+    /// <summary>
+    /// Form of scene_Jaskinia_B_22, which names its values id and data.
+    /// </summary>
     public Item_SetActive(int id, bool data) : this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, id, data) { }
 
     /// <summary>
-    /// Form of scene_Testowa_28, which names the state enabled.
+    /// Form of scene_Testowa_28, which names the state enabled. Its optional flags, which no caller
+    /// passes, is what lets this form stand beside the (int, bool) one.
     /// </summary>
     public Item_SetActive(int id, bool enabled, CutsceneFlags flags = CutsceneFlags.Default) : this(Cutscene.IgnoreCutsceneId, flags, id, enabled) { }
 

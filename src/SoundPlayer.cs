@@ -57,7 +57,10 @@ public class SoundPlayer : MonoBehaviour
                 source.Play();
                 return true;
             }
-            Debug.LogWarning("[SoundPlayer] Clip cannot be loaded: " + name);
+            if (DebuggerStop.SoundSystemDebugLog)
+            {
+                Debug.LogWarning("[SoundPlayer] Clip cannot be loaded: " + name);
+            }
         }
         return false;
     }

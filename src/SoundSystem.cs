@@ -180,7 +180,10 @@ public class SoundSystem : MonoBehaviour
                 music.Play();
                 return;
             }
-            Debug.LogWarning("[SoundSystem] Music cannot be loaded: " + musicNames[musicIndex]);
+            if (DebuggerStop.SoundSystemDebugLog)
+            {
+                Debug.LogWarning("[SoundSystem] Music cannot be loaded: " + musicNames[musicIndex]);
+            }
         }
         musicNames = null;
     }
