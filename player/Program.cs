@@ -4,6 +4,7 @@
 //   wait <seconds>   run frames                     quit            stop
 using System;
 using System.Globalization;
+using System.IO;
 using UnityEngine;
 
 public static class Program
@@ -15,6 +16,9 @@ public static class Program
             Console.WriteLine("usage: player <level name or scene id> [seconds]   (input lines on standard input: key K, click X Y, wait S, quit)");
             return 2;
         }
+        // The system gives the engine's player the user's application-data folder; a home without one
+        // (~/.config) gets it here, so saves and prefs go there and not into the working folder.
+        Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.DoNotVerify));
         Debug.EngineLog = (message, type) => Console.WriteLine((type == LogType.Log ? "" : "[" + type + "] ") + message);
         DebuggerStop.CutsceneDebugLog = DebuggerStop.SoundSystemDebugLog = DebuggerStop.InneDebugLog = true;
         EngineHost.LevelBuilder = Level.Build;
