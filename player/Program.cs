@@ -2,6 +2,7 @@
 // bare objects (Level.Build), runs frames on a fixed step, prints the log, and feeds typed input lines:
 //   key <KeyCode>    press and release a key        click <x> <y>   press and release the mouse at a screen point
 //   wait <seconds>   run frames                     quit            stop
+//   scroll <lines>   turn the mouse wheel at the current mouse position (lines > 0: down)
 using System;
 using System.Globalization;
 using System.IO;
@@ -13,7 +14,7 @@ public static class Program
     {
         if (args.Length == 0)
         {
-            Console.WriteLine("usage: player <level name or scene id> [seconds]   (input lines on standard input: key K, click X Y, wait S, quit)");
+            Console.WriteLine("usage: player <level name or scene id> [seconds]   (input lines on standard input: key K, click X Y, scroll L, wait S, quit)");
             return 2;
         }
         // The system gives the engine's player the user's application-data folder; a home without one
@@ -58,6 +59,11 @@ public static class Program
                 Input.EngineSetMouseButton(0, true);
                 EngineHost.Frame();
                 Input.EngineSetMouseButton(0, false);
+                EngineHost.Frame();
+            }
+            else if (w[0] == "scroll")
+            {
+                Input.EngineScrollWheel(float.Parse(w[1], CultureInfo.InvariantCulture));
                 EngineHost.Frame();
             }
             else Console.WriteLine("unknown input: " + line);

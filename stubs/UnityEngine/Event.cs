@@ -10,6 +10,7 @@ namespace UnityEngine
 
         public EventType type;
         public Vector2 mousePosition;
+        public Vector2 delta;   // ScrollWheel: lines turned (y > 0: down)
         public int button;
         public KeyCode keyCode;
         public char character;
@@ -19,7 +20,7 @@ namespace UnityEngine
         public Event() { }
         public Event(Event other)
         {
-            type = other.type; mousePosition = other.mousePosition; button = other.button; keyCode = other.keyCode;
+            type = other.type; mousePosition = other.mousePosition; delta = other.delta; button = other.button; keyCode = other.keyCode;
             character = other.character; shift = other.shift; control = other.control; alt = other.alt; clickCount = other.clickCount;
         }
 
@@ -35,7 +36,7 @@ namespace UnityEngine
 
         public void Use() { type = EventType.Used; }
 
-        // This frame's events for OnGUI: Layout, then the mouse button and key edges in arrival order, then Repaint.
+        // This frame's events for OnGUI: Layout, the mouse button and key edges in arrival order, the wheel, then Repaint.
         public static IEnumerable<Event> EngineFrameEvents()
         {
             Vector3 m = Input.mousePosition;
@@ -65,6 +66,7 @@ namespace UnityEngine
                 }
                 list.Add(e);
             }
+            if (Input.EngineWheel != Vector2.zero) list.Add(new Event { type = EventType.ScrollWheel, mousePosition = gui, delta = Input.EngineWheel });
             list.Add(new Event { type = EventType.Repaint, mousePosition = gui });
             foreach (Event e in list)
             {

@@ -193,9 +193,15 @@ namespace UnityEngine
         public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect) =>
             BeginScrollView(position, scrollPosition, viewRect, false, false);
 
-        // The scroll position is kept within the content; content point viewRect.position shows at position's corner when unscrolled.
+        // A wheel event over the view scrolls it, 20 pixels a line. The scroll position is kept within the content;
+        // content point viewRect.position shows at position's corner when unscrolled.
         public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect, bool alwaysShowHorizontal, bool alwaysShowVertical)
         {
+            if (IsEvent(EventType.ScrollWheel) && MouseIn(position))
+            {
+                scrollPosition += Event.current.delta * 20f;
+                Event.current.Use();
+            }
             scrollPosition.x = Mathf.Clamp(scrollPosition.x, 0f, Math.Max(0f, viewRect.width - position.width));
             scrollPosition.y = Mathf.Clamp(scrollPosition.y, 0f, Math.Max(0f, viewRect.height - position.height));
             Vector2 origin = new Vector2(position.x - viewRect.x - scrollPosition.x, position.y - viewRect.y - scrollPosition.y);

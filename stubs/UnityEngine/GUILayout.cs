@@ -138,15 +138,14 @@ namespace UnityEngine
             else { parent.cursor += usedH + Spacing; parent.cross = Math.Max(parent.cross, usedW); }
         }
 
-        // The view fills what is left of the current group; the position is only kept from going negative.
+        // The view fills what is left of the current group; its content's size is not known, so the position is only
+        // kept from going negative.
         public static Vector2 BeginScrollView(Vector2 scrollPosition, params GUILayoutOption[] options)
         {
             Group parent = Current;
             Rect r = new Rect(parent.rect.x + (parent.horizontal ? parent.cursor : 0f), parent.rect.y + (parent.horizontal ? 0f : parent.cursor),
                               AvailableWidth(parent), AvailableHeight(parent));
-            scrollPosition.x = Math.Max(0f, scrollPosition.x);
-            scrollPosition.y = Math.Max(0f, scrollPosition.y);
-            GUI.BeginScrollView(r, scrollPosition, new Rect(0, 0, r.width + scrollPosition.x, r.height + scrollPosition.y));
+            scrollPosition = GUI.BeginScrollView(r, scrollPosition, new Rect(0, 0, float.MaxValue, float.MaxValue));
             groups.Push(new Group { rect = new Rect(0, 0, r.width, float.MaxValue), ownsClip = true, outerSize = r.size });
             return scrollPosition;
         }

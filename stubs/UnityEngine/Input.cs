@@ -16,6 +16,7 @@ namespace UnityEngine
         static readonly List<bool> orderDown = new List<bool>();
         static Touch[] touchList = new Touch[0];
         static string typed = "";
+        static Vector2 wheel;   // mouse wheel turned this frame, in lines (y > 0: down)
 
         public static bool multiTouchEnabled = true;
         public static Vector3 acceleration = Vector3.zero;
@@ -108,6 +109,8 @@ namespace UnityEngine
             orderDown.Add(down);
         }
 
+        public static void EngineScrollWheel(float lines) { wheel.y += lines; }
+
         public static void EngineSetTouches(Touch[] list) { touchList = list != null ? (Touch[])list.Clone() : new Touch[0]; }
 
         // Called by the player loop at the end of every frame.
@@ -118,6 +121,7 @@ namespace UnityEngine
             order.Clear();
             orderDown.Clear();
             typed = "";
+            wheel = Vector2.zero;
             mouseAtFrameStart = mouse;
         }
 
@@ -135,6 +139,7 @@ namespace UnityEngine
         internal static int EngineEdgeCount => order.Count;
         internal static KeyCode EngineEdgeKey(int i) => order[i];
         internal static bool EngineEdgeDown(int i) => orderDown[i];
+        internal static Vector2 EngineWheel => wheel;
 
         internal static char CharOf(KeyCode key)
         {
