@@ -2,8 +2,10 @@
 // bare objects (Level.Build), runs frames on a fixed step, prints the log, and feeds typed input lines:
 //   key <KeyCode>    press and release a key        click <x> <y>   press and release the mouse at a screen point
 //   wait <seconds>   run frames                     quit            stop
+//   scroll <lines>   turn the mouse wheel at the current mouse position (lines > 0: down)
 using System;
 using System.Globalization;
+using System.IO;
 using UnityEngine;
 
 public static class Program
@@ -12,9 +14,12 @@ public static class Program
     {
         if (args.Length == 0)
         {
-            Console.WriteLine("usage: player <level name or scene id> [seconds]   (input lines on standard input: key K, click X Y, wait S, quit)");
+            Console.WriteLine("usage: player <level name or scene id> [seconds]   (input lines on standard input: key K, click X Y, scroll L, wait S, quit)");
             return 2;
         }
+        // The system gives the engine's player the user's application-data folder; a home without one
+        // (~/.config) gets it here, so saves and prefs go there and not into the working folder.
+        Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.DoNotVerify));
         Debug.EngineLog = (message, type) => Console.WriteLine((type == LogType.Log ? "" : "[" + type + "] ") + message);
         DebuggerStop.CutsceneDebugLog = DebuggerStop.SoundSystemDebugLog = DebuggerStop.InneDebugLog = true;
         EngineHost.LevelBuilder = Level.Build;
@@ -54,6 +59,11 @@ public static class Program
                 Input.EngineSetMouseButton(0, true);
                 EngineHost.Frame();
                 Input.EngineSetMouseButton(0, false);
+                EngineHost.Frame();
+            }
+            else if (w[0] == "scroll")
+            {
+                Input.EngineScrollWheel(float.Parse(w[1], CultureInfo.InvariantCulture));
                 EngineHost.Frame();
             }
             else Console.WriteLine("unknown input: " + line);
