@@ -89,10 +89,11 @@ public class MinigameTests : System.IDisposable
 
     // --- Karabinki (9) ---
 
-    static Karabinki BuildKarabinki(out HashSet<Swistak> templates)
+    static Karabinki BuildKarabinki()
     {
         mainKarabinki main = BuildLevel<mainKarabinki>(109);
         main.fade = FadeObject<Fade2>("Fade2");
+        main.inGameCameraData = new[] { new CameraData { camera = Camera.main, layerData = new[] { new LayerData { layerMask = -1 } } } };
         Karabinki k = new GameObject("Karabinki").AddComponent<Karabinki>();
         main.karabinki = k;
         k.main = main;
@@ -100,53 +101,62 @@ public class MinigameTests : System.IDisposable
         k.skucha = Many(3, "skucha");
         k.przedmiot = Many(8, "przedmiot");
         k.swistak = Many(5, "dziura");
-        templates = new HashSet<Swistak>();
+        for (int i = 0; i < 5; i++) k.swistak[i].transform.position = new Vector3(i * 4 - 8, 5, 10);
+        // The marmot prefabs wait under an inactive object; the game's copies come out of the holes.
+        GameObject prefabs = new GameObject("prefabs");
+        prefabs.SetActive(false);
         k.lewe = new List<GameObject>();
         k.prawe = new List<GameObject>();
         for (int i = 0; i < 22; i++)
         {
-            // Kinds 0-4 carry a carabiner (tag = kind), the rest a nut; each marmot sits in a holder.
-            GameObject holder = new GameObject("swistak" + i);
-            holder.transform.position = new Vector3(0, -200, 0);
+            // Kinds 0-4 carry a carabiner (tag = kind), the rest a nut; each marmot sits in a holder
+            // and hides for good at the end of its show.
+            GameObject holder = Part("swistak" + i, prefabs);
             GameObject m = Part("s", holder, i % 11 < 5 ? (i % 11).ToString() : "orzech");
-            m.animation.AddClip(Clip("swistakShow", 1f), "swistakShow");
+            m.animation.clip = Clip("swistakShow", 2f, Event(1.9f, "ZabijSwistaka"));
+            m.animation.AddClip(m.animation.clip, "swistakShow");
             m.AddComponent<BrodcastCollider>();
             Swistak s = m.AddComponent<Swistak>();
             s.karabinki = k;
             s.main = main;
-            templates.Add(s);
             (i < 11 ? k.lewe : k.prawe).Add(holder);
         }
         return k;
     }
 
-    // Taps every new marmot the game spawns whose tag the filter accepts, until the game ends.
-    static void TapMarmots(Karabinki k, HashSet<Swistak> templates, System.Func<string, bool> tapIt)
+    // Waits for the next marmot of that kind to come out, then taps it (its Start has run by the tap's frame).
+    static GameObject TapNextMarmot(Karabinki k, HashSet<Swistak> seen, System.Func<string, bool> kind)
     {
-        HashSet<Swistak> tapped = new HashSet<Swistak>();
+        Swistak next = null;
         EngineHost.RunUntil(() =>
         {
             foreach (Swistak s in Object.FindObjectsOfType(typeof(Swistak)))
-            {
-                if (!templates.Contains(s) && !tapped.Contains(s) && tapIt(s.tag))
-                {
-                    tapped.Add(s);
-                    s.GetComponent<BrodcastCollider>().OnInputBegan();
-                }
-            }
-            return k.koniec;
-        }, 300f);
-        Assert.True(k.koniec);
+                if (seen.Add(s) && kind(s.tag)) next = s;
+            return next != null;
+        }, 60f);
+        Assert.NotNull(next);
+        Click(Camera.main.WorldToScreenPoint(next.transform.position));
+        return next.gameObject;
     }
+
+    static int Shown(List<GameObject> marks) { return marks.FindAll(m => m.renderer.enabled).Count; }
 
     [Fact]
     public void KarabinkiTenCarabinersWin()
     {
-        HashSet<Swistak> templates;
-        Karabinki k = BuildKarabinki(out templates);
+        Karabinki k = BuildKarabinki();
         WaitForAttach(k.main, MiniGameReturnFlag.Fail);
 
-        TapMarmots(k, templates, tag => tag != "orzech");
+        HashSet<Swistak> seen = new HashSet<Swistak>();
+        for (int caught = 1; caught <= 10; caught++)
+        {
+            GameObject marmot = TapNextMarmot(k, seen, tag => tag != "orzech");
+            // A second tap on the same marmot catches nothing more.
+            if (caught == 1) Click(Camera.main.WorldToScreenPoint(marmot.transform.position));
+            Assert.True(k.liczba[caught - 1].renderer.enabled);
+            Assert.Equal(1, Shown(k.liczba));
+            Assert.Equal(caught == 10, k.koniec);
+        }
         Assert.True(k.wygrana);
         WaitForExit(k.main, MiniGameReturnFlag.Success);
     }
@@ -154,12 +164,17 @@ public class MinigameTests : System.IDisposable
     [Fact]
     public void KarabinkiThreeMissesLose()
     {
-        HashSet<Swistak> templates;
-        Karabinki k = BuildKarabinki(out templates);
+        Karabinki k = BuildKarabinki();
         WaitForAttach(k.main, MiniGameReturnFlag.Success);
 
-        TapMarmots(k, templates, tag => tag == "orzech");
-        Assert.Equal(3, k.skuchy);
+        HashSet<Swistak> seen = new HashSet<Swistak>();
+        for (int missed = 1; missed <= 3; missed++)
+        {
+            TapNextMarmot(k, seen, tag => tag == "orzech");
+            Assert.Equal(missed, k.skuchy);
+            Assert.Equal(missed, Shown(k.skucha));
+            Assert.Equal(missed == 3, k.koniec);
+        }
         WaitForExit(k.main, MiniGameReturnFlag.Fail);
     }
 

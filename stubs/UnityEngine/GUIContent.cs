@@ -1,6 +1,7 @@
 // Stand-in of the game engine's GUIContent (own code written from the game's callers).
 namespace UnityEngine
 {
+    [System.Serializable]
     public class GUIContent
     {
         public string text;

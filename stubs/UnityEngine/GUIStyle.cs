@@ -3,6 +3,7 @@ using System;
 
 namespace UnityEngine
 {
+    [Serializable]
     public class GUIStyle
     {
         const float CharWidth = 7f;    // the stand-in's fixed glyph advance

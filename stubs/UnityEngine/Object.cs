@@ -211,11 +211,23 @@ namespace UnityEngine
                 var list = new List<FieldInfo>();
                 for (Type x = t; x != null && x != typeof(Object) && x != typeof(object); x = x.BaseType)
                     foreach (FieldInfo f in x.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                        if (!f.IsDefined(typeof(NonSerializedAttribute), false) && !f.IsInitOnly) list.Add(f);
+                        if (!f.IsDefined(typeof(NonSerializedAttribute), false) && !f.IsInitOnly
+                            && (x.Assembly == typeof(Object).Assembly || IsFramework(x) || f.IsPublic && IsSerialized(f.FieldType))) list.Add(f);
                 fs = list.ToArray();
                 fieldCache[t] = fs;
                 return fs;
             }
+        }
+
+        // The engine's own types and the framework's keep all their state; of a script or a [Serializable] class
+        // only public fields of a type the engine serializes: no delegates, dictionaries or plain classes.
+        static bool IsFramework(Type t) { return t.FullName.StartsWith("System."); }
+        static bool IsSerialized(Type t)
+        {
+            if (t.IsArray) t = t.GetElementType();
+            else if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)) t = t.GetGenericArguments()[0];
+            return !typeof(Delegate).IsAssignableFrom(t) && (t.IsPrimitive || t.IsEnum || t == typeof(string) || typeof(Object).IsAssignableFrom(t)
+                || t.IsValueType && t.Assembly == typeof(Object).Assembly || t.IsDefined(typeof(SerializableAttribute), false) && !IsFramework(t));
         }
 
         static void CopyFields(object src, object dst, Dictionary<object, object> map)
