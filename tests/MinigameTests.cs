@@ -276,14 +276,28 @@ public class MinigameTests : System.IDisposable
         main.gacekParent = Part("gacekParent");
         main.gacekParent.animation.AddClip(Clip("gacekHide", 1f), "gacekHide");
 
-        // The catcher spans the three lanes at the height the notes appear.
+        // The camera hangs in front of the lanes (its Camera2D holds it at the view's height); clicks go
+        // through it.
+        Camera cam = Camera.main;
+        cam.transform.parent = new GameObject("CameraParent").transform;
+        cam.transform.parent.position = new Vector3(0f, 0f, -20f);
+        main.inGameCameraData = new[] { new CameraData { camera = cam, layerData = new[] { new LayerData { layerMask = -1 } } } };
+
+        // The gramophone: one lane wide, at the foot of the middle lane, dragged by the player.
         GameObject pat = new GameObject("Patefon");
         pat.tag = "kaczka";
-        pat.transform.position = new Vector3(1.2f, 1.4f, -8f);
+        pat.transform.position = new Vector3(1.2f, 4f, -8f);
         BoxCollider catcher = pat.AddComponent<BoxCollider>();
-        catcher.size = new Vector3(24f, 2f, 2f);
+        catcher.size = new Vector3(3f, 2f, 2f);
         catcher.isTrigger = true;
+        pat.AddComponent<Rigidbody>();
+        pat.AddComponent<BrodcastCollider>().Drag = true;
         main.patefon = pat.AddComponent<Patefon>();
+        // The floor a missed note splashes on.
+        GameObject floor = new GameObject("podloga");
+        floor.tag = "down";
+        floor.transform.position = new Vector3(0f, 0f, -8f);
+        floor.AddComponent<BoxCollider>().size = new Vector3(40f, 1f, 10f);
 
         Pozytywka poz = new GameObject("Pozytywka").AddComponent<Pozytywka>();
         main.pozytywka = poz;
@@ -295,29 +309,70 @@ public class MinigameTests : System.IDisposable
         poz.falaBiala = new GameObject("falaBiala").transform;
         poz.falaCzarna = new GameObject("falaCzarna").transform;
 
+        // The splash prefab waits under an inactive object.
+        GameObject prefabs = new GameObject("prefabs");
+        prefabs.SetActive(false);
+        Rozplask splash = Part("rozplask", prefabs).AddComponent<Rozplask>();
+        splash.lewo = splash.prawo = splash.gameObject.AddComponent<ParticleSystem>();
+
         Nutka nutka = new GameObject("Nutka").AddComponent<Nutka>();
         main.nutka = nutka;
         nutka.pozytywka = poz;
         nutka.nutka = new List<GameObject>();
-        foreach (string tag in new[] { "1", "2" })
+        foreach (string tag in new[] { "1", "2", "1", "2", "1", "2" })
         {
-            // A white ("1") or black ("2") note in its holder; the spawner activates the copies.
+            // A white ("1") or black ("2") note in its holder at the foot of a lane; the spawner activates the
+            // copies. It falls from the top of the view past the foot in 4 s and goes at the end; its picture
+            // plays the catch or the splash.
             GameObject holder = new GameObject("nuta" + tag);
             GameObject n = Part("n", holder, tag);
             n.collider.isTrigger = true;
-            n.animation.clip = Clip("zlap", 0.2f);
-            n.animation.AddClip(n.animation.clip, "zlap");
+            n.animation.clip = Clip("spadek", 4f, Event(3.9f, "ZabijNutke"));
+            n.animation.clip.SetCurve("", typeof(Transform), "localPosition.y", AnimationCurve.Linear(0f, 26f, 4f, -4f));
+            n.animation.AddClip(n.animation.clip, "spadek");
+            GameObject picture = Part("obraz", n);
+            picture.animation.clip = Clip("zlap", 0.2f);
+            picture.animation.AddClip(picture.animation.clip, "zlap");
             Nuta nuta = n.AddComponent<Nuta>();
             nuta.main = main;
             nuta.pozytywka = poz;
-            nuta.nutka = n;
+            nuta.nutka = picture;
+            nuta.rozplask = splash.gameObject;
             holder.SetActiveRecursively(false);
             nutka.nutka.Add(holder);
         }
 
         WaitForAttach(main, MiniGameReturnFlag.Fail);
-        EngineHost.RunUntil(() => poz.koniec, 400f);
-        Assert.True(poz.nutkiBiale >= 6 && poz.nutkiCzarne >= 6);
+        // The first note falls in the left lane, past the gramophone in the middle one: it splashes and counts
+        // for nothing.
+        EngineHost.RunUntil(() => Object.FindObjectOfType(typeof(Rozplask)) != null, 10f);
+        Rozplask missed = (Rozplask)Object.FindObjectOfType(typeof(Rozplask));
+        Assert.NotNull(missed);
+        Assert.Equal(-7.39f, missed.transform.position.x, 2);
+        Assert.Equal(0, poz.nutkiBiale + poz.nutkiCzarne);
+
+        // The player holds the gramophone and drags it under the lowest note still above it; notes are
+        // caught in every lane.
+        Input.EngineSetMousePosition(cam.WorldToScreenPoint(pat.transform.position));
+        Input.EngineSetMouseButton(0, true);
+        EngineHost.Frame();
+        HashSet<int> lanes = new HashSet<int>();
+        int caught = 0;
+        EngineHost.RunUntil(() =>
+        {
+            if (poz.nutkiBiale + poz.nutkiCzarne > caught) lanes.Add(Mathf.RoundToInt(pat.transform.position.x / 8f));
+            caught = poz.nutkiBiale + poz.nutkiCzarne;
+            Nuta next = null;
+            foreach (Nuta n in Object.FindObjectsOfType(typeof(Nuta)))
+                if (n.transform.position.y > 5.5f && (next == null || n.transform.position.y < next.transform.position.y)) next = n;
+            if (next != null) Input.EngineSetMousePosition(cam.WorldToScreenPoint(new Vector3(next.transform.position.x, 4f, -8f)));
+            return poz.koniec;
+        }, 400f);
+        Input.EngineSetMouseButton(0, false);
+        EngineHost.Frame();
+        Assert.Equal(3, lanes.Count);
+        Assert.Equal(6, poz.nutkiBiale);
+        Assert.Equal(6, poz.nutkiCzarne);
         WaitForExit(main, MiniGameReturnFlag.Success);
         Assert.Equal(1, AdventureManager.Instance.GetFlagValue(25));
     }
