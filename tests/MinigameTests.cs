@@ -89,10 +89,11 @@ public class MinigameTests : System.IDisposable
 
     // --- Karabinki (9) ---
 
-    static Karabinki BuildKarabinki(out HashSet<Swistak> templates)
+    static Karabinki BuildKarabinki()
     {
         mainKarabinki main = BuildLevel<mainKarabinki>(109);
         main.fade = FadeObject<Fade2>("Fade2");
+        main.inGameCameraData = new[] { new CameraData { camera = Camera.main, layerData = new[] { new LayerData { layerMask = -1 } } } };
         Karabinki k = new GameObject("Karabinki").AddComponent<Karabinki>();
         main.karabinki = k;
         k.main = main;
@@ -100,53 +101,62 @@ public class MinigameTests : System.IDisposable
         k.skucha = Many(3, "skucha");
         k.przedmiot = Many(8, "przedmiot");
         k.swistak = Many(5, "dziura");
-        templates = new HashSet<Swistak>();
+        for (int i = 0; i < 5; i++) k.swistak[i].transform.position = new Vector3(i * 4 - 8, 5, 10);
+        // The marmot prefabs wait under an inactive object; the game's copies come out of the holes.
+        GameObject prefabs = new GameObject("prefabs");
+        prefabs.SetActive(false);
         k.lewe = new List<GameObject>();
         k.prawe = new List<GameObject>();
         for (int i = 0; i < 22; i++)
         {
-            // Kinds 0-4 carry a carabiner (tag = kind), the rest a nut; each marmot sits in a holder.
-            GameObject holder = new GameObject("swistak" + i);
-            holder.transform.position = new Vector3(0, -200, 0);
+            // Kinds 0-4 carry a carabiner (tag = kind), the rest a nut; each marmot sits in a holder
+            // and hides for good at the end of its show.
+            GameObject holder = Part("swistak" + i, prefabs);
             GameObject m = Part("s", holder, i % 11 < 5 ? (i % 11).ToString() : "orzech");
-            m.animation.AddClip(Clip("swistakShow", 1f), "swistakShow");
+            m.animation.clip = Clip("swistakShow", 2f, Event(1.9f, "ZabijSwistaka"));
+            m.animation.AddClip(m.animation.clip, "swistakShow");
             m.AddComponent<BrodcastCollider>();
             Swistak s = m.AddComponent<Swistak>();
             s.karabinki = k;
             s.main = main;
-            templates.Add(s);
             (i < 11 ? k.lewe : k.prawe).Add(holder);
         }
         return k;
     }
 
-    // Taps every new marmot the game spawns whose tag the filter accepts, until the game ends.
-    static void TapMarmots(Karabinki k, HashSet<Swistak> templates, System.Func<string, bool> tapIt)
+    // Waits for the next marmot of that kind to come out, then taps it (its Start has run by the tap's frame).
+    static GameObject TapNextMarmot(Karabinki k, HashSet<Swistak> seen, System.Func<string, bool> kind)
     {
-        HashSet<Swistak> tapped = new HashSet<Swistak>();
+        Swistak next = null;
         EngineHost.RunUntil(() =>
         {
             foreach (Swistak s in Object.FindObjectsOfType(typeof(Swistak)))
-            {
-                if (!templates.Contains(s) && !tapped.Contains(s) && tapIt(s.tag))
-                {
-                    tapped.Add(s);
-                    s.GetComponent<BrodcastCollider>().OnInputBegan();
-                }
-            }
-            return k.koniec;
-        }, 300f);
-        Assert.True(k.koniec);
+                if (seen.Add(s) && kind(s.tag)) next = s;
+            return next != null;
+        }, 60f);
+        Assert.NotNull(next);
+        Click(Camera.main.WorldToScreenPoint(next.transform.position));
+        return next.gameObject;
     }
+
+    static int Shown(List<GameObject> marks) { return marks.FindAll(m => m.renderer.enabled).Count; }
 
     [Fact]
     public void KarabinkiTenCarabinersWin()
     {
-        HashSet<Swistak> templates;
-        Karabinki k = BuildKarabinki(out templates);
+        Karabinki k = BuildKarabinki();
         WaitForAttach(k.main, MiniGameReturnFlag.Fail);
 
-        TapMarmots(k, templates, tag => tag != "orzech");
+        HashSet<Swistak> seen = new HashSet<Swistak>();
+        for (int caught = 1; caught <= 10; caught++)
+        {
+            GameObject marmot = TapNextMarmot(k, seen, tag => tag != "orzech");
+            // A second tap on the same marmot catches nothing more.
+            if (caught == 1) Click(Camera.main.WorldToScreenPoint(marmot.transform.position));
+            Assert.True(k.liczba[caught - 1].renderer.enabled);
+            Assert.Equal(1, Shown(k.liczba));
+            Assert.Equal(caught == 10, k.koniec);
+        }
         Assert.True(k.wygrana);
         WaitForExit(k.main, MiniGameReturnFlag.Success);
     }
@@ -154,12 +164,17 @@ public class MinigameTests : System.IDisposable
     [Fact]
     public void KarabinkiThreeMissesLose()
     {
-        HashSet<Swistak> templates;
-        Karabinki k = BuildKarabinki(out templates);
+        Karabinki k = BuildKarabinki();
         WaitForAttach(k.main, MiniGameReturnFlag.Success);
 
-        TapMarmots(k, templates, tag => tag == "orzech");
-        Assert.Equal(3, k.skuchy);
+        HashSet<Swistak> seen = new HashSet<Swistak>();
+        for (int missed = 1; missed <= 3; missed++)
+        {
+            TapNextMarmot(k, seen, tag => tag == "orzech");
+            Assert.Equal(missed, k.skuchy);
+            Assert.Equal(missed, Shown(k.skucha));
+            Assert.Equal(missed == 3, k.koniec);
+        }
         WaitForExit(k.main, MiniGameReturnFlag.Fail);
     }
 
@@ -261,14 +276,28 @@ public class MinigameTests : System.IDisposable
         main.gacekParent = Part("gacekParent");
         main.gacekParent.animation.AddClip(Clip("gacekHide", 1f), "gacekHide");
 
-        // The catcher spans the three lanes at the height the notes appear.
+        // The camera hangs in front of the lanes (its Camera2D holds it at the view's height); clicks go
+        // through it.
+        Camera cam = Camera.main;
+        cam.transform.parent = new GameObject("CameraParent").transform;
+        cam.transform.parent.position = new Vector3(0f, 0f, -20f);
+        main.inGameCameraData = new[] { new CameraData { camera = cam, layerData = new[] { new LayerData { layerMask = -1 } } } };
+
+        // The gramophone: one lane wide, at the foot of the middle lane, dragged by the player.
         GameObject pat = new GameObject("Patefon");
         pat.tag = "kaczka";
-        pat.transform.position = new Vector3(1.2f, 1.4f, -8f);
+        pat.transform.position = new Vector3(1.2f, 4f, -8f);
         BoxCollider catcher = pat.AddComponent<BoxCollider>();
-        catcher.size = new Vector3(24f, 2f, 2f);
+        catcher.size = new Vector3(3f, 2f, 2f);
         catcher.isTrigger = true;
+        pat.AddComponent<Rigidbody>();
+        pat.AddComponent<BrodcastCollider>().Drag = true;
         main.patefon = pat.AddComponent<Patefon>();
+        // The floor a missed note splashes on.
+        GameObject floor = new GameObject("podloga");
+        floor.tag = "down";
+        floor.transform.position = new Vector3(0f, 0f, -8f);
+        floor.AddComponent<BoxCollider>().size = new Vector3(40f, 1f, 10f);
 
         Pozytywka poz = new GameObject("Pozytywka").AddComponent<Pozytywka>();
         main.pozytywka = poz;
@@ -280,29 +309,70 @@ public class MinigameTests : System.IDisposable
         poz.falaBiala = new GameObject("falaBiala").transform;
         poz.falaCzarna = new GameObject("falaCzarna").transform;
 
+        // The splash prefab waits under an inactive object.
+        GameObject prefabs = new GameObject("prefabs");
+        prefabs.SetActive(false);
+        Rozplask splash = Part("rozplask", prefabs).AddComponent<Rozplask>();
+        splash.lewo = splash.prawo = splash.gameObject.AddComponent<ParticleSystem>();
+
         Nutka nutka = new GameObject("Nutka").AddComponent<Nutka>();
         main.nutka = nutka;
         nutka.pozytywka = poz;
         nutka.nutka = new List<GameObject>();
-        foreach (string tag in new[] { "1", "2" })
+        foreach (string tag in new[] { "1", "2", "1", "2", "1", "2" })
         {
-            // A white ("1") or black ("2") note in its holder; the spawner activates the copies.
+            // A white ("1") or black ("2") note in its holder at the foot of a lane; the spawner activates the
+            // copies. It falls from the top of the view past the foot in 4 s and goes at the end; its picture
+            // plays the catch or the splash.
             GameObject holder = new GameObject("nuta" + tag);
             GameObject n = Part("n", holder, tag);
             n.collider.isTrigger = true;
-            n.animation.clip = Clip("zlap", 0.2f);
-            n.animation.AddClip(n.animation.clip, "zlap");
+            n.animation.clip = Clip("spadek", 4f, Event(3.9f, "ZabijNutke"));
+            n.animation.clip.SetCurve("", typeof(Transform), "localPosition.y", AnimationCurve.Linear(0f, 26f, 4f, -4f));
+            n.animation.AddClip(n.animation.clip, "spadek");
+            GameObject picture = Part("obraz", n);
+            picture.animation.clip = Clip("zlap", 0.2f);
+            picture.animation.AddClip(picture.animation.clip, "zlap");
             Nuta nuta = n.AddComponent<Nuta>();
             nuta.main = main;
             nuta.pozytywka = poz;
-            nuta.nutka = n;
+            nuta.nutka = picture;
+            nuta.rozplask = splash.gameObject;
             holder.SetActiveRecursively(false);
             nutka.nutka.Add(holder);
         }
 
         WaitForAttach(main, MiniGameReturnFlag.Fail);
-        EngineHost.RunUntil(() => poz.koniec, 400f);
-        Assert.True(poz.nutkiBiale >= 6 && poz.nutkiCzarne >= 6);
+        // The first note falls in the left lane, past the gramophone in the middle one: it splashes and counts
+        // for nothing.
+        EngineHost.RunUntil(() => Object.FindObjectOfType(typeof(Rozplask)) != null, 10f);
+        Rozplask missed = (Rozplask)Object.FindObjectOfType(typeof(Rozplask));
+        Assert.NotNull(missed);
+        Assert.Equal(-7.39f, missed.transform.position.x, 2);
+        Assert.Equal(0, poz.nutkiBiale + poz.nutkiCzarne);
+
+        // The player holds the gramophone and drags it under the lowest note still above it; notes are
+        // caught in every lane.
+        Input.EngineSetMousePosition(cam.WorldToScreenPoint(pat.transform.position));
+        Input.EngineSetMouseButton(0, true);
+        EngineHost.Frame();
+        HashSet<int> lanes = new HashSet<int>();
+        int caught = 0;
+        EngineHost.RunUntil(() =>
+        {
+            if (poz.nutkiBiale + poz.nutkiCzarne > caught) lanes.Add(Mathf.RoundToInt(pat.transform.position.x / 8f));
+            caught = poz.nutkiBiale + poz.nutkiCzarne;
+            Nuta next = null;
+            foreach (Nuta n in Object.FindObjectsOfType(typeof(Nuta)))
+                if (n.transform.position.y > 5.5f && (next == null || n.transform.position.y < next.transform.position.y)) next = n;
+            if (next != null) Input.EngineSetMousePosition(cam.WorldToScreenPoint(new Vector3(next.transform.position.x, 4f, -8f)));
+            return poz.koniec;
+        }, 400f);
+        Input.EngineSetMouseButton(0, false);
+        EngineHost.Frame();
+        Assert.Equal(3, lanes.Count);
+        Assert.Equal(6, poz.nutkiBiale);
+        Assert.Equal(6, poz.nutkiCzarne);
         WaitForExit(main, MiniGameReturnFlag.Success);
         Assert.Equal(1, AdventureManager.Instance.GetFlagValue(25));
     }
