@@ -12,8 +12,6 @@ namespace UnityEngine
         public AnimationClip clip;
         public bool playAutomatically = true;
         public WrapMode wrapMode;
-        public bool animatePhysics;
-        public AnimationCullingType cullingType;
 
         private List<AnimationState> states = new List<AnimationState>();
         private List<AnimationState> queue = new List<AnimationState>();
@@ -64,16 +62,6 @@ namespace UnityEngine
             AnimationState old = Find(newName);
             if (old != null) states.Remove(old);
             states.Add(new AnimationState { name = newName, clip = clip, wrapMode = clip.wrapMode });
-        }
-
-        public void RemoveClip(string clipName)
-        {
-            states.RemoveAll(s => s.name == clipName);
-        }
-
-        public void RemoveClip(AnimationClip clip)
-        {
-            states.RemoveAll(s => s.clip == clip);
         }
 
         public AnimationClip GetClip(string name)

@@ -15,7 +15,6 @@ namespace UnityEngine
         }
 
         public float length;
-        public float frameRate = 60f;
         public WrapMode wrapMode;
         internal List<Binding> bindings = new List<Binding>();
         private List<AnimationEvent> eventList = new List<AnimationEvent>();
@@ -39,11 +38,6 @@ namespace UnityEngine
                 if (curve.keys.Length > 0)
                     length = Math.Max(length, curve.keys[curve.keys.Length - 1].time);
             }
-        }
-
-        public void ClearCurves()
-        {
-            bindings.Clear();
         }
 
         public void AddEvent(AnimationEvent evt)

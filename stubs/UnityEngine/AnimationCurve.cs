@@ -40,10 +40,6 @@ namespace UnityEngine
 
         public AnimationCurve() : this(new Keyframe[0]) { }
 
-        public int length { get { return keys.Length; } }
-
-        public Keyframe this[int index] { get { return keys[index]; } }
-
         public static AnimationCurve Linear(float timeStart, float valueStart, float timeEnd, float valueEnd)
         {
             float slope = timeEnd == timeStart ? 0f : (valueEnd - valueStart) / (timeEnd - timeStart);
@@ -53,22 +49,6 @@ namespace UnityEngine
         public static AnimationCurve EaseInOut(float timeStart, float valueStart, float timeEnd, float valueEnd)
         {
             return new AnimationCurve(new Keyframe(timeStart, valueStart), new Keyframe(timeEnd, valueEnd));
-        }
-
-        public int AddKey(float time, float value)
-        {
-            return AddKey(new Keyframe(time, value));
-        }
-
-        public int AddKey(Keyframe key)
-        {
-            Keyframe[] k = new Keyframe[keys.Length + 1];
-            int i = 0;
-            while (i < keys.Length && keys[i].time < key.time) { k[i] = keys[i]; i++; }
-            k[i] = key;
-            Array.Copy(keys, i, k, i + 1, keys.Length - i);
-            keys = k;
-            return i;
         }
 
         public float Evaluate(float time)

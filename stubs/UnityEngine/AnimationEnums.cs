@@ -8,6 +8,4 @@ namespace UnityEngine
     public enum QueueMode { CompleteOthers = 0, PlayNow = 2 }
 
     public enum AnimationBlendMode { Blend = 0, Additive = 1 }
-
-    public enum AnimationCullingType { AlwaysAnimate = 0, BasedOnRenderers = 1 }
 }

@@ -9,7 +9,6 @@ namespace UnityEngine
         public float floatParameter;
         public string stringParameter;
         public Object objectReferenceParameter;
-        public SendMessageOptions messageOptions = SendMessageOptions.DontRequireReceiver;
 
         internal AnimationEvent Copy()
         {

@@ -7,8 +7,5 @@ namespace UnityEngine
         internal int engineDoneFrame = int.MaxValue;
 
         public bool isDone { get { return engineDone || Time.frameCount >= engineDoneFrame; } }
-        public float progress { get { return isDone ? 1f : 0f; } }
-        public int priority { get; set; }
-        public bool allowSceneActivation { get; set; } = true;
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in of the engine's AudioListener: nothing is heard, so the spectrum and output data are silence.
+// Stand-in of the engine's AudioListener: nothing is heard, so the spectrum data is silence.
 using System;
 
 namespace UnityEngine
@@ -7,15 +7,9 @@ namespace UnityEngine
 
     public sealed class AudioListener : Behaviour
     {
-        public static float volume = 1f;
         public static bool pause;
 
         public static void GetSpectrumData(float[] samples, int channel, FFTWindow window)
-        {
-            Array.Clear(samples, 0, samples.Length);
-        }
-
-        public static void GetOutputData(float[] samples, int channel)
         {
             Array.Clear(samples, 0, samples.Length);
         }

@@ -10,18 +10,15 @@ namespace UnityEngine
         public float volume = 1f;
         public float pitch = 1f;
         public bool loop;
-        public bool mute;
         public bool playOnAwake = true;
-        public bool ignoreListenerVolume;
 
         public float time;
         private bool playing;
         private bool paused;
-        private float oneShotLeft;
         private bool awakePlayed;
         private float lastRealtime = -1f;
 
-        public bool isPlaying { get { return (playing && !paused) || oneShotLeft > 0f; } }
+        public bool isPlaying { get { return playing && !paused; } }
 
         public void Play()
         {
@@ -36,20 +33,11 @@ namespace UnityEngine
             playing = false;
             paused = false;
             time = 0f;
-            oneShotLeft = 0f;
         }
 
         public void Pause()
         {
             if (playing) paused = true;
-        }
-
-        public void PlayOneShot(AudioClip clip) { PlayOneShot(clip, 1f); }
-
-        public void PlayOneShot(AudioClip clip, float volumeScale)
-        {
-            if (clip == null) return;
-            oneShotLeft = Math.Max(oneShotLeft, clip.length / Math.Max(Math.Abs(pitch), 0.01f));
         }
 
         protected internal override void EngineUpdate()
@@ -62,7 +50,6 @@ namespace UnityEngine
                 awakePlayed = true;
                 if (playOnAwake && clip != null && !playing) Play();
             }
-            if (oneShotLeft > 0f) oneShotLeft = Math.Max(0f, oneShotLeft - dt);
             if (!playing || paused || AudioListener.pause) return;
             float len = clip != null ? clip.length : 0f;
             time += dt * Math.Abs(pitch);

@@ -27,7 +27,6 @@ namespace UnityEngine
             Encapsulate(b.min);
             Encapsulate(b.max);
         }
-        public void Expand(float amount) => extents += new Vector3(amount, amount, amount) * 0.5f;
 
         public bool Contains(Vector3 p)
         {
@@ -41,35 +40,6 @@ namespace UnityEngine
             return lo.x <= bhi.x && hi.x >= blo.x && lo.y <= bhi.y && hi.y >= blo.y && lo.z <= bhi.z && hi.z >= blo.z;
         }
 
-        public bool IntersectRay(Ray ray) => IntersectRay(ray, out _);
-
-        // Slab test; distance is where the ray enters (0 when it starts inside).
-        public bool IntersectRay(Ray ray, out float distance)
-        {
-            distance = 0f;
-            float tmin = float.NegativeInfinity, tmax = float.PositiveInfinity;
-            Vector3 lo = min, hi = max;
-            for (int i = 0; i < 3; i++)
-            {
-                float o = ray.origin[i], d = ray.direction[i];
-                if (Math.Abs(d) < 1e-12f)
-                {
-                    if (o < lo[i] || o > hi[i]) return false;
-                    continue;
-                }
-                float t1 = (lo[i] - o) / d, t2 = (hi[i] - o) / d;
-                if (t1 > t2) { float t = t1; t1 = t2; t2 = t; }
-                tmin = Math.Max(tmin, t1);
-                tmax = Math.Min(tmax, t2);
-                if (tmin > tmax) return false;
-            }
-            if (tmax < 0f) return false;
-            distance = Math.Max(0f, tmin);
-            return true;
-        }
-
-        public static bool operator ==(Bounds a, Bounds b) => a.center == b.center && a.extents == b.extents;
-        public static bool operator !=(Bounds a, Bounds b) => !(a == b);
         public bool Equals(Bounds o) => center.Equals(o.center) && extents.Equals(o.extents);
         public override bool Equals(object o) => o is Bounds b && Equals(b);
         public override int GetHashCode() => HashCode.Combine(center, extents);

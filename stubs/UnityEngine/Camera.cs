@@ -36,7 +36,6 @@ namespace UnityEngine
             get => aspectSet ?? (pixelHeight > 0f ? pixelWidth / pixelHeight : 1f);
             set => aspectSet = value;
         }
-        public void ResetAspect() { aspectSet = null; }
 
         public Rect pixelRect
         {
@@ -47,7 +46,6 @@ namespace UnityEngine
         public float pixelHeight => pixelRect.height;
 
         public float GetScreenWidth() => Screen.width;
-        public float GetScreenHeight() => Screen.height;
 
         // Draws nothing.
         public void Render() { }

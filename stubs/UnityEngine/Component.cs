@@ -26,34 +26,11 @@ namespace UnityEngine
         public Animation animation { get { return gameObject.animation; } }
         public Collider collider { get { return gameObject.collider; } }
         public Camera camera { get { return gameObject.camera; } }
-        public AudioSource audio { get { return gameObject.audio; } }
-        public Light light { get { return gameObject.light; } }
         public Rigidbody rigidbody { get { return gameObject.rigidbody; } }
-        public GUIText guiText { get { return gameObject.guiText; } }
-        public GUITexture guiTexture { get { return gameObject.guiTexture; } }
-        public ParticleSystem particleSystem { get { return gameObject.particleSystem; } }
 
         public Component GetComponent(Type type) { return gameObject.GetComponent(type); }
         public T GetComponent<T>() where T : Component { return gameObject.GetComponent<T>(); }
-        public Component GetComponent(string type) { return gameObject.GetComponent(type); }
-        public Component[] GetComponents(Type type) { return gameObject.GetComponents(type); }
-        public T[] GetComponents<T>() where T : Component { return gameObject.GetComponents<T>(); }
-        public Component GetComponentInChildren(Type type) { return gameObject.GetComponentInChildren(type); }
-        public T GetComponentInChildren<T>() where T : Component { return gameObject.GetComponentInChildren<T>(); }
-        public Component[] GetComponentsInChildren(Type type, bool includeInactive = false) { return gameObject.GetComponentsInChildren(type, includeInactive); }
         public T[] GetComponentsInChildren<T>() where T : Component { return gameObject.GetComponentsInChildren<T>(); }
-        public T[] GetComponentsInChildren<T>(bool includeInactive) where T : Component { return gameObject.GetComponentsInChildren<T>(includeInactive); }
-        public Component[] GetComponentsInParent(Type type, bool includeInactive = false) { return gameObject.GetComponentsInParent(type, includeInactive); }
-
-        public void SendMessage(string methodName) { gameObject.SendMessage(methodName); }
-        public void SendMessage(string methodName, object value) { gameObject.SendMessage(methodName, value); }
-        public void SendMessage(string methodName, object value, SendMessageOptions options) { gameObject.SendMessage(methodName, value, options); }
-        public void SendMessage(string methodName, SendMessageOptions options) { gameObject.SendMessage(methodName, options); }
-        public void SendMessageUpwards(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) { gameObject.SendMessageUpwards(methodName, value, options); }
-        public void BroadcastMessage(string methodName) { gameObject.BroadcastMessage(methodName); }
-        public void BroadcastMessage(string methodName, object parameter) { gameObject.BroadcastMessage(methodName, parameter); }
-        public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options) { gameObject.BroadcastMessage(methodName, parameter, options); }
-        public void BroadcastMessage(string methodName, SendMessageOptions options) { gameObject.BroadcastMessage(methodName, options); }
 
         // Engine components with per-frame work override this; the player loop calls it after Update and coroutines.
         protected internal virtual void EngineUpdate() { }

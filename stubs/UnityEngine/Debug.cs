@@ -8,28 +8,14 @@ namespace UnityEngine
         // The host sets this to print the log.
         public static Action<string, LogType> EngineLog;
 
-        public static bool isDebugBuild { get { return true; } }
-
         public static void Log(object message) { Write(message, LogType.Log); }
-        public static void Log(object message, Object context) { Write(message, LogType.Log); }
         public static void LogWarning(object message) { Write(message, LogType.Warning); }
-        public static void LogWarning(object message, Object context) { Write(message, LogType.Warning); }
         public static void LogError(object message) { Write(message, LogType.Error); }
-        public static void LogError(object message, Object context) { Write(message, LogType.Error); }
         public static void LogException(Exception exception)
         {
             string where = (exception.StackTrace ?? "").Split('\n')[0].Trim();
             Emit(exception.GetType().Name + ": " + exception.Message + (where.Length > 0 ? " (" + where + ")" : ""), exception.StackTrace ?? "", LogType.Exception);
         }
-        public static void LogException(Exception exception, Object context) { LogException(exception); }
-
-        public static void DrawLine(Vector3 start, Vector3 end) { }
-        public static void DrawLine(Vector3 start, Vector3 end, Color color) { }
-        public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration) { }
-        public static void DrawRay(Vector3 start, Vector3 dir) { }
-        public static void DrawRay(Vector3 start, Vector3 dir, Color color) { }
-        public static void DrawRay(Vector3 start, Vector3 dir, Color color, float duration) { }
-        public static void Break() { }
 
         static void Write(object message, LogType type)
         {

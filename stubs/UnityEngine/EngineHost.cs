@@ -295,11 +295,6 @@ namespace UnityEngine
             invokes.RemoveAll(e => e.owner == (object)owner && (method == null || e.method == method));
         }
 
-        internal static bool IsInvoking(MonoBehaviour owner, string method)
-        {
-            return invokes.Exists(e => e.owner == (object)owner && (method == null || e.method == method));
-        }
-
         static void RunInvokes()
         {
             foreach (InvokeEntry e in new List<InvokeEntry>(invokes))

@@ -25,10 +25,6 @@ namespace UnityEngine
             EngineAttach(new Transform());
             EngineRegister(this);
         }
-        public GameObject(string name, params Type[] components) : this(name)
-        {
-            foreach (Type t in components) AddComponent(t);
-        }
         internal GameObject(bool bare) { }
 
         public Transform transform { get { return engineTransform; } }
@@ -167,7 +163,6 @@ namespace UnityEngine
             return c;
         }
         public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
-        public Component AddComponent(string className) { return AddComponent(EngineFindType(className)); }
 
         static readonly Dictionary<string, Type> typeByName = new Dictionary<string, Type>();
         internal static Type EngineFindType(string name)
@@ -192,12 +187,6 @@ namespace UnityEngine
             return null;
         }
         public T GetComponent<T>() where T : Component { return (T)GetComponent(typeof(T)); }
-        public Component GetComponent(string type)
-        {
-            foreach (Component c in components)
-                if (!c.engineDestroyed && c.GetType().Name == type) return c;
-            return null;
-        }
 
         public Component[] GetComponents(Type type) { return Collect(type, new[] { this }); }
         public T[] GetComponents<T>() where T : Component { return (T[])GetComponents(typeof(T)); }
@@ -216,15 +205,6 @@ namespace UnityEngine
             return Collect(type, tree);
         }
         public T[] GetComponentsInChildren<T>() where T : Component { return (T[])GetComponentsInChildren(typeof(T), false); }
-        public T[] GetComponentsInChildren<T>(bool includeInactive) where T : Component { return (T[])GetComponentsInChildren(typeof(T), includeInactive); }
-
-        public Component[] GetComponentsInParent(Type type, bool includeInactive = false)
-        {
-            var chain = new List<GameObject>();
-            for (Transform t = transform; t != null; t = t.parent)
-                if (includeInactive || t.gameObject.activeInHierarchy) chain.Add(t.gameObject);
-            return Collect(type, chain);
-        }
 
         static Component[] Collect(Type type, IEnumerable<GameObject> objects)
         {
@@ -243,12 +223,8 @@ namespace UnityEngine
         public Animation animation { get { return (Animation)GetComponent(typeof(Animation)); } }
         public Collider collider { get { return (Collider)GetComponent(typeof(Collider)); } }
         public Camera camera { get { return (Camera)GetComponent(typeof(Camera)); } }
-        public AudioSource audio { get { return (AudioSource)GetComponent(typeof(AudioSource)); } }
-        public Light light { get { return (Light)GetComponent(typeof(Light)); } }
         public Rigidbody rigidbody { get { return (Rigidbody)GetComponent(typeof(Rigidbody)); } }
         public GUIText guiText { get { return (GUIText)GetComponent(typeof(GUIText)); } }
-        public GUITexture guiTexture { get { return (GUITexture)GetComponent(typeof(GUITexture)); } }
-        public ParticleSystem particleSystem { get { return (ParticleSystem)GetComponent(typeof(ParticleSystem)); } }
 
         public bool CompareTag(string tag) { return this.tag == tag; }
 
@@ -282,40 +258,13 @@ namespace UnityEngine
                 if (g.tag == tag && g.activeInHierarchy) return g;
             return null;
         }
-        public static GameObject FindGameObjectWithTag(string tag) { return FindWithTag(tag); }
-        public static GameObject[] FindGameObjectsWithTag(string tag)
-        {
-            return engineLive.FindAll(g => g.tag == tag && g.activeInHierarchy).ToArray();
-        }
 
         // ---- messages ----
-        public void SendMessage(string methodName) { SendMessage(methodName, null, SendMessageOptions.RequireReceiver); }
-        public void SendMessage(string methodName, SendMessageOptions options) { SendMessage(methodName, null, options); }
         public void SendMessage(string methodName, object value, SendMessageOptions options = SendMessageOptions.RequireReceiver)
         {
             bool received = EngineHost.SendToObject(this, methodName, value);
             if (!received && options == SendMessageOptions.RequireReceiver)
                 Debug.LogError("SendMessage " + methodName + " has no receiver!");
-        }
-
-        public void SendMessageUpwards(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-        {
-            bool received = false;
-            for (Transform t = transform; t != null; t = t.parent)
-                received |= EngineHost.SendToObject(t.gameObject, methodName, value);
-            if (!received && options == SendMessageOptions.RequireReceiver)
-                Debug.LogError("SendMessage " + methodName + " has no receiver!");
-        }
-
-        public void BroadcastMessage(string methodName) { BroadcastMessage(methodName, null, SendMessageOptions.RequireReceiver); }
-        public void BroadcastMessage(string methodName, SendMessageOptions options) { BroadcastMessage(methodName, null, options); }
-        public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-        {
-            bool received = false;
-            foreach (GameObject g in EngineTree(this))
-                if (g.activeInHierarchy) received |= EngineHost.SendToObject(g, methodName, parameter);
-            if (!received && options == SendMessageOptions.RequireReceiver)
-                Debug.LogError("BroadcastMessage " + methodName + " has no receiver!");
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in of the engine's Material: named colours, floats, textures and texture offsets/scales, held only.
+// Stand-in of the engine's Material: named colours, textures and texture offsets/scales, held only.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -8,7 +8,6 @@ namespace UnityEngine
         public Shader shader;
         public int renderQueue = 2000;
         private Dictionary<string, Color> colors = new Dictionary<string, Color>();
-        private Dictionary<string, float> floats = new Dictionary<string, float>();
         private Dictionary<string, Texture> textures = new Dictionary<string, Texture>();
         private Dictionary<string, Vector2> offsets = new Dictionary<string, Vector2>();
         private Dictionary<string, Vector2> scales = new Dictionary<string, Vector2>();
@@ -30,7 +29,6 @@ namespace UnityEngine
             shader = source.shader;
             renderQueue = source.renderQueue;
             colors = new Dictionary<string, Color>(source.colors);
-            floats = new Dictionary<string, float>(source.floats);
             textures = new Dictionary<string, Texture>(source.textures);
             offsets = new Dictionary<string, Vector2>(source.offsets);
             scales = new Dictionary<string, Vector2>(source.scales);
@@ -38,23 +36,19 @@ namespace UnityEngine
 
         public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
         public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
-        public Vector2 mainTextureOffset { get { return GetTextureOffset("_MainTex"); } set { SetTextureOffset("_MainTex", value); } }
         public Vector2 mainTextureScale { get { return GetTextureScale("_MainTex"); } set { SetTextureScale("_MainTex", value); } }
 
         public bool HasProperty(string propertyName)
         {
             return propertyName == "_Color" || propertyName == "_MainTex" || colors.ContainsKey(propertyName)
-                || floats.ContainsKey(propertyName) || textures.ContainsKey(propertyName);
+                || textures.ContainsKey(propertyName);
         }
 
         public void SetColor(string propertyName, Color color) { colors[propertyName] = color; }
         public Color GetColor(string propertyName) { return colors.TryGetValue(propertyName, out Color c) ? c : new Color(0, 0, 0, 0); }
-        public void SetFloat(string propertyName, float value) { floats[propertyName] = value; }
-        public float GetFloat(string propertyName) { return floats.TryGetValue(propertyName, out float f) ? f : 0f; }
         public void SetTexture(string propertyName, Texture texture) { textures[propertyName] = texture; }
         public Texture GetTexture(string propertyName) { return textures.TryGetValue(propertyName, out Texture t) ? t : null; }
         public void SetTextureOffset(string propertyName, Vector2 offset) { offsets[propertyName] = offset; }
-        public Vector2 GetTextureOffset(string propertyName) { return offsets.TryGetValue(propertyName, out Vector2 o) ? o : Vector2.zero; }
         public void SetTextureScale(string propertyName, Vector2 scale) { scales[propertyName] = scale; }
         public Vector2 GetTextureScale(string propertyName) { return scales.TryGetValue(propertyName, out Vector2 s) ? s : Vector2.one; }
     }

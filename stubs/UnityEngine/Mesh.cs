@@ -6,7 +6,6 @@ namespace UnityEngine
         private Vector3[] vertexArray = new Vector3[0];
         private Vector3[] normalArray = new Vector3[0];
         private Vector2[] uvArray = new Vector2[0];
-        private Color[] colorArray = new Color[0];
         private int[] triangleArray = new int[0];
         public Bounds bounds;
 
@@ -17,13 +16,8 @@ namespace UnityEngine
             set { vertexArray = Copy(value); RecalculateBounds(); }
         }
 
-        public Vector3[] normals { get { return (Vector3[])normalArray.Clone(); } set { normalArray = Copy(value); } }
         public Vector2[] uv { get { return (Vector2[])uvArray.Clone(); } set { uvArray = Copy(value); } }
-        public Color[] colors { get { return (Color[])colorArray.Clone(); } set { colorArray = Copy(value); } }
         public int[] triangles { get { return (int[])triangleArray.Clone(); } set { triangleArray = Copy(value); } }
-
-        public int vertexCount { get { return vertexArray.Length; } }
-        public int subMeshCount { get { return 1; } }
 
         private static T[] Copy<T>(T[] a) { return a == null ? new T[0] : (T[])a.Clone(); }
 
@@ -32,7 +26,6 @@ namespace UnityEngine
             vertexArray = new Vector3[0];
             normalArray = new Vector3[0];
             uvArray = new Vector2[0];
-            colorArray = new Color[0];
             triangleArray = new int[0];
             bounds = new Bounds();
         }
@@ -64,7 +57,7 @@ namespace UnityEngine
             return new Mesh
             {
                 name = name, bounds = bounds, vertexArray = vertexArray, normalArray = normalArray,
-                uvArray = uvArray, colorArray = colorArray, triangleArray = triangleArray
+                uvArray = uvArray, triangleArray = triangleArray
             };
         }
     }

@@ -6,10 +6,6 @@ namespace UnityEngine
 {
     public class MonoBehaviour : Behaviour
     {
-        public bool useGUILayout = true;
-
-        public static void print(object message) { Debug.Log(message); }
-
         public Coroutine StartCoroutine(IEnumerator routine)
         {
             return EngineHost.StartCoroutine(this, routine, null);
@@ -24,16 +20,11 @@ namespace UnityEngine
             if (!(r is IEnumerator routine)) return null;
             return EngineHost.StartCoroutine(this, routine, methodName);
         }
-        public Coroutine StartCoroutine_Auto(IEnumerator routine) { return StartCoroutine(routine); }
 
         public void StopCoroutine(string methodName) { EngineHost.StopCoroutines(this, methodName); }
         public void StopAllCoroutines() { EngineHost.StopCoroutines(this, null); }
 
         public void Invoke(string methodName, float time) { EngineHost.AddInvoke(this, methodName, time, -1f); }
-        public void InvokeRepeating(string methodName, float time, float repeatRate) { EngineHost.AddInvoke(this, methodName, time, repeatRate); }
-        public void CancelInvoke() { EngineHost.CancelInvoke(this, null); }
         public void CancelInvoke(string methodName) { EngineHost.CancelInvoke(this, methodName); }
-        public bool IsInvoking() { return EngineHost.IsInvoking(this, null); }
-        public bool IsInvoking(string methodName) { return EngineHost.IsInvoking(this, methodName); }
     }
 }

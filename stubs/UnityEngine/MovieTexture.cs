@@ -12,24 +12,11 @@ namespace UnityEngine
         private float playedTime;
         private float lastRealtime = -1f;
 
-        public bool isPlaying
-        {
-            get { Advance(); return playing; }
-        }
-
-        public bool isReadyToPlay { get { return true; } }
-
         public void Play()
         {
             Advance();
             if (!playing) lastRealtime = Time.realtimeSinceStartup;
             playing = true;
-        }
-
-        public void Pause()
-        {
-            Advance();
-            playing = false;
         }
 
         public void Stop()

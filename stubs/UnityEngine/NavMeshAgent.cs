@@ -2,21 +2,13 @@
 // its speed. EngineAreaMask is the area mask SamplePathPosition reports (set by a host or a test).
 namespace UnityEngine
 {
-    public enum ObstacleAvoidanceType { NoObstacleAvoidance = 0, LowQualityObstacleAvoidance = 1, MedQualityObstacleAvoidance = 2, GoodQualityObstacleAvoidance = 3, HighQualityObstacleAvoidance = 4 }
-
     public sealed class NavMeshAgent : Behaviour
     {
         public float speed = 3.5f;
-        public float angularSpeed = 120f;
-        public float acceleration = 8f;
         public float stoppingDistance;
         public bool updatePosition = true;
         public bool updateRotation = true;
         public int walkableMask = -1;
-        public float baseOffset;
-        public float radius = 0.5f;
-        public float height = 2f;
-        public ObstacleAvoidanceType obstacleAvoidanceType = ObstacleAvoidanceType.HighQualityObstacleAvoidance;
 
         // The area mask of the walk area the agent stands on (64 = exit areas).
         public int EngineAreaMask = 1;
@@ -43,33 +35,11 @@ namespace UnityEngine
         }
 
         public bool hasPath { get { return hasTarget; } }
-        public bool pathPending { get { return false; } }
-
-        public float remainingDistance
-        {
-            get { return hasTarget ? Vector3.Distance(Position, target) : 0f; }
-        }
 
         public Vector3 velocity
         {
             get { return currentVelocity; }
             set { currentVelocity = value; }
-        }
-
-        public Vector3 desiredVelocity
-        {
-            get
-            {
-                if (!hasTarget || stopped) return Vector3.zero;
-                Vector3 d = target - Position;
-                return d.sqrMagnitude > 0f ? d.normalized * speed : Vector3.zero;
-            }
-        }
-
-        public Vector3 nextPosition
-        {
-            get { return Position; }
-            set { simPosition = value; simPositionSet = true; }
         }
 
         private Vector3 Position
@@ -89,23 +59,10 @@ namespace UnityEngine
             currentVelocity = Vector3.zero;
         }
 
-        public void Resume()
-        {
-            stopped = false;
-        }
-
         public void ResetPath()
         {
             hasTarget = false;
             currentVelocity = Vector3.zero;
-        }
-
-        public bool Warp(Vector3 newPosition)
-        {
-            transform.position = newPosition;
-            simPosition = newPosition;
-            ResetPath();
-            return true;
         }
 
         public bool SamplePathPosition(int passableMask, float maxDistance, out NavMeshHit hit)

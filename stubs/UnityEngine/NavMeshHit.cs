@@ -4,7 +4,6 @@ namespace UnityEngine
     public struct NavMeshHit
     {
         public Vector3 position;
-        public Vector3 normal;
         public float distance;
         public int mask;
         public bool hit;

@@ -12,26 +12,15 @@ namespace UnityEngine
 
         public void Set(float x, float y, float width, float height) { this.x = x; this.y = y; this.width = width; this.height = height; }
 
-        public static Rect MinMaxRect(float xmin, float ymin, float xmax, float ymax) => new Rect(xmin, ymin, xmax - xmin, ymax - ymin);
-
         public float xMin { get => x; set { float xm = x + width; x = value; width = xm - x; } }
         public float yMin { get => y; set { float ym = y + height; y = value; height = ym - y; } }
         public float xMax { get => x + width; set => width = value - x; }
         public float yMax { get => y + height; set => height = value - y; }
 
-        public Vector2 position { get => new Vector2(x, y); set { x = value.x; y = value.y; } }
         public Vector2 size { get => new Vector2(width, height); set { width = value.x; height = value.y; } }
-        public Vector2 center
-        {
-            get => new Vector2(x + width * 0.5f, y + height * 0.5f);
-            set { x = value.x - width * 0.5f; y = value.y - height * 0.5f; }
-        }
 
         public bool Contains(Vector2 p) =>
             p.x >= Math.Min(xMin, xMax) && p.x < Math.Max(xMin, xMax) && p.y >= Math.Min(yMin, yMax) && p.y < Math.Max(yMin, yMax);
-        public bool Contains(Vector3 p) => Contains(new Vector2(p.x, p.y));
-
-        public bool Overlaps(Rect o) => o.xMax > xMin && o.xMin < xMax && o.yMax > yMin && o.yMin < yMax;
 
         public static bool operator ==(Rect a, Rect b) => a.Equals(b);
         public static bool operator !=(Rect a, Rect b) => !a.Equals(b);

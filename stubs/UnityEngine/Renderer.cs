@@ -6,9 +6,6 @@ namespace UnityEngine
     public class Renderer : Component
     {
         public bool enabled = true;
-        public bool castShadows = true;
-        public bool receiveShadows = true;
-        public int lightmapIndex = -1;
         private Material[] materialArray = new Material[0];
         private bool ownsMaterials;
 
@@ -37,12 +34,6 @@ namespace UnityEngine
             set { sharedMaterial = value; }
         }
 
-        public Material[] materials
-        {
-            get { OwnMaterials(); return sharedMaterials; }
-            set { sharedMaterials = value; }
-        }
-
         private void OwnMaterials()
         {
             if (ownsMaterials) return;
@@ -55,11 +46,6 @@ namespace UnityEngine
                 }
             materialArray = own;
             ownsMaterials = true;
-        }
-
-        public bool isVisible
-        {
-            get { return enabled && gameObject != null && gameObject.activeInHierarchy; }
         }
 
         protected virtual Mesh EngineMesh
@@ -94,12 +80,5 @@ namespace UnityEngine
 
     public sealed class MeshRenderer : Renderer
     {
-    }
-
-    public sealed class SkinnedMeshRenderer : Renderer
-    {
-        public Mesh sharedMesh;
-
-        protected override Mesh EngineMesh { get { return sharedMesh; } }
     }
 }

@@ -5,18 +5,7 @@ namespace UnityEngine
     {
         public static int width { get; set; } = 1024;
         public static int height { get; set; } = 768;
-        public static float dpi { get; set; } = 96f;
-        public static bool fullScreen { get; set; }
         public static bool showCursor { get; set; } = true;
-        public static bool lockCursor { get; set; }
         public static int sleepTimeout { get; set; } = SleepTimeout.SystemSetting;
-        public static ScreenOrientation orientation { get; set; } = ScreenOrientation.LandscapeLeft;
-
-        public static void SetResolution(int width, int height, bool fullscreen)
-        {
-            Screen.width = width;
-            Screen.height = height;
-            fullScreen = fullscreen;
-        }
     }
 }

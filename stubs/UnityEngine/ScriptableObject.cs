@@ -11,7 +11,6 @@ namespace UnityEngine
             EngineInitSerializedFields(so);
             return so;
         }
-        public static ScriptableObject CreateInstance(string className) { return CreateInstance(GameObject.EngineFindType(className)); }
         public static T CreateInstance<T>() where T : ScriptableObject { return (T)CreateInstance(typeof(T)); }
     }
 }

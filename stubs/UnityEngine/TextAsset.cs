@@ -8,7 +8,6 @@ namespace UnityEngine
         internal byte[] engineBytes = new byte[0];
 
         public string text { get { return Encoding.UTF8.GetString(engineBytes); } }
-        public byte[] bytes { get { return engineBytes; } }
         public override string ToString() { return text; }
     }
 }

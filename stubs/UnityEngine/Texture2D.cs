@@ -24,39 +24,11 @@ namespace UnityEngine
 
         public override int width { get { return w; } set { } }
         public override int height { get { return h; } set { } }
-        public TextureFormat format { get { return textureFormat; } }
-        public int mipmapCount { get { return 1; } }
-
-        private int Index(int x, int y)
-        {
-            if (wrapMode == TextureWrapMode.Clamp)
-            {
-                x = Math.Min(Math.Max(x, 0), w - 1);
-                y = Math.Min(Math.Max(y, 0), h - 1);
-            }
-            else
-            {
-                x = ((x % w) + w) % w;
-                y = ((y % h) + h) % h;
-            }
-            return y * w + x;
-        }
-
-        public Color GetPixel(int x, int y)
-        {
-            return w == 0 || h == 0 ? new Color(0, 0, 0, 0) : pixels[Index(x, y)];
-        }
 
         public void SetPixel(int x, int y, Color color)
         {
             if (x >= 0 && y >= 0 && x < w && y < h) pixels[y * w + x] = color;
         }
-
-        public Color[] GetPixels() { return (Color[])pixels.Clone(); }
-
-        public Color[] GetPixels(int miplevel) { return GetPixels(); }
-
-        public Color[] GetPixels(int x, int y, int blockWidth, int blockHeight) { return GetPixels(x, y, blockWidth, blockHeight, 0); }
 
         public Color[] GetPixels(int x, int y, int blockWidth, int blockHeight, int miplevel)
         {
@@ -69,25 +41,12 @@ namespace UnityEngine
 
         public void SetPixels(Color[] colors) { SetPixels(0, 0, w, h, colors, 0); }
 
-        public void SetPixels(Color[] colors, int miplevel) { SetPixels(0, 0, w, h, colors, miplevel); }
-
-        public void SetPixels(int x, int y, int blockWidth, int blockHeight, Color[] colors) { SetPixels(x, y, blockWidth, blockHeight, colors, 0); }
-
         public void SetPixels(int x, int y, int blockWidth, int blockHeight, Color[] colors, int miplevel)
         {
             CheckBlock(x, y, blockWidth, blockHeight);
             if (colors.Length < blockWidth * blockHeight) throw new ArgumentException("Array size must be at least width*height");
             for (int j = 0; j < blockHeight; j++)
                 Array.Copy(colors, j * blockWidth, pixels, (y + j) * w + x, blockWidth);
-        }
-
-        public Color32[] GetPixels32() { return GetPixels32(0); }
-
-        public Color32[] GetPixels32(int miplevel)
-        {
-            Color32[] c = new Color32[pixels.Length];
-            for (int i = 0; i < c.Length; i++) c[i] = pixels[i];
-            return c;
         }
 
         public void SetPixels32(Color32[] colors) { SetPixels32(colors, 0); }
@@ -108,25 +67,7 @@ namespace UnityEngine
 
         public void Apply(bool updateMipmaps) { }
 
-        public void Apply(bool updateMipmaps, bool makeNoLongerReadable) { }
-
-        public bool Resize(int width, int height)
-        {
-            w = width;
-            h = height;
-            pixels = new Color[w * h];
-            return true;
-        }
-
-        public bool Resize(int width, int height, TextureFormat format, bool hasMipMap)
-        {
-            textureFormat = format;
-            return Resize(width, height);
-        }
-
         // Nothing is rendered, so the pixels read from the screen are black.
-        public void ReadPixels(Rect source, int destX, int destY) { ReadPixels(source, destX, destY, true); }
-
         public void ReadPixels(Rect source, int destX, int destY, bool recalculateMipMaps)
         {
             int rw = (int)source.width, rh = (int)source.height;

@@ -13,8 +13,6 @@ namespace UnityEngine
         public static float realtimeSinceStartup { get; private set; }
         public static int frameCount { get; private set; }
         public static float fixedDeltaTime { get; set; } = 0.02f;
-        public static float fixedTime { get { return time; } }
-        public static float maximumDeltaTime { get; set; } = 1f / 3f;
 
         public static float timeScale
         {

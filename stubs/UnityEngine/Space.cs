@@ -1,5 +1,0 @@
-// Stand-in of the engine's UnityEngine.Space.
-namespace UnityEngine
-{
-    public enum Space { World = 0, Self = 1 }
-}
