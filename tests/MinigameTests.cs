@@ -360,7 +360,7 @@ public class MinigameTests : System.IDisposable
         int caught = 0;
         EngineHost.RunUntil(() =>
         {
-            if (poz.nutkiBiale + poz.nutkiCzarne > caught) lanes.Add(Mathf.RoundToInt(pat.transform.position.x / 8f));
+            if (poz.nutkiBiale + poz.nutkiCzarne > caught) lanes.Add((int)System.Math.Round(pat.transform.position.x / 8f));
             caught = poz.nutkiBiale + poz.nutkiCzarne;
             Nuta next = null;
             foreach (Nuta n in Object.FindObjectsOfType(typeof(Nuta)))
