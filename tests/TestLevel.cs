@@ -103,6 +103,30 @@ public static class TestLevel
         return npc;
     }
 
+    // The PC cursor as its prefab brings it, handed to the engine's assets under the path the game loads it
+    // from: its icons (each with its animation) under a root with its "show" animation.
+    public static void Cursor()
+    {
+        GameObject root = new GameObject("_PCMAC_kursor");
+        root.AddComponent<Animation>().AddClip(Clip("show", 0.5f), "show");
+        MouseCursor cursor = root.AddComponent<MouseCursor>();
+        GameObject Icon(string name)
+        {
+            GameObject icon = new GameObject(name);
+            icon.transform.parent = root.transform;
+            icon.AddComponent<Animation>();
+            return icon;
+        }
+        cursor.pickUp = Icon("pick");
+        cursor.legs = Icon("legs");
+        cursor.arrow = Icon("arrow");
+        cursor.speak = Icon("speak");
+        cursor.door = Icon("door");
+        cursor.foto = Icon("foto");
+        cursor.menuArrow = Icon("menuArrow");
+        Resources.EngineAddPrefab("Prefabs/_PCMAC_kursor", root);
+    }
+
     public static void Set(object target, string field, object value)
     {
         for (Type t = target.GetType(); t != null; t = t.BaseType)

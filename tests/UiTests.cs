@@ -618,6 +618,7 @@ public class UiTests : IDisposable
     Menu MenuLevel(Menu.MenuScreens start)
     {
         EngineHost.Reset();
+        TestLevel.Cursor();
         EngineHost.LevelBuilder = name =>
         {
             levels.Add(name);
@@ -669,7 +670,6 @@ public class UiTests : IDisposable
         Application.LoadLevel("MainMenu");
         EngineHost.Frame();
         EngineHost.Run(3f);
-        errors.Clear();   // the level has no mouse cursor prefab (art)
         return (Menu)UnityEngine.Object.FindObjectOfType(typeof(Menu));
     }
 

@@ -42,6 +42,16 @@ namespace UnityEngine
             engineLive.Add(go);
         }
         internal static List<GameObject> EngineSnapshot() { return new List<GameObject>(engineLive); }
+
+        // A prefab the asset store holds: out of the scene (neither found, updated nor unloaded); its copies are the scene's.
+        internal void EngineMakeAsset()
+        {
+            foreach (GameObject g in EngineTree(this))
+            {
+                engineLive.Remove(g);
+                g.engineRegistered = false;
+            }
+        }
         internal IReadOnlyList<Component> EngineComponents() { return components; }
         internal List<Component> EngineComponentSnapshot() { return new List<Component>(components); }
 

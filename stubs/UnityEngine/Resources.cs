@@ -111,6 +111,15 @@ namespace UnityEngine
                 if ((object)cache[key] == assetToUnload) cache.Remove(key);
         }
 
+        // The host's part of the engine's asset store: a prefab it built is held under that path, out of the
+        // scene, and Load(path[, GameObject or a component type of its root]) hands it out until the engine's reset.
+        public static void EngineAddPrefab(string path, GameObject prefab)
+        {
+            prefab.EngineMakeAsset();
+            cache[(path, typeof(Object))] = cache[(path, typeof(GameObject))] = prefab;
+            foreach (Component c in prefab.EngineComponents()) cache[(path, c.GetType())] = c;
+        }
+
         internal static void EngineReset() { cache.Clear(); }
     }
 }
