@@ -32,7 +32,7 @@ public class CursorTests
         bar.parentCam.transform.position = new Vector3(0f, -400f, -200f);
         AdventureManager.Instance.CurrentScene.adventureUI = bar;
         Vector3 nothing = Camera.main.transform.position + new Vector3(0f, 0f, 20f);
-        item.transform.position = nothing + Vector3.left * 4f;
+        item.transform.position = nothing + new Vector3(-4f, 0f, 0f);
         exit.transform.position = nothing + Vector3.right * 4f;
 
         Assert.Equal(MouseCursor.State.legs, Over(nothing));
