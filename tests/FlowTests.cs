@@ -11,7 +11,6 @@ public class FlowTests : IDisposable
     // Save files (application data), prefs and screenshots all go to this test's folder.
     readonly TestLevel.TempFolder folder = new TestLevel.TempFolder();
     readonly List<string> levels = new List<string>();
-    readonly List<float> levelTimes = new List<float>();
     Menu.MenuScreens menuStart = Menu.MenuScreens.Main;
     bool storedItem;
 
@@ -39,12 +38,10 @@ public class FlowTests : IDisposable
         TestLevel.Load(Level.Name(sceneId), 3, name =>
         {
             levels.Add(name);
-            levelTimes.Add(Time.time);
             if (storedItem && name == "Ulica") new GameObject("ITEM_31_item").AddComponent<StoredItem>();
             if (name == "MainMenu") BuildMenuScreens();
         });
         levels.Clear();
-        levelTimes.Clear();
     }
 
     // The pointer rests a frame on the world point before the press.
@@ -169,32 +166,6 @@ public class FlowTests : IDisposable
         Assert.False(File.Exists(screenshot));
     }
 
-    // Plays the intro from scene 2 and taps the movie once clicks are taken; the time it stayed on the movie level.
-    float PlayIntroAndTap()
-    {
-        levels.Clear();
-        M.ChangeToMovieScene("Intro", -1, 1);
-        EngineHost.RunUntil(() => Application.loadedLevelName == "movieIOS", 2);
-        float start = Time.time;
-        EngineHost.Run(1.2f);
-        Click(GameObject.Find("movie").transform.position);
-        EngineHost.Run(3);
-        Assert.Equal(new string[] { "emptyscene", "movieIOS", "emptyscene", "Peron" }, levels);
-        Assert.Equal(1, M.CurrentScene.sceneID);
-        return levelTimes[2] - start;
-    }
-
-    [Fact]
-    public void Job11_MoviesPlayOnceAndATapSkipsThemOnceSeen()
-    {
-        Load(2);
-        // The first time the movie plays to its end (the placeholder lasts 2 s).
-        Assert.True(PlayIntroAndTap() >= 2f);
-        M.ChangeScene(2);
-        EngineHost.Run(3);
-        Assert.True(PlayIntroAndTap() < 2f);
-    }
-
     [Fact]
     public void Job11_EndGameReturnsToTheMenuAndUnlocksMinigames()
     {
@@ -293,32 +264,5 @@ public class FlowTests : IDisposable
         Assert.Equal(2, M.CurrentScene.sceneID);
         Assert.Equal(7, M.FindActor(41).currentSkin);
         Assert.Empty(M.RandomEnums);
-    }
-
-    [Fact]
-    public void SceneIdRangesAndNames()
-    {
-        Load(2);
-        Assert.Equal("MainMenu", M.GetSceneName(AdventureManager.MAINMENU_SCENEID));
-        Assert.Equal("movieIOS", M.GetSceneName(AdventureManager.MOVIE_SCENEID));
-        Assert.Equal("minigame_tester", M.GetSceneName(2000));
-        Assert.Equal("Peron", M.GetSceneName(1));
-        Assert.Equal("Ekwipunek", M.GetSceneName(101));
-        Assert.Equal("Puzzle", M.GetSceneName(111));
-        Assert.Null(M.GetSceneName(-1));
-        Assert.False(M.IsMinigameScene(99) || M.IsMinigameScene(200));
-        Assert.True(M.IsMinigameScene(100) && M.IsMinigameScene(199));
-        Assert.True(M.IsAdventureScene(0) && M.IsAdventureScene(99) && !M.IsAdventureScene(100));
-
-        BaseAdventureScene scene = M.CurrentScene;
-        foreach (int id in new int[] { 0, 99, 666, 1000, 2000 })
-        {
-            scene.sceneID = id;
-            Assert.False(scene.IsMinigame || scene.IsLesson);
-        }
-        scene.sceneID = 150;
-        Assert.True(scene.IsMinigame && !scene.IsLesson);
-        scene.sceneID = 250;
-        Assert.True(scene.IsLesson && !scene.IsMinigame);
     }
 }

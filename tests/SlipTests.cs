@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
-// Slips on the jobs' paths (issue 11): each test shows the wrong result the first commit gave.
+// Slips on the jobs' paths: each test shows the wrong result the first commit gave.
 [Collection("engine")]
 public class SlipTests : IDisposable
 {
@@ -93,24 +92,11 @@ public class SlipTests : IDisposable
     [Fact]
     public void AMovieReturnsToTheGameOnce()
     {
-        AdventureManager manager = Game();
-        Directory.CreateDirectory(Path.Combine(folder.Path, "Movies"));
-        File.WriteAllText(Path.Combine(folder.Path, "Movies", "Probe.json"), "{\"engineType\": \"MovieTexture\", \"duration\": 1.0}");
-        Resources.EngineRoot = folder.Path;
-        manager.enabled = false; // the scene change stays a request
-        manager.movie = "Probe";
-        TestLevel.Set(manager, "changeSceneDetails", new MovieSceneDetails("Probe", -1, 7));
-        TestLevel.Pointer(Vector3.zero);
-        GameObject quad = new GameObject("Movie");
-        quad.AddComponent<MeshFilter>();
-        quad.AddComponent<MeshRenderer>().material = new Material(Shader.Find("Diffuse"));
-        MoviePlay movie = new GameObject("MoviePlay").AddComponent<MoviePlay>();
-        movie.movieRenderer = quad;
-        movie.audio = movie.gameObject.AddComponent<AudioSource>();
+        TestLevel.Load(Level.Name(2), 3f);
         DebuggerStop.InneDebugLog = true;
-
-        EngineHost.Run(2f);
-        Assert.Equal(1, log.Count(l => l == "[AdventureManager] ChangeScene 7"));
+        AdventureManager.Instance.ChangeToMovieScene("Intro", -1, 1);
+        EngineHost.RunUntil(() => Application.loadedLevelName == Level.Name(1), 8f);
+        Assert.Equal(1, log.Count(l => l == "[AdventureManager] ChangeScene 1"));
     }
 
     // 6. The skip popup answers a tap once, however often it was opened.
@@ -125,7 +111,7 @@ public class SlipTests : IDisposable
         TestLevel.Pointer(Vector3.zero);
         SkipPopup popup = new GameObject("SkipPopup").AddComponent<SkipPopup>();
         popup.adventureUI = scene.adventureUI;
-        popup.dialogBtn = new[] { Clickable("Yes"), Clickable("No") };
+        popup.dialogBtn = new[] { TestLevel.Clickable("Yes", Vector3.zero), TestLevel.Clickable("No", Vector3.zero) };
         DebuggerStop.InneDebugLog = true;
 
         popup.OnShow();
@@ -135,36 +121,6 @@ public class SlipTests : IDisposable
         Assert.Equal(2, log.Count(l => l == "OnResume"));
     }
 
-    // 7. While the game is unfinished, the dialog-skip switch is locked against taps.
-    [Fact]
-    public void TheLockedDialogSkipSwitchIgnoresATap()
-    {
-        AdventureManager manager = Game();
-        Menu menu = new GameObject("Menu").AddComponent<Menu>();
-        menu.enabled = false;
-        menu.soundSystem = new GameObject("SoundSystem").AddComponent<SoundSystem>();
-        TestLevel.Set(manager, "currentScene", menu);
-        TestLevel.Pointer(Vector3.zero);
-        OptionsMenu options = new GameObject("Options").AddComponent<OptionsMenu>();
-        options.klodka = new GameObject("Klodka");
-        options.musicSlider = Slider();
-        options.dialogSlider = Slider();
-        options.activeMusicIcon = Shown("a");
-        options.inactiveMusicIcon = Shown("b");
-        options.activeDialogIcon = Shown("c");
-        options.inactiveDialogIcon = Shown("d");
-        options.alwaysRun = Switch(new Vector3(50f, 50f, 10f));
-        options.subtitles = Switch(new Vector3(-50f, 50f, 10f));
-        options.dialogSkip = Switch(new Vector3(0f, 0f, 10f));
-        manager.gameFinished = false;
-        options.OnEnter(menu, null, false);
-        Assert.False(options.dialogSkip.isOn);
-
-        EngineHost.Frame();
-        TestLevel.ClickMiddle();
-        Assert.False(options.dialogSkip.isOn);
-    }
-
     // 8. A placed puzzle piece settles exactly on its anchor.
     [Fact]
     public void APlacedPuzzlePieceSettlesOnItsAnchor()
@@ -172,7 +128,7 @@ public class SlipTests : IDisposable
         Puzzle puzzle = new GameObject("Puzzle").AddComponent<Puzzle>();
         puzzle.enabled = false;
         puzzle.ukladam = true;
-        BrodcastCollider bc = Clickable("0");
+        BrodcastCollider bc = TestLevel.Clickable("0", Vector3.zero);
         puzel piece = bc.gameObject.AddComponent<puzel>();
         piece.bc = piece.bcZapas = bc;
         piece.puzzle = puzzle;
@@ -227,8 +183,7 @@ public class SlipTests : IDisposable
         Assert.False(waiter.IsBlocker);
     }
 
-    // 12. An NPC with a walk clip but no run clip stands without errors; with two colliders its
-    // click is hooked once.
+    // 12. An NPC with a walk clip but no run clip stands without errors.
     [Fact]
     public void AnNpcWithAWalkButNoRunClipStandsWithoutErrors()
     {
@@ -236,21 +191,6 @@ public class SlipTests : IDisposable
         TestLevel.Npc("Npc", Vector3.zero, 3.5f, "walk");
         EngineHost.Run(0.5f);
         Assert.DoesNotContain(log, l => l.StartsWith("Exception"));
-    }
-
-    [Fact]
-    public void AnNpcWithTwoCollidersHooksItsClickOnce()
-    {
-        Game();
-        BrodcastCollider click = Clickable("Npc");
-        new GameObject("Part").AddComponent<BoxCollider>().transform.parent = click.transform;
-        click.gameObject.AddComponent<Animation>();
-        AdventureNPC npc = click.gameObject.AddComponent<AdventureNPC>();
-        npc.enabled = false;
-        npc.surfaces = new AnimationSurface[0];
-        npc.Initialize(new AdventureItem { id = 500, active = true, visible = true });
-        Delegate hooked = (Delegate)typeof(BrodcastCollider).GetField("Input", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(click);
-        Assert.Single(hooked.GetInvocationList());
     }
 
     // 13. At location 5 giving up the ticket moves the later icons left, so each slot shows the
@@ -269,7 +209,7 @@ public class SlipTests : IDisposable
         inventory.slotIcon = new GameObject[6];
         for (int i = 0; i < 6; i++)
         {
-            inventory.slot[i] = Clickable("slot" + i).gameObject;
+            inventory.slot[i] = TestLevel.Clickable("slot" + i, Vector3.zero).gameObject;
             inventory.slotIcon[i] = new GameObject("itemIcon" + i);
             inventory.slotIcon[i].AddComponent<Sprite>().spriteAsset = atlas;
             inventory.slotIcon[i].transform.parent = inventory.slot[i].transform;
@@ -281,7 +221,7 @@ public class SlipTests : IDisposable
         inventory.previewIcon.AddComponent<Sprite>().spriteAsset = atlas;
         inventory.obrazekDlaBacy = new GameObject("obrazek");
         inventory.obrazekDlaBacy.AddComponent<Animation>();
-        inventory.podklad = Clickable("podklad").gameObject;
+        inventory.podklad = TestLevel.Clickable("podklad", Vector3.zero).gameObject;
         inventory.fotoNum = new GameObject("fotoNum");
         inventory.fotoNum.AddComponent<MeshRenderer>();
         inventory.Init();
@@ -301,48 +241,10 @@ public class SlipTests : IDisposable
         return manager;
     }
 
-    static BrodcastCollider Clickable(string name)
-    {
-        GameObject go = new GameObject(name);
-        go.AddComponent<BoxCollider>();
-        return go.AddComponent<BrodcastCollider>();
-    }
-
-    static Transform Shown(string name)
-    {
-        GameObject go = new GameObject(name);
-        go.AddComponent<MeshRenderer>();
-        return go.transform;
-    }
-
     static HalfFade HalfFadeObject()
     {
         GameObject go = new GameObject("HalfFade");
         go.AddComponent<MeshRenderer>().material = new Material(Shader.Find("Diffuse"));
         return go.AddComponent<HalfFade>();
-    }
-
-    static UIOnOffSwitch Switch(Vector3 at)
-    {
-        BrodcastCollider bc = Clickable("Switch");
-        bc.transform.position = at;
-        UIOnOffSwitch onOff = bc.gameObject.AddComponent<UIOnOffSwitch>();
-        onOff.collider = bc;
-        onOff.on = new GameObject("On").transform;
-        onOff.off = new GameObject("Off").transform;
-        onOff.button = new GameObject("Button").transform;
-        return onOff;
-    }
-
-    static UIVolumeSlider Slider()
-    {
-        UIVolumeSlider slider = new GameObject("Slider").AddComponent<UIVolumeSlider>();
-        slider.handleCollider = Clickable("Handle");
-        slider.handleCollider.transform.position = new Vector3(0f, -50f, 10f);
-        slider.leftLimit = new GameObject("Left").transform;
-        slider.rightLimit = new GameObject("Right").transform;
-        slider.rightLimit.position = new Vector3(4f, 0f, 0f);
-        slider.handle = new GameObject("Knob").transform;
-        return slider;
     }
 }

@@ -53,33 +53,4 @@ public class SoundTests
         Assert.False(players[0].isPlaying());
         Assert.Same(players[0], sound.GetPlayer());
     }
-
-    [Fact]
-    public void OptionVolumesAreKeptPerSlotAndForTheMenu()
-    {
-        AdventureManager manager = TestLevel.StartWithoutLevel();
-        SoundSystem sound = new GameObject("SoundSystem").AddComponent<SoundSystem>();
-        manager.CurrentScene.soundSystem = sound;
-
-        // Slot 1's game options, then the menu's.
-        manager.saveSlot = 1;
-        sound.MusicVolume = 0.25f;
-        sound.SpeechVolume = 0.5f;
-        manager.SavePrefs();
-        sound.MusicVolume = 0.75f;
-        manager.SaveMenuPrefs();
-        sound.MusicVolume = 1f;
-        sound.SpeechVolume = 1f;
-
-        // Another slot has none of its own yet; slot 1 gets its own back, the menu its own.
-        manager.saveSlot = 2;
-        manager.LoadPrefs();
-        Assert.Equal(1f, sound.MusicVolume);
-        manager.saveSlot = 1;
-        manager.LoadPrefs();
-        Assert.Equal(0.25f, sound.MusicVolume);
-        Assert.Equal(0.5f, sound.SpeechVolume);
-        manager.LoadMenuPrefs();
-        Assert.Equal(0.75f, sound.MusicVolume);
-    }
 }

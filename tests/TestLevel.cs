@@ -74,6 +74,15 @@ public static class TestLevel
         return g;
     }
 
+    // A box collider at this point that broadcasts its clicks.
+    public static BrodcastCollider Clickable(string name, Vector3 at)
+    {
+        GameObject go = new GameObject(name);
+        go.transform.position = at;
+        go.AddComponent<BoxCollider>();
+        return go.AddComponent<BrodcastCollider>();
+    }
+
     public static AnimationClip Clip(string name, float length, params AnimationEvent[] events)
     {
         AnimationClip clip = new AnimationClip();

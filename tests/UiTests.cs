@@ -187,7 +187,7 @@ public class UiTests : IDisposable
         map.mapZoom = new GameObject("mapZoom");
         map.mapaTlo = Part("mapaTlo");
         map.krokus = Part("krokus", "krokusyShow");
-        map.podkladMapy = Clickable("down", new Vector3(0f, 0f, -1f)).gameObject;
+        map.podkladMapy = TestLevel.Clickable("down", new Vector3(0f, 0f, -1f)).gameObject;
         map.podkladMapy.tag = "down";
         return map;
     }
@@ -205,7 +205,8 @@ public class UiTests : IDisposable
     }
 
     // Job 8: on the options screen the music slider and the switches set the sound system and the
-    // manager; Back keeps them in the menu's prefs and returns to the main screen.
+    // manager (the dialog-skip switch is locked until the game is finished); Back keeps them in the
+    // menu's prefs and returns to the main screen.
     [Fact]
     public void Job8_Options()
     {
@@ -217,8 +218,10 @@ public class UiTests : IDisposable
         Tap(new Vector3(1f, 1f, 5f));    // a quarter of the way along the music track
         Tap(options.alwaysRun.transform.position);
         Tap(options.subtitles.transform.position);
+        Tap(options.dialogSkip.transform.position);   // locked while the game is unfinished
         Assert.Equal(0.25f, menu.soundSystem.MusicVolume, 3);
         Assert.True(manager.alwaysRun && manager.SubtitlesEnabled);
+        Assert.False(options.dialogSkip.isOn || manager.dialogSkip);
 
         Tap(options.buttons[0].transform.position);
         EngineHost.Run(1f);
@@ -244,7 +247,7 @@ public class UiTests : IDisposable
         ExitPopup popup = ui.adventureUIPopUp.exitPopup;
         popup.adventureUI = ui;
         popup.halfhade = new GameObject("HalfFade");
-        popup.dialogBtn = new[] { Clickable("Yes", Vector3.zero), Clickable("No", Vector3.zero) };
+        popup.dialogBtn = new[] { TestLevel.Clickable("Yes", Vector3.zero), TestLevel.Clickable("No", Vector3.zero) };
         manager.saveSlot = 4;
 
         ui.adventureUIButtons[(int)AdventureUI.AdventureUIButtons.pause].OnInputEnded();
@@ -340,8 +343,8 @@ public class UiTests : IDisposable
             ui.adventureUIButtons[i] = Part(((AdventureUI.AdventureUIButtons)i).ToString()).AddComponent<BrodcastCollider>();
         AdventureUIPopup panel = ui.adventureUIPopUp = new GameObject("AdventureUIPopup").AddComponent<AdventureUIPopup>();
         panel.popUpParent = panel.transform;
-        panel.playButton = Clickable("play", Vector3.zero);
-        panel.exitButton = Clickable("exit", Vector3.zero);
+        panel.playButton = TestLevel.Clickable("play", Vector3.zero);
+        panel.exitButton = TestLevel.Clickable("exit", Vector3.zero);
         panel.musicSlider = Slider(new Vector3(0f, 1f, 5f));
         panel.dialogSlider = Slider(new Vector3(0f, -1f, 5f));
         panel.napisyOnOff = Switch(new Vector3(0f, 3f, 5f));
@@ -350,7 +353,7 @@ public class UiTests : IDisposable
         panel.exitPopup = new GameObject("ExitPopup").AddComponent<ExitPopup>();
         ui.skipPopUp = new GameObject("SkipPopup").AddComponent<SkipPopup>();
         ui.skipPopUp.adventureUI = ui;
-        ui.skipPopUp.dialogBtn = new[] { Clickable("Yes", Vector3.zero), Clickable("No", Vector3.zero) };
+        ui.skipPopUp.dialogBtn = new[] { TestLevel.Clickable("Yes", Vector3.zero), TestLevel.Clickable("No", Vector3.zero) };
         scene.adventureUI = ui;
         ui.adventureScene = scene;
         Bar(ui).mapa.AddComponent<BoxCollider>();
@@ -563,7 +566,7 @@ public class UiTests : IDisposable
         DeletePop delete = new GameObject("DeletePop").AddComponent<DeletePop>();
         delete.playMenu = play;
         delete.halfFade = Dim();
-        delete.dialogBtn = new[] { Clickable("Yes", new Vector3(-1f, -1.5f, 3f)), Clickable("No", new Vector3(1f, -1.5f, 3f)) };
+        delete.dialogBtn = new[] { TestLevel.Clickable("Yes", new Vector3(-1f, -1.5f, 3f)), TestLevel.Clickable("No", new Vector3(1f, -1.5f, 3f)) };
         ScreenPop shot = Part("ScreenPop", "ShowScreen").AddComponent<ScreenPop>();
         AnimationClip hide = new AnimationClip { name = "HideScreen", length = 0.5f };
         hide.AddEvent(new AnimationEvent { functionName = "HideFinished", time = 0.5f });
@@ -573,7 +576,7 @@ public class UiTests : IDisposable
         shot.screen.renderer.material = new Material(Shader.Find("Diffuse"));
         shot.ramka = new GameObject("ramka");
         shot.ramka.AddComponent<MeshFilter>().sharedMesh = new Mesh();
-        shot.bs = Clickable("bs", new Vector3(0f, -6f, 3f));
+        shot.bs = TestLevel.Clickable("bs", new Vector3(0f, -6f, 3f));
         shot.halfFade = Dim();
         foreach (Component c in new Component[] { delete.dialogBtn[0], delete.dialogBtn[1], shot.screen.transform, shot.ramka.transform, shot.bs })
             c.transform.parent = c is BrodcastCollider && c != shot.bs ? delete.transform : shot.transform;
@@ -584,9 +587,9 @@ public class UiTests : IDisposable
         {
             float x = -4f + 4f * i;
             PlayMenu.SaveGameButton slot = play.saveGameButtons[i] = new PlayMenu.SaveGameButton();
-            slot.mainCollider = Clickable("slot" + i, new Vector3(x, 2f, 5f));
-            slot.imageButton = Clickable("picture" + i, new Vector3(x - 1f, 3.5f, 5f));
-            slot.deleteButton = Clickable("delete" + i, new Vector3(x + 1f, 3.5f, 5f));
+            slot.mainCollider = TestLevel.Clickable("slot" + i, new Vector3(x, 2f, 5f));
+            slot.imageButton = TestLevel.Clickable("picture" + i, new Vector3(x - 1f, 3.5f, 5f));
+            slot.deleteButton = TestLevel.Clickable("delete" + i, new Vector3(x + 1f, 3.5f, 5f));
             slot.emptyTransform = Part("empty" + i).transform;
             slot.fullTransform = Part("full" + i).transform;
             slot.delPopup = delete;
@@ -653,7 +656,7 @@ public class UiTests : IDisposable
             games.fade2 = MusicFade();
             menu.menuScreens[3] = games;
             ExitPop exit = new GameObject("ExitPop").AddComponent<ExitPop>();
-            exit.dialogBtn = new[] { Clickable("Yes", new Vector3(-1f, 0f, 4f)), Clickable("No", new Vector3(1f, 0f, 4f)) };
+            exit.dialogBtn = new[] { TestLevel.Clickable("Yes", new Vector3(-1f, 0f, 4f)), TestLevel.Clickable("No", new Vector3(1f, 0f, 4f)) };
             exit.halfFade = Dim();
             exit.fade2 = games.fade2;
             menu.exitPopup = main.exitPopup = exit;
@@ -681,7 +684,7 @@ public class UiTests : IDisposable
         screen.buttons = new BrodcastCollider[buttons];
         for (int i = 0; i < buttons; i++)
         {
-            screen.buttons[i] = Clickable(name + "Button" + i, new Vector3(-3f + 1.5f * i, -3f, 5f));
+            screen.buttons[i] = TestLevel.Clickable(name + "Button" + i, new Vector3(-3f + 1.5f * i, -3f, 5f));
             screen.buttons[i].gameObject.AddComponent<Animation>();
             screen.buttons[i].transform.parent = screen.transform;
         }
@@ -692,7 +695,7 @@ public class UiTests : IDisposable
     static UIVolumeSlider Slider(Vector3 left)
     {
         UIVolumeSlider slider = new GameObject("Slider").AddComponent<UIVolumeSlider>();
-        slider.handleCollider = Clickable("Handle", left + new Vector3(2f, 0f, 0f));
+        slider.handleCollider = TestLevel.Clickable("Handle", left + new Vector3(2f, 0f, 0f));
         slider.handleCollider.GetComponent<BoxCollider>().size = new Vector3(4f, 1f, 1f);
         slider.leftLimit = new GameObject("Left").transform;
         slider.leftLimit.position = left;
@@ -706,7 +709,7 @@ public class UiTests : IDisposable
 
     static UIOnOffSwitch Switch(Vector3 at)
     {
-        BrodcastCollider bc = Clickable("Switch", at);
+        BrodcastCollider bc = TestLevel.Clickable("Switch", at);
         UIOnOffSwitch onOff = bc.gameObject.AddComponent<UIOnOffSwitch>();
         onOff.collider = bc;
         onOff.on = new GameObject("On").transform;
@@ -755,7 +758,7 @@ public class UiTests : IDisposable
         bar.slotIcon = new GameObject[6];
         for (int i = 0; i < 6; i++)
         {
-            bar.slot[i] = Clickable("slot" + i, new Vector3(-5f + 2f * i, -4f, 0f)).gameObject;
+            bar.slot[i] = TestLevel.Clickable("slot" + i, new Vector3(-5f + 2f * i, -4f, 0f)).gameObject;
             bar.slot[i].tag = i.ToString();
             GameObject icon = new GameObject("itemIcon" + i);
             icon.AddComponent<Sprite>().spriteAsset = atlas;
@@ -781,7 +784,7 @@ public class UiTests : IDisposable
         bar.previewIcon.transform.parent = bar.preview.transform;
         bar.obrazekDlaBacy = new GameObject("obrazek");
         bar.obrazekDlaBacy.AddComponent<Animation>();
-        bar.podklad = Clickable("podklad", new Vector3(0f, 2f, 0f)).gameObject;
+        bar.podklad = TestLevel.Clickable("podklad", new Vector3(0f, 2f, 0f)).gameObject;
         bar.podklad.tag = "podklad";
         bar.fotoNum = new GameObject("fotoNum");
         bar.fotoNum.AddComponent<MeshRenderer>();
@@ -789,14 +792,6 @@ public class UiTests : IDisposable
         bar.mapa.AddComponent<InventoryMap>().enabled = false;
         bar.Init();
         return bar;
-    }
-
-    static BrodcastCollider Clickable(string name, Vector3 at)
-    {
-        GameObject go = new GameObject(name);
-        go.transform.position = at;
-        go.AddComponent<BoxCollider>();
-        return go.AddComponent<BrodcastCollider>();
     }
 
     // An orthographic main camera at z = -10 looking along +z, and the TraceCollider that picks through it.
