@@ -7,9 +7,10 @@ public class CutsceneTests
     [Fact]
     public void Job2_CutscenePlayback_GroupsPlayInTurnSkippingAFailedRequirementAndWaitingForABlocker()
     {
+        using TestLevel.TempFolder folder = new TestLevel.TempFolder();
         EngineHost.Reset();
-        // Blocker steps read the current scene's skip dots, so the manager is given a scene with an in-game UI.
-        AdventureManager manager = TestLevel.Game();
+        TestLevel.Load("CutsceneTests", 0.1f);
+        AdventureManager manager = AdventureManager.Instance;
         int stop = AdventureGame.flag_00_STOP, said = AdventureGame.flag_00_Ktore_NO_mowi_MIS;
         manager.SetFlagValue(stop, 0);
         manager.SetFlagValue(said, 0);

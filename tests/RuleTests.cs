@@ -87,7 +87,8 @@ public class RuleTests : IDisposable
     [Fact]
     public void Job16_RequirementExpressions()
     {
-        AdventureManager manager = StartWithoutLevel();
+        Load("RuleTests", 0.1f);
+        AdventureManager manager = AdventureManager.Instance;
         int a = AdventureGame.flag_Peron_Rozmowa_z_Podrozny_1_byla_ID_4, b = AdventureGame.flag_Peron_Rozmowa_z_Podrozny_2_byla_ID_5;
         manager.SetFlagValue(a, 3);
         int step = 9100;
