@@ -1,16 +1,62 @@
-using System.Reflection;
+using System;
+using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
 [Collection("engine")]
-public class ItemTests
+public class ItemTests : IDisposable
 {
+    readonly TestLevel.TempFolder folder = new TestLevel.TempFolder();   // prefs and saves
+    readonly Dictionary<string, GameObject> objects = new Dictionary<string, GameObject>();
+
+    public ItemTests()
+    {
+        EngineHost.Reset();
+    }
+
+    public void Dispose()
+    {
+        EngineHost.Reset();
+        folder.Dispose();
+    }
+
+    // Loads the scene with the objects of these items (level content, made anew at each load of it) and runs its
+    // entry; the game installs each item the scene's data lists.
+    void Load(int sceneId, params string[] symbols)
+    {
+        TestLevel.Load(Level.Name(sceneId), 3f, name =>
+        {
+            foreach (string symbol in symbols)
+            {
+                GameObject go = new GameObject(symbol + "_item");
+                go.AddComponent<BoxCollider>();
+                go.AddComponent<MeshRenderer>();
+                go.AddComponent<AdventureObject>();
+                objects[symbol] = go;
+            }
+        });
+    }
+
+    // The street (scene 2) with its item 31 in the middle of the view, playing the given dialogs when clicked.
+    GameObject Street(params int[] dialogs)
+    {
+        Load(2, "ITEM_31");
+        GameObject item = objects["ITEM_31"];
+        item.transform.position = Camera.main.transform.position + Camera.main.transform.forward * 10f;
+        AdventureManager.Instance.FindActor(31).dialogs = new DialogIdsArray[] { new DialogIdsArray { ids = dialogs } };
+        return item;
+    }
+
+    static void Click(GameObject item)
+    {
+        TestLevel.Click(Camera.main.WorldToScreenPoint(item.transform.position));
+    }
+
     [Fact]
     public void Job3_ItemClick_PlaysItsFirstValidDialog()
     {
-        AdventureManager manager = TestLevel.StartWithoutLevel();
-        TestLevel.Pointer(new Vector3(0, 0, -10));
-
+        GameObject item = Street(9001, 9002);
+        AdventureManager manager = AdventureManager.Instance;
         int stop = AdventureGame.flag_00_STOP, said = AdventureGame.flag_00_Ktore_NO_mowi_MIS;
         manager.SetFlagValue(stop, 0);
         manager.SetFlagValue(said, 0);
@@ -20,84 +66,47 @@ public class ItemTests
         CutsceneManager.Instance.AddCutscene(new RootCutscene(9002, CutsceneFlags.Default, null,
             new SetFlagCutscene(said, 2, SetFlagOperator.Assign)));
 
-        AdventureItem entry = manager.FindActor(20);
-        entry.dialogs = new DialogIdsArray[] { new DialogIdsArray { ids = new int[] { 9001, 9002 } } };
-        GameObject go = new GameObject(entry.symbol + "_item");
-        go.AddComponent<BoxCollider>();
-        go.AddComponent<AdventureObject>();
-        Assert.True(manager.InstallAdventureItem(20));
-
-        // Press and release in the middle of the screen, where the item is.
-        TestLevel.ClickMiddle();
+        Click(item);
 
         // 9001's requirement fails, so the click plays 9002.
         Assert.Equal(2, manager.GetFlagValue(said));
     }
 
-    static GameObject ItemObject(AdventureManager manager, int id)
-    {
-        GameObject go = new GameObject(manager.FindActor(id).symbol + "_item");
-        go.AddComponent<BoxCollider>();
-        go.AddComponent<MeshRenderer>();
-        go.AddComponent<AdventureObject>();
-        return go;
-    }
-
+    // The house (scene 3) holds items 20 and 88; its preload hides item 20 while flag 69 is nie, so the cutscene
+    // sets it first: after the load only the save keeps the item hidden.
     [Fact]
     public void AnItemHiddenByACutsceneStaysHiddenAfterASaveAndALoad()
     {
-        using (new TestLevel.TempFolder())
-        {
-            AdventureManager manager = TestLevel.StartWithoutLevel();
-            ItemObject(manager, 20);
-            ItemObject(manager, 22);
-            Assert.True(manager.InstallAdventureItem(20) && manager.InstallAdventureItem(22));
-            CutsceneManager.Instance.AddCutscene(new RootCutscene(9003, CutsceneFlags.Default, null,
-                new Item_SetVisible(20, false), new Item_SetActive(22, false)));
-            Assert.True(CutsceneManager.Instance.PlayCutsceneCheck(9003));
-            EngineHost.Frame();
-            manager.SaveGame(0);
+        Load(3, "ITEM_20", "ITEM_88");
+        CutsceneManager.Instance.AddCutscene(new RootCutscene(9003, CutsceneFlags.Default, null,
+            new SetFlagCutscene(AdventureGame.flag_Przedpokoj_Rozmowa_z_wujkiem_byla_ID_69, 1, SetFlagOperator.Assign),
+            new Item_SetVisible(20, false), new Item_SetActive(88, false), new SaveCutscene("false")));
+        Assert.True(CutsceneManager.Instance.PlayCutsceneCheck(9003));
+        EngineHost.Frame();
 
-            // A new session loads slot 0. The fade-out's end and the level change are done here by
-            // hand: the save's location is read, then the rest of the save, as the next level does.
-            manager = TestLevel.StartWithoutLevel();
-            GameObject shown = ItemObject(manager, 20), present = ItemObject(manager, 22);
-            new GameObject("SoundSystem").AddComponent<SoundSystem>();
-            new GameObject("TraceCollider").AddComponent<TraceCollider>();
-            GameObject fade = new GameObject("Fade");
-            fade.AddComponent<MeshRenderer>().sharedMaterial = new Material((Shader)null);
-            fade.AddComponent<Animation>();
-            manager.CurrentScene.fadeScript = fade.AddComponent<Fade>();
-            manager.LoadGameNow(0);
-            BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
-            typeof(AdventureManager).GetMethod("OnFadeFinished", own).Invoke(manager, new object[] { Fade.FadeOut });
-            Assert.Equal(EnterMode.Loading, manager.enterMode);
-            typeof(AdventureManager).GetMethod("ContinueLoadGame", own).Invoke(manager, null);
-            Assert.True(manager.InstallAdventureItem(20) && manager.InstallAdventureItem(22));
+        AdventureManager.Instance.LoadGame(0);
+        EngineHost.Run(4);
 
-            Assert.False(shown.renderer.enabled);
-            Assert.True(shown.active);
-            Assert.False(present.active);
-        }
+        Assert.Equal(3, AdventureManager.Instance.CurrentScene.sceneID);
+        Assert.False(objects["ITEM_20"].renderer.enabled);
+        Assert.True(objects["ITEM_20"].active);
+        Assert.False(objects["ITEM_88"].active);
     }
 
     [Fact]
     public void Job3_ItemClick_WithAHeroTheDialogPlaysAfterTheWalkToTheItem()
     {
-        AdventureManager manager = TestLevel.StartWithoutLevel();
-        TestLevel.Pointer(new Vector3(0, 0, -10));
+        GameObject item = Street(9002);
+        AdventureManager manager = AdventureManager.Instance;
         int said = AdventureGame.flag_00_Ktore_NO_mowi_MIS;
         manager.SetFlagValue(said, 0);
         CutsceneManager.Instance.AddCutscene(new RootCutscene(9002, CutsceneFlags.Default, null,
             new SetFlagCutscene(said, 2, SetFlagOperator.Assign)));
-        AdventureItem entry = manager.FindActor(20);
-        entry.dialogs = new DialogIdsArray[] { new DialogIdsArray { ids = new int[] { 9002 } } };
-        ItemObject(manager, 20);
-        Assert.True(manager.InstallAdventureItem(20));
 
-        // A walking NPC 8 units left of the item, standing in for the hero.
+        // A walking NPC 8 units left of the item, standing in for the hero (the hero's skin is art the
+        // repository does not hold).
         GameObject body = new GameObject("WUJEK");
-        body.transform.position = new Vector3(-8, 0, 0);
+        body.transform.position = item.transform.position + new Vector3(-8, 0, 0);
         Animation anim = body.AddComponent<Animation>();
         foreach (string clip in new string[] { "walk", "run", "idle" })
         {
@@ -112,11 +121,11 @@ public class ItemTests
         hero.OnEnterScene();
         manager.Hero = hero;
 
-        TestLevel.ClickMiddle();
+        Click(item);
         Assert.Equal(0, manager.GetFlagValue(said));
 
         EngineHost.RunUntil(() => manager.GetFlagValue(said) == 2, 10f);
         Assert.Equal(2, manager.GetFlagValue(said));
-        Assert.True(Vector3.Distance(body.transform.position, Vector3.zero) < 2f);
+        Assert.True(Vector3.Distance(body.transform.position, item.transform.position) < 2f);
     }
 }
