@@ -30,16 +30,28 @@ public class UiTests : IDisposable
     [Fact]
     public void Job4_Walking()
     {
-        AdventureManager manager = TestLevel.StartWithoutLevel();
-        Camera cam = MainCamera();
-        BrodcastCollider path = WalkArea();
-        manager.SetMoveArea(new MoveAreaDescription { name = "start", onWalkPaths = new[] { path },
-            offWalkPaths = new BrodcastCollider[0], onUnderWalkPaths = new BrodcastCollider[0], npcSettings = new MoveAreaNPCSettings[0] });
+        // The street with a walk area (level content) as its first move area, which the scene sets on entry.
+        EngineHost.Reset();
+        BrodcastCollider path = null;
+        TestLevel.Load(Level.Name(2), 3f, name =>
+        {
+            path = WalkArea();
+            BaseAdventureScene scene = (BaseAdventureScene)UnityEngine.Object.FindObjectOfType(typeof(BaseAdventureScene));
+            scene.moveAreas = new[] { new MoveAreaDescription { name = "start", onWalkPaths = new[] { path },
+                offWalkPaths = new BrodcastCollider[0], onUnderWalkPaths = new BrodcastCollider[0], npcSettings = new MoveAreaNPCSettings[0] } };
+        });
+        AdventureManager manager = AdventureManager.Instance;
+        Camera cam = Camera.main;
+        // The area and the hero in its middle stand 10 in front of the camera.
+        Vector3 middle = cam.transform.position + new Vector3(0f, 0f, 10f);
+        path.transform.position = middle - new Vector3(0f, 0f, 5f);
         AdventureNPC hero = Hero();
+        hero.transform.position = middle;
         manager.Hero = hero;
         EngineHost.Frame();
+        errors.Clear();
 
-        Vector3 there = new Vector3(4f, 1f, 5f);
+        Vector3 there = middle + new Vector3(4f, 1f, 0f);
         Click(cam.WorldToScreenPoint(there));
         EngineHost.Run(0.2f);
         Assert.True((hero.navAgent.destination - there).magnitude < 0.01f);
@@ -47,7 +59,7 @@ public class UiTests : IDisposable
         EngineHost.Run(1f);
         Assert.True((hero.transform.position - there).magnitude < 0.1f);
 
-        Vector3 back = new Vector3(-4f, 0f, 5f);
+        Vector3 back = middle + new Vector3(-4f, 0f, 0f);
         Click(cam.WorldToScreenPoint(back));
         Click(cam.WorldToScreenPoint(back));
         EngineHost.Run(0.2f);
@@ -66,14 +78,12 @@ public class UiTests : IDisposable
     [Fact]
     public void Job6_Inventory()
     {
-        AdventureManager manager = TestLevel.StartWithoutLevel();
-        Camera cam = MainCamera();
-        BaseAdventureScene scene = InGame(manager, cam);
-        manager.Hero = Hero();
-        Inventory bar = Bar(scene.adventureUI);
-        AdventureObject matches = new GameObject("ZAPALKI_item").AddComponent<AdventureObject>();
-        matches.Initialize(manager.FindActor(68));
-        manager.SceneItems.Add(68, matches);
+        // The first cave (scene 11) holds the matches, item 68.
+        AdventureObject matches = null;
+        Inventory bar = InGameLevel(11, ui => matches = new GameObject("ZAPALKI_item").AddComponent<AdventureObject>()).inventory;
+        AdventureManager manager = AdventureManager.Instance;
+        BaseAdventureScene scene = manager.CurrentScene;
+        Camera cam = Camera.main;
         int used = AdventureGame.flag_00_Ktore_NO_mowi_MIS;
         manager.SetFlagValue(used, 0);
         CutsceneManager.Instance.AddCutscene(new RootCutscene(403, CutsceneFlags.Default, null, new SetFlagCutscene(used, 1, SetFlagOperator.Assign)));
@@ -110,13 +120,10 @@ public class UiTests : IDisposable
     [Fact]
     public void Job6_MapPhotoFragment()
     {
-        AdventureManager manager = TestLevel.StartWithoutLevel();
-        Camera cam = MainCamera();
-        BaseAdventureScene scene = InGame(manager, cam);
-        Inventory bar = Bar(scene.adventureUI);
-        InventoryMap map = Map(scene.adventureUI);
-        bar.mapa = map.gameObject;
-        EngineHost.Frame();
+        InventoryMap map = null;
+        InGameLevel(2, ui => ui.inventory.mapa = (map = Map(ui)).gameObject);
+        AdventureManager manager = AdventureManager.Instance;
+        BaseAdventureScene scene = manager.CurrentScene;
 
         Play(9210, new Item_Pickup(74));
         Assert.Empty(manager.Inventory);
@@ -240,22 +247,15 @@ public class UiTests : IDisposable
     {
         AdventureUI ui = InGameLevel();
         AdventureManager manager = AdventureManager.Instance;
-        manager.cursor = new GameObject("Cursor").AddComponent<Cursor>();
-        manager.cursor.frames = new GameObject[0];
-        manager.cursor.legCursor = manager.cursor.pickCursor = manager.cursor.speakCursor = Part("icon");
-        manager.cursor.doorCursor = manager.cursor.arrowCursor = manager.cursor.fotoCursor = manager.cursor.pickCursor;
         ExitPopup popup = ui.adventureUIPopUp.exitPopup;
-        popup.adventureUI = ui;
-        popup.halfhade = new GameObject("HalfFade");
-        popup.dialogBtn = new[] { TestLevel.Clickable("Yes", Vector3.zero), TestLevel.Clickable("No", Vector3.zero) };
         manager.saveSlot = 4;
 
-        ui.adventureUIButtons[(int)AdventureUI.AdventureUIButtons.pause].OnInputEnded();
+        Tap(ui.adventureUIButtons[(int)AdventureUI.AdventureUIButtons.pause].transform.position);
         EngineHost.Frame();
         manager.alwaysRun = true;   // the pause reloads the slot's options; then the option changes
-        ui.adventureUIPopUp.exitButton.OnInputEnded();
+        Tap(ui.adventureUIPopUp.exitButton.transform.position);
         Assert.True(popup.gameObject.active);
-        popup.dialogBtn[(int)ExitPopup.Button.YES].OnInputBegan();
+        Tap(popup.dialogBtn[(int)ExitPopup.Button.YES].transform.position);
         EngineHost.Run(4f);
 
         Assert.Equal(new[] { "emptyscene", "MainMenu" }, levels);
@@ -274,10 +274,10 @@ public class UiTests : IDisposable
         AdventureManager manager = AdventureManager.Instance;
         manager.Inventory.Add(68);
 
-        ui.adventureUIButtons[(int)AdventureUI.AdventureUIButtons.skip].OnInputEnded();
+        Tap(ui.adventureUIButtons[(int)AdventureUI.AdventureUIButtons.skip].transform.position);
         Assert.Equal(0f, Time.timeScale);
         Assert.True(ui.skipPopUp.gameObject.active);
-        ui.skipPopUp.dialogBtn[(int)SkipPopup.Button.YES].OnInputEnded();
+        Tap(ui.skipPopUp.dialogBtn[(int)SkipPopup.Button.YES].transform.position);
         EngineHost.Run(4f);
 
         Assert.Equal(new[] { "emptyscene", Level.Name(1) }, levels);
@@ -296,15 +296,15 @@ public class UiTests : IDisposable
         AdventureUI ui = InGameLevel();
         BaseAdventureScene scene = AdventureManager.Instance.CurrentScene;
 
-        ui.adventureUIButtons[(int)AdventureUI.AdventureUIButtons.pause].OnInputEnded();
+        Tap(ui.adventureUIButtons[(int)AdventureUI.AdventureUIButtons.pause].transform.position);
         EngineHost.Frame();
         Assert.Equal(0f, Time.timeScale);
         Assert.Same(scene.pauseCameraData, TraceCollider.Instance.cameras);
         Assert.True(ui.adventureUIPopUp.playButton.gameObject.active);
-        ui.adventureUIPopUp.napisyOnOff.collider.OnInputEnded();
+        Tap(ui.adventureUIPopUp.napisyOnOff.transform.position);
         Assert.True(AdventureManager.Instance.SubtitlesEnabled);
 
-        ui.adventureUIPopUp.playButton.OnInputEnded();
+        Tap(ui.adventureUIPopUp.playButton.transform.position);
         Assert.Equal(1f, Time.timeScale);
         Assert.Same(scene.inGameCameraData, TraceCollider.Instance.cameras);
         Assert.False(ui.adventureUIPopUp.playButton.gameObject.active);
@@ -314,52 +314,79 @@ public class UiTests : IDisposable
         Assert.Empty(errors);
     }
 
-    // Level 2 as the player builds it, a hero, and the in-game bar as the level carries it (level
-    // content): its five buttons, the pause panel, the skip popup, the inventory and the subtitle
-    // line, wired by the bar's own InitializeAdventureUI and shown.
-    AdventureUI InGameLevel()
+    // A level as the player builds it (scene 2 unless another is given) with the in-game bar as the level carries it
+    // (level content, in front of the level's camera, its buttons on the UI layer that the pause cameras see): its
+    // five buttons, the pause panel with the exit popup, the skip popup, the inventory, the cursor and the subtitle
+    // line, and what more the test adds. The scene starts the bar and shows it once faded in; then the hero comes.
+    AdventureUI InGameLevel(int sceneId = 2, Action<AdventureUI> more = null)
     {
         EngineHost.Reset();
-        EngineHost.LevelBuilder = name => { levels.Add(name); if (name != "MainMenu") Level.Build(name); };   // the menu's screens are not built here
-        Application.LoadLevel(Level.Name(2));
+        AdventureUI ui = null;
+        EngineHost.LevelBuilder = name =>
+        {
+            levels.Add(name);
+            if (name == "MainMenu") return;   // the menu's screens are not built here
+            Level.Build(name);
+            if (name != Level.Name(sceneId)) return;
+            BaseAdventureScene scene = (BaseAdventureScene)UnityEngine.Object.FindObjectOfType(typeof(BaseAdventureScene));
+            GameObject root = new GameObject("UI");
+            Subtitles(scene);
+            scene.cursor = new GameObject("Cursor").AddComponent<Cursor>();
+            scene.cursor.frames = new GameObject[0];
+            scene.cursor.legCursor = scene.cursor.pickCursor = scene.cursor.speakCursor = Part("icon");
+            scene.cursor.doorCursor = scene.cursor.arrowCursor = scene.cursor.fotoCursor = scene.cursor.pickCursor;
+            ui = scene.adventureUI = new GameObject("AdventureUI").AddComponent<AdventureUI>();
+            ui.fade = scene.fadeScript;
+            ui.halfFade = Dim();
+            ui.parentCam = new GameObject("UICamera").AddComponent<Camera>();
+            ui.buttonsParent = new GameObject("buttons");
+            ui.invParent = new GameObject("bar");
+            ui.activeMusicIcon = Part("music").transform;
+            ui.inactiveMusicIcon = Part("noMusic").transform;
+            ui.activeDialogIcon = Part("dialog").transform;
+            ui.inactiveDialogIcon = Part("noDialog").transform;
+            ui.adventureUIButtons = new BrodcastCollider[5];
+            for (int i = 0; i < 5; i++)
+            {
+                GameObject button = Part(((AdventureUI.AdventureUIButtons)i).ToString());
+                button.AddComponent<BoxCollider>();
+                button.transform.parent = ui.buttonsParent.transform;   // the bar places them in it, 18 in front
+                ui.adventureUIButtons[i] = button.AddComponent<BrodcastCollider>();
+            }
+            AdventureUIPopup panel = ui.adventureUIPopUp = new GameObject("AdventureUIPopup").AddComponent<AdventureUIPopup>();
+            panel.popUpParent = panel.transform;
+            panel.playButton = TestLevel.Clickable("play", new Vector3(-6f, -6f, 0f));
+            panel.exitButton = TestLevel.Clickable("exit", new Vector3(6f, -6f, 0f));
+            panel.musicSlider = Slider(new Vector3(-8f, 1f, 5f));
+            panel.dialogSlider = Slider(new Vector3(-8f, -1f, 5f));
+            panel.napisyOnOff = Switch(new Vector3(0f, 5f, 5f));
+            ExitPopup exit = panel.exitPopup = new GameObject("ExitPopup").AddComponent<ExitPopup>();
+            exit.adventureUI = ui;
+            exit.halfhade = new GameObject("HalfFade");
+            exit.dialogBtn = new[] { TestLevel.Clickable("Yes", new Vector3(-3f, -9f, -1f)), TestLevel.Clickable("No", new Vector3(3f, -9f, -1f)) };
+            ui.skipPopUp = new GameObject("SkipPopup").AddComponent<SkipPopup>();
+            ui.skipPopUp.adventureUI = ui;
+            ui.skipPopUp.dialogBtn = new[] { TestLevel.Clickable("Yes", new Vector3(-3f, -11f, -1f)), TestLevel.Clickable("No", new Vector3(3f, -11f, -1f)) };
+            foreach (Component c in new Component[] { panel.playButton, panel.exitButton, panel.musicSlider, panel.dialogSlider, panel.napisyOnOff, exit })
+                c.transform.parent = panel.transform;
+            foreach (Component c in new Component[] { exit.dialogBtn[0], exit.dialogBtn[1] })
+                c.transform.parent = exit.transform;
+            foreach (Component c in new Component[] { ui.skipPopUp.dialogBtn[0], ui.skipPopUp.dialogBtn[1] })
+                c.transform.parent = ui.skipPopUp.transform;
+            Inventory bar = Bar(ui);
+            bar.mapa.AddComponent<BoxCollider>();
+            if (more != null) more(ui);
+            foreach (GameObject go in new[] { ui.buttonsParent, ui.invParent, panel.gameObject, ui.skipPopUp.gameObject, bar.podklad })
+                go.transform.parent = root.transform;
+            foreach (GameObject go in bar.slot) go.transform.parent = root.transform;
+            foreach (Collider c in root.GetComponentsInChildren<Collider>()) c.gameObject.layer = GlobalLayers.GameUI;
+            root.transform.position = Camera.main.transform.position + new Vector3(0f, 0f, 30f);
+        };
+        Application.LoadLevel(Level.Name(sceneId));
         EngineHost.Frame();
         EngineHost.Run(3f);
         levels.Clear();
-        BaseAdventureScene scene = AdventureManager.Instance.CurrentScene;
         AdventureManager.Instance.Hero = Hero();
-        Subtitles(scene);
-        AdventureUI ui = new GameObject("AdventureUI").AddComponent<AdventureUI>();
-        ui.fade = scene.fadeScript;
-        ui.halfFade = Dim();
-        ui.parentCam = new GameObject("UICamera").AddComponent<Camera>();
-        ui.buttonsParent = new GameObject("buttons");
-        ui.invParent = new GameObject("bar");
-        ui.activeMusicIcon = Part("music").transform;
-        ui.inactiveMusicIcon = Part("noMusic").transform;
-        ui.activeDialogIcon = Part("dialog").transform;
-        ui.inactiveDialogIcon = Part("noDialog").transform;
-        ui.adventureUIButtons = new BrodcastCollider[5];
-        for (int i = 0; i < 5; i++)
-            ui.adventureUIButtons[i] = Part(((AdventureUI.AdventureUIButtons)i).ToString()).AddComponent<BrodcastCollider>();
-        AdventureUIPopup panel = ui.adventureUIPopUp = new GameObject("AdventureUIPopup").AddComponent<AdventureUIPopup>();
-        panel.popUpParent = panel.transform;
-        panel.playButton = TestLevel.Clickable("play", Vector3.zero);
-        panel.exitButton = TestLevel.Clickable("exit", Vector3.zero);
-        panel.musicSlider = Slider(new Vector3(0f, 1f, 5f));
-        panel.dialogSlider = Slider(new Vector3(0f, -1f, 5f));
-        panel.napisyOnOff = Switch(new Vector3(0f, 3f, 5f));
-        foreach (Component c in new Component[] { panel.playButton, panel.exitButton, panel.musicSlider, panel.dialogSlider, panel.napisyOnOff })
-            c.transform.parent = panel.transform;
-        panel.exitPopup = new GameObject("ExitPopup").AddComponent<ExitPopup>();
-        ui.skipPopUp = new GameObject("SkipPopup").AddComponent<SkipPopup>();
-        ui.skipPopUp.adventureUI = ui;
-        ui.skipPopUp.dialogBtn = new[] { TestLevel.Clickable("Yes", Vector3.zero), TestLevel.Clickable("No", Vector3.zero) };
-        scene.adventureUI = ui;
-        ui.adventureScene = scene;
-        Bar(ui).mapa.AddComponent<BoxCollider>();
-        ui.InitializeAdventureUI();
-        ui.ShowAdventureUI();
-        EngineHost.Frame();
         errors.Clear();
         return ui;
     }
@@ -383,7 +410,7 @@ public class UiTests : IDisposable
     }
 
     // Job 10: from the main screen to the mini-games screen; a mini-game's button fades the music
-    // out and changes to that mini-game, to come back to the menu.
+    // out and changes to that mini-game, which comes back to the menu.
     [Fact]
     public void Job10_MainMenuMiniGames()
     {
@@ -398,8 +425,9 @@ public class UiTests : IDisposable
         EngineHost.Run(3f);
         Assert.Equal(new[] { "emptyscene", "Karabinki" }, levels);
         Assert.Equal(109, AdventureManager.Instance.CurrentScene.sceneID);
-        IChangeSceneDetails details = (IChangeSceneDetails)typeof(AdventureManager).GetField("changeSceneDetails", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(AdventureManager.Instance);
-        Assert.Equal(AdventureManager.MAINMENU_SCENEID, details.backSceneId);
+        AdventureManager.Instance.CurrentScene.QuitModule(MiniGameReturnFlag.Success);
+        EngineHost.RunUntil(() => Application.loadedLevelName == "MainMenu", 10f);
+        Assert.Equal(new[] { "emptyscene", "Karabinki", "emptyscene", "MainMenu" }, levels);
     }
 
     // Job 10, exit: the main screen's Exit opens the quit popup (the game paused); YES fades out
@@ -533,6 +561,7 @@ public class UiTests : IDisposable
         BaseAdventureScene scene = InGame(manager, MainCamera());
         manager.Inventory.AddRange(new[] { 68, 69, 61 });
         Inventory bar = Bar(scene.adventureUI);
+        bar.Init();
         int key = bar.slotIcon[2].GetComponent<Sprite>().frameIdx;
 
         bar.DeleteItem(69);
@@ -625,6 +654,13 @@ public class UiTests : IDisposable
         {
             levels.Add(name);
             Level.Build(name);
+            mainKarabinki karabinki = UnityEngine.Object.FindObjectOfType(typeof(mainKarabinki)) as mainKarabinki;
+            if (karabinki != null)
+            {
+                // The carabiners' fade and button bar (level content).
+                karabinki.fade = new GameObject("Fade2").AddComponent<Fade2>();
+                karabinki.minigameUI = TestLevel.MinigameBar(Camera.main, karabinki.fadeScript);
+            }
             if (name != "MainMenu") return;
             Menu menu = (Menu)UnityEngine.Object.FindObjectOfType(typeof(Menu));
             menu.delete = new GameObject("delete");
@@ -790,7 +826,6 @@ public class UiTests : IDisposable
         bar.fotoNum.AddComponent<MeshRenderer>();
         bar.mapa = new GameObject("mapa");
         bar.mapa.AddComponent<InventoryMap>().enabled = false;
-        bar.Init();
         return bar;
     }
 
