@@ -121,35 +121,39 @@ public class FlowTests : IDisposable
     [Fact]
     public void Job7_SaveLoadDelete()
     {
-        PlayerPrefs.SetInt("CurrentSlot", 3);
         Load(2);
-        Assert.Equal(3, M.saveSlot);
+        Assert.Equal(0, M.saveSlot);
         const int flag = AdventureGame.flag_Peron_Ktory_tekst_Sroczki_ID_13, itemId = 41;
         AdventureItem item = M.FindActor(itemId);
         M.SetFlagValue(flag, 3);
         M.Inventory.Add(12);
         item.currentSkin = 7;
         item.active = item.visible = false;
-        // The in-game save button: save, then the slot's screenshot (through the level's in-game UI and cursor).
+        // The scenes' save step, then their screenshot step (through the level's in-game UI and cursor).
         M.CurrentScene.adventureUI = new GameObject("AdventureUI").AddComponent<AdventureUI>();
         M.CurrentScene.adventureUI.enabled = false;
         M.cursor = new GameObject("Cursor").AddComponent<Cursor>();
         M.cursor.frames = new GameObject[0];
-        M.SaveGame(M.saveSlot);
-        M.TakeScreenShot();
-        string screenshot = Path.Combine(Application.persistentDataPath, "screenSave3.png");
+        CutsceneManager.Instance.AddCutscene(new RootCutscene(9700, CutsceneFlags.Default, null, new SaveCutscene("false"), new SaveCutscene("true")));
+        Assert.True(CutsceneManager.Instance.PlayCutsceneCheck(9700));
+        EngineHost.Frame();
+        string screenshot = Path.Combine(Application.persistentDataPath, "screenSave0.png");
         Assert.True(File.Exists(screenshot));
 
         M.SetFlagValue(flag, 1);
         M.Inventory.Clear();
         item.currentSkin = 0;
         item.active = item.visible = true;
-        M.ChangeScene(3);
+        menuStart = Menu.MenuScreens.Play;
+        M.ChangeScene(AdventureManager.MAINMENU_SCENEID);
         EngineHost.Run(3);
         levels.Clear();
 
-        M.LoadGame(3);
-        EngineHost.Run(4);
+        // The menu's continue: a press on the saved slot loads its game.
+        Assert.True(slot.hasSaveGame);
+        slot.mainCollider.transform.position = Camera.main.transform.position + Camera.main.transform.forward * 5f;
+        Click(slot.mainCollider.transform.position);
+        EngineHost.Run(5);
 
         Assert.Equal(new string[] { "emptyscene", "Ulica" }, levels);
         Assert.Equal(2, M.CurrentScene.sceneID);
@@ -159,10 +163,10 @@ public class FlowTests : IDisposable
         Assert.Equal(7, item.currentSkin);
         Assert.False(item.active || item.visible);
 
-        PlayerPrefs.SetInt("allwaysRun3", 1);
-        M.DeleteSaveSlot(3);
-        Assert.Equal(-1, PlayerPrefs.GetInt("Slot3", 0));
-        Assert.False(PlayerPrefs.HasKey("allwaysRun3"));
+        Assert.True(PlayerPrefs.HasKey("allwaysRun0"));   // the slot's options, kept as each level starts
+        M.DeleteSaveSlot(0);
+        Assert.Equal(-1, PlayerPrefs.GetInt("Slot0", 0));
+        Assert.False(PlayerPrefs.HasKey("allwaysRun0"));
         Assert.False(File.Exists(screenshot));
     }
 
