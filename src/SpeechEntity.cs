@@ -18,6 +18,13 @@ public class SpeechEntity
 	public float[] lipSync;
 
 	/// <summary>
+	/// An empty line whose fields the asset's serializer fills.
+	/// </summary>
+	public SpeechEntity()
+	{
+	}
+
+	/// <summary>
 	/// A null lipSync becomes an empty array and the clip length is 0.
 	/// </summary>
 	public SpeechEntity(int id, string subtitle, string clipName, float[] lipSync) : this(id, subtitle, clipName, 0f, lipSync ?? new float[0])

@@ -155,20 +155,34 @@ public class SlipTests : IDisposable
         Assert.InRange(fade.renderer.material.color.a, 0.2f, 0.45f);
     }
 
-    // 10. The mouth eases toward its target instead of jumping to it.
+    // 10. The mouth eases toward its target instead of jumping to it: a loud voice band opens it over frames.
     [Fact]
     public void TheMouthEasesTowardItsTarget()
     {
-        Animation anim = new GameObject("Npc").AddComponent<Animation>();
-        anim.AddClip(new AnimationClip { length = 1f }, "mouth");
-        NPC_Mouth mouth = new NPC_Mouth(1, 1);
-        TestLevel.Set(mouth, "mouthState", anim["mouth"]);
-        TestLevel.Set(mouth, "freqData", new float[256]);
-        TestLevel.Set(mouth, "mouthCurrentPose", 1f); // open last frame; the voice band is silent now
-        mouth.IsPlaying = true;
-        EngineHost.Frame();
-        mouth.Update();
-        Assert.InRange(anim["mouth"].normalizedTime, 0.1f, 0.9f);
+        // The street's subtitles (its speech asset) and the line's clip, in a resource folder of this test's own,
+        // the data asset read first from the repository's.
+        Resources.Load("adventure", typeof(AdventureAsset));
+        Directory.CreateDirectory(Path.Combine(folder.Path, "SpeechAssets", "EN"));
+        File.WriteAllText(Path.Combine(folder.Path, "SpeechAssets", "EN", "speech_2.json"),
+            "{\"entities\": [{\"id\": 1, \"subtitle\": \"Dzien dobry\", \"clipName\": \"g3_line\", \"clipLength\": 1.5}]}");
+        Directory.CreateDirectory(Path.Combine(folder.Path, "Speech", "EN"));
+        File.WriteAllText(Path.Combine(folder.Path, "Speech", "EN", "g3_line.json"), "{\"length\": 1.5}");
+        Resources.EngineRoot = folder.Path;
+        TestLevel.Load(Level.Name(2), 3f);
+        AdventureNPC npc = TestLevel.Npc("Npc", Vector3.zero, 1f, "mouth");
+        AdventureManager.Instance.SceneItems.Add(500, npc);
+        // The voice band (200 to 800 Hz) loud enough for a fully open mouth.
+        AudioListener.EngineSpectrum = Enumerable.Repeat(1f / 40f, 256).ToArray();
+
+        // The speech group of the scene scripts: the mouth waits on sound 1.
+        CutsceneManager.Instance.AddCutscene(new RootCutscene(9100, CutsceneFlags.Default, null,
+            new GroupCutscene(null,
+                new SoundCutscene(1, CutsceneFlags.Default, 1),
+                new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 500, 1))));
+        Assert.True(CutsceneManager.Instance.PlayCutsceneCheck(9100));
+        AnimationState mouth = npc.GetMouthAnimation();
+        EngineHost.RunUntil(() => mouth.normalizedTime > 0f, 1f);
+        Assert.InRange(mouth.normalizedTime, 0.1f, 0.9f);
     }
 
     // 11. A release on a custom event that already fired releases at once.

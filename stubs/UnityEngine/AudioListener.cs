@@ -1,4 +1,5 @@
-// Stand-in of the engine's AudioListener: nothing is heard, so the spectrum and output data are silence.
+// Stand-in of the engine's AudioListener: nothing is heard, so the spectrum and output data are silence, unless the
+// host or a test feeds the spectrum (EngineSpectrum).
 using System;
 
 namespace UnityEngine
@@ -10,9 +11,12 @@ namespace UnityEngine
         public static float volume = 1f;
         public static bool pause;
 
+        public static float[] EngineSpectrum;
+
         public static void GetSpectrumData(float[] samples, int channel, FFTWindow window)
         {
             Array.Clear(samples, 0, samples.Length);
+            if (EngineSpectrum != null) Array.Copy(EngineSpectrum, samples, Math.Min(EngineSpectrum.Length, samples.Length));
         }
 
         public static void GetOutputData(float[] samples, int channel)

@@ -37,6 +37,7 @@ namespace UnityEngine
             PlayerPrefs.EngineReset();
             Resources.EngineReset();
             Application.EngineReset();
+            AudioListener.EngineSpectrum = null;
             Random.seed = 12345;
         }
 
