@@ -8,13 +8,15 @@ using UnityEngine;
 // clicks through the stand-in's mouse, a folder of their own for prefs, saves and data, and what the engine logs.
 public static class TestLevel
 {
-    // The manager with the asset loaded, a cutscene manager and a bare current scene whose in-game UI the
-    // cutscene player reads (both left disabled: only their fields are read).
+    // The bare harness of rule and slip tests (jobs load a level): the manager with the asset loaded, a cutscene
+    // manager and a bare current scene whose in-game UI the cutscene player reads (both left disabled: only their
+    // fields are read).
     public static AdventureManager Game()
     {
         AdventureManager manager = AdventureManager.Instance;
         manager.StartGame(null);
         new GameObject("CutsceneManager").AddComponent<CutsceneManager>();
+        _ = CutsceneManager.Instance;   // found and set up, as a level's scene does as it starts
         BaseAdventureScene scene = new GameObject("Scene").AddComponent<BaseAdventureScene>();
         scene.enabled = false;
         scene.adventureUI = new GameObject("AdventureUI").AddComponent<AdventureUI>();
@@ -23,14 +25,12 @@ public static class TestLevel
         return manager;
     }
 
-    // Game() on a reset engine with prefs of its own, the manager holding its cutscene manager as a level's entry gives it.
+    // Game() on a reset engine with prefs of its own.
     public static AdventureManager StartWithoutLevel()
     {
         EngineHost.Reset();
         PlayerPrefs.EngineFile = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid().ToString("N") + ".json");
-        AdventureManager manager = Game();
-        Set(manager, "cutsceneManager", CutsceneManager.Instance);
-        return manager;
+        return Game();
     }
 
     // Loads a level as the game does: the player builds its bare objects (Level.Build), then the test adds its own
