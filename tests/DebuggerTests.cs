@@ -6,36 +6,30 @@ using Xunit;
 [Collection("engine")]
 public class DebuggerTests
 {
-    // Draws the console from the player loop's OnGUI passes, as AdventureManager.OnGUI does.
-    class ConsoleHost : MonoBehaviour
-    {
-        public DebuggerView view;
-        void OnGUI() { view.OnGUI(); }
-    }
-
     [Fact]
     public void Job15_Debugger_FlagsTabSavesASnapshotAndLoadsItBack()
     {
+        using TestLevel.TempFolder folder = new TestLevel.TempFolder();
         EngineHost.Reset();
         string oldDir = Directory.GetCurrentDirectory();
-        string dir = Path.Combine(Path.GetTempPath(), "g5-debugger-" + System.Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(dir);
         // The flags tab keeps its files under a fixed folder name relative to the working folder here.
-        Directory.SetCurrentDirectory(dir);
+        Directory.SetCurrentDirectory(folder.Path);
         try
         {
+            TestLevel.Load("DebuggerTests", 0.1f);
             AdventureManager manager = AdventureManager.Instance;
-            manager.StartGame(null);
             // A flag on its second named value: its combo must not start on the first one.
             AdventureFlag flag = manager.mainAsset.flags.First(f => f.enumIds.Length > 1);
             int flagId = flag.id;
             manager.SetFlagValue(flagId, manager.Enums[flag.enumIds[1]].value);
             int[] before = manager.mainAsset.flags.Select(f => f.value).ToArray();
 
-            DebuggerView view = new DebuggerView();
-            new GameObject("console").AddComponent<ConsoleHost>().view = view;
-            view.ToggleView();
+            // The developer's key opens the console.
+            Input.EngineSetKey(KeyCode.BackQuote, true);
             EngineHost.Frame();
+            Input.EngineSetKey(KeyCode.BackQuote, false);
+            EngineHost.Frame();
+            Assert.True(manager.IsDebuggerViewVisible);
 
             // The tab bar spans the window's width at window y 20..40; the window starts at (10, 10).
             float cell = (Screen.width - 30) / 5f;
@@ -52,12 +46,10 @@ public class DebuggerTests
             TestLevel.ClickGui(120, 60 + 30);
 
             Assert.Equal(7, manager.GetFlagValue(flagId));
-            Assert.Equal("7", view.debuggerFlags[flagId].valueStr);
         }
         finally
         {
             Directory.SetCurrentDirectory(oldDir);
-            Directory.Delete(dir, true);
         }
     }
 }

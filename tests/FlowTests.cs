@@ -174,7 +174,7 @@ public class FlowTests : IDisposable
     public void Job11_EndGameReturnsToTheMenuAndUnlocksMinigames()
     {
         Load(1);
-        M.SaveGame(M.saveSlot);
+        Assert.Equal(1, PlayerPrefs.GetInt("Slot0", -1));   // the platform's entry saved the game
 
         // The platform's last cutscene: end game, then the outro movie back to the menu.
         M.SetFlagValue(AdventureGame.flag_Cutscene_Intro_ID_68, AdventureGame.enum_Cutscene_Intro_ID_68_outro);
