@@ -145,10 +145,8 @@ public static class TestLevel
         EngineHost.Frame();
     }
 
-    // The same at a point in GUI coordinates (y down), and in the middle of the screen.
+    // The same at a point in GUI coordinates (y down).
     public static void ClickGui(float x, float y) { Click(new Vector3(x, Screen.height - y, 0f)); }
-
-    public static void ClickMiddle() { Click(new Vector3(Screen.width / 2f, Screen.height / 2f, 0f)); }
 
     // A fresh folder that prefs, saves (application data) and persistent data point into until Dispose puts them
     // back, with the resource root a test may move, and deletes it.

@@ -49,7 +49,7 @@ public class UiTests : IDisposable
         hero.transform.position = middle;
         manager.Hero = hero;
         EngineHost.Frame();
-        errors.Clear();
+        errors.Clear();   // the entry's screenshot needs the in-game bar, which this level does not carry
 
         Vector3 there = middle + new Vector3(4f, 1f, 0f);
         Click(cam.WorldToScreenPoint(there));
