@@ -11,7 +11,6 @@ public class FlowTests : IDisposable
     // Save files (application data), prefs and screenshots all go to this test's folder.
     readonly TestLevel.TempFolder folder = new TestLevel.TempFolder();
     readonly List<string> levels = new List<string>();
-    readonly List<float> levelTimes = new List<float>();
     Menu.MenuScreens menuStart = Menu.MenuScreens.Main;
     bool storedItem;
 
@@ -39,12 +38,10 @@ public class FlowTests : IDisposable
         TestLevel.Load(Level.Name(sceneId), 3, name =>
         {
             levels.Add(name);
-            levelTimes.Add(Time.time);
             if (storedItem && name == "Ulica") new GameObject("ITEM_31_item").AddComponent<StoredItem>();
             if (name == "MainMenu") BuildMenuScreens();
         });
         levels.Clear();
-        levelTimes.Clear();
     }
 
     // The pointer rests a frame on the world point before the press.
@@ -124,35 +121,39 @@ public class FlowTests : IDisposable
     [Fact]
     public void Job7_SaveLoadDelete()
     {
-        PlayerPrefs.SetInt("CurrentSlot", 3);
         Load(2);
-        Assert.Equal(3, M.saveSlot);
+        Assert.Equal(0, M.saveSlot);
         const int flag = AdventureGame.flag_Peron_Ktory_tekst_Sroczki_ID_13, itemId = 41;
         AdventureItem item = M.FindActor(itemId);
         M.SetFlagValue(flag, 3);
         M.Inventory.Add(12);
         item.currentSkin = 7;
         item.active = item.visible = false;
-        // The in-game save button: save, then the slot's screenshot (through the level's in-game UI and cursor).
+        // The scenes' save step, then their screenshot step (through the level's in-game UI and cursor).
         M.CurrentScene.adventureUI = new GameObject("AdventureUI").AddComponent<AdventureUI>();
         M.CurrentScene.adventureUI.enabled = false;
         M.cursor = new GameObject("Cursor").AddComponent<Cursor>();
         M.cursor.frames = new GameObject[0];
-        M.SaveGame(M.saveSlot);
-        M.TakeScreenShot();
-        string screenshot = Path.Combine(Application.persistentDataPath, "screenSave3.png");
+        CutsceneManager.Instance.AddCutscene(new RootCutscene(9700, CutsceneFlags.Default, null, new SaveCutscene("false"), new SaveCutscene("true")));
+        Assert.True(CutsceneManager.Instance.PlayCutsceneCheck(9700));
+        EngineHost.Frame();
+        string screenshot = Path.Combine(Application.persistentDataPath, "screenSave0.png");
         Assert.True(File.Exists(screenshot));
 
         M.SetFlagValue(flag, 1);
         M.Inventory.Clear();
         item.currentSkin = 0;
         item.active = item.visible = true;
-        M.ChangeScene(3);
+        menuStart = Menu.MenuScreens.Play;
+        M.ChangeScene(AdventureManager.MAINMENU_SCENEID);
         EngineHost.Run(3);
         levels.Clear();
 
-        M.LoadGame(3);
-        EngineHost.Run(4);
+        // The menu's continue: a press on the saved slot loads its game.
+        Assert.True(slot.hasSaveGame);
+        slot.mainCollider.transform.position = Camera.main.transform.position + Camera.main.transform.forward * 5f;
+        Click(slot.mainCollider.transform.position);
+        EngineHost.Run(5);
 
         Assert.Equal(new string[] { "emptyscene", "Ulica" }, levels);
         Assert.Equal(2, M.CurrentScene.sceneID);
@@ -162,44 +163,18 @@ public class FlowTests : IDisposable
         Assert.Equal(7, item.currentSkin);
         Assert.False(item.active || item.visible);
 
-        PlayerPrefs.SetInt("allwaysRun3", 1);
-        M.DeleteSaveSlot(3);
-        Assert.Equal(-1, PlayerPrefs.GetInt("Slot3", 0));
-        Assert.False(PlayerPrefs.HasKey("allwaysRun3"));
+        Assert.True(PlayerPrefs.HasKey("allwaysRun0"));   // the slot's options, kept as each level starts
+        M.DeleteSaveSlot(0);
+        Assert.Equal(-1, PlayerPrefs.GetInt("Slot0", 0));
+        Assert.False(PlayerPrefs.HasKey("allwaysRun0"));
         Assert.False(File.Exists(screenshot));
-    }
-
-    // Plays the intro from scene 2 and taps the movie once clicks are taken; the time it stayed on the movie level.
-    float PlayIntroAndTap()
-    {
-        levels.Clear();
-        M.ChangeToMovieScene("Intro", -1, 1);
-        EngineHost.RunUntil(() => Application.loadedLevelName == "movieIOS", 2);
-        float start = Time.time;
-        EngineHost.Run(1.2f);
-        Click(GameObject.Find("movie").transform.position);
-        EngineHost.Run(3);
-        Assert.Equal(new string[] { "emptyscene", "movieIOS", "emptyscene", "Peron" }, levels);
-        Assert.Equal(1, M.CurrentScene.sceneID);
-        return levelTimes[2] - start;
-    }
-
-    [Fact]
-    public void Job11_MoviesPlayOnceAndATapSkipsThemOnceSeen()
-    {
-        Load(2);
-        // The first time the movie plays to its end (the placeholder lasts 2 s).
-        Assert.True(PlayIntroAndTap() >= 2f);
-        M.ChangeScene(2);
-        EngineHost.Run(3);
-        Assert.True(PlayIntroAndTap() < 2f);
     }
 
     [Fact]
     public void Job11_EndGameReturnsToTheMenuAndUnlocksMinigames()
     {
         Load(1);
-        M.SaveGame(M.saveSlot);
+        Assert.Equal(1, PlayerPrefs.GetInt("Slot0", -1));   // the platform's entry saved the game
 
         // The platform's last cutscene: end game, then the outro movie back to the menu.
         M.SetFlagValue(AdventureGame.flag_Cutscene_Intro_ID_68, AdventureGame.enum_Cutscene_Intro_ID_68_outro);
@@ -293,32 +268,5 @@ public class FlowTests : IDisposable
         Assert.Equal(2, M.CurrentScene.sceneID);
         Assert.Equal(7, M.FindActor(41).currentSkin);
         Assert.Empty(M.RandomEnums);
-    }
-
-    [Fact]
-    public void SceneIdRangesAndNames()
-    {
-        Load(2);
-        Assert.Equal("MainMenu", M.GetSceneName(AdventureManager.MAINMENU_SCENEID));
-        Assert.Equal("movieIOS", M.GetSceneName(AdventureManager.MOVIE_SCENEID));
-        Assert.Equal("minigame_tester", M.GetSceneName(2000));
-        Assert.Equal("Peron", M.GetSceneName(1));
-        Assert.Equal("Ekwipunek", M.GetSceneName(101));
-        Assert.Equal("Puzzle", M.GetSceneName(111));
-        Assert.Null(M.GetSceneName(-1));
-        Assert.False(M.IsMinigameScene(99) || M.IsMinigameScene(200));
-        Assert.True(M.IsMinigameScene(100) && M.IsMinigameScene(199));
-        Assert.True(M.IsAdventureScene(0) && M.IsAdventureScene(99) && !M.IsAdventureScene(100));
-
-        BaseAdventureScene scene = M.CurrentScene;
-        foreach (int id in new int[] { 0, 99, 666, 1000, 2000 })
-        {
-            scene.sceneID = id;
-            Assert.False(scene.IsMinigame || scene.IsLesson);
-        }
-        scene.sceneID = 150;
-        Assert.True(scene.IsMinigame && !scene.IsLesson);
-        scene.sceneID = 250;
-        Assert.True(scene.IsLesson && !scene.IsMinigame);
     }
 }

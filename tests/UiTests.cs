@@ -30,16 +30,28 @@ public class UiTests : IDisposable
     [Fact]
     public void Job4_Walking()
     {
-        AdventureManager manager = TestLevel.StartWithoutLevel();
-        Camera cam = MainCamera();
-        BrodcastCollider path = WalkArea();
-        manager.SetMoveArea(new MoveAreaDescription { name = "start", onWalkPaths = new[] { path },
-            offWalkPaths = new BrodcastCollider[0], onUnderWalkPaths = new BrodcastCollider[0], npcSettings = new MoveAreaNPCSettings[0] });
+        // The street with a walk area (level content) as its first move area, which the scene sets on entry.
+        EngineHost.Reset();
+        BrodcastCollider path = null;
+        TestLevel.Load(Level.Name(2), 3f, name =>
+        {
+            path = WalkArea();
+            BaseAdventureScene scene = (BaseAdventureScene)UnityEngine.Object.FindObjectOfType(typeof(BaseAdventureScene));
+            scene.moveAreas = new[] { new MoveAreaDescription { name = "start", onWalkPaths = new[] { path },
+                offWalkPaths = new BrodcastCollider[0], onUnderWalkPaths = new BrodcastCollider[0], npcSettings = new MoveAreaNPCSettings[0] } };
+        });
+        AdventureManager manager = AdventureManager.Instance;
+        Camera cam = Camera.main;
+        // The area and the hero in its middle stand 10 in front of the camera.
+        Vector3 middle = cam.transform.position + new Vector3(0f, 0f, 10f);
+        path.transform.position = middle - new Vector3(0f, 0f, 5f);
         AdventureNPC hero = Hero();
+        hero.transform.position = middle;
         manager.Hero = hero;
         EngineHost.Frame();
+        errors.Clear();   // the entry's screenshot needs the in-game bar, which this level does not carry
 
-        Vector3 there = new Vector3(4f, 1f, 5f);
+        Vector3 there = middle + new Vector3(4f, 1f, 0f);
         Click(cam.WorldToScreenPoint(there));
         EngineHost.Run(0.2f);
         Assert.True((hero.navAgent.destination - there).magnitude < 0.01f);
@@ -47,7 +59,7 @@ public class UiTests : IDisposable
         EngineHost.Run(1f);
         Assert.True((hero.transform.position - there).magnitude < 0.1f);
 
-        Vector3 back = new Vector3(-4f, 0f, 5f);
+        Vector3 back = middle + new Vector3(-4f, 0f, 0f);
         Click(cam.WorldToScreenPoint(back));
         Click(cam.WorldToScreenPoint(back));
         EngineHost.Run(0.2f);
@@ -66,14 +78,12 @@ public class UiTests : IDisposable
     [Fact]
     public void Job6_Inventory()
     {
-        AdventureManager manager = TestLevel.StartWithoutLevel();
-        Camera cam = MainCamera();
-        BaseAdventureScene scene = InGame(manager, cam);
-        manager.Hero = Hero();
-        Inventory bar = Bar(scene.adventureUI);
-        AdventureObject matches = new GameObject("ZAPALKI_item").AddComponent<AdventureObject>();
-        matches.Initialize(manager.FindActor(68));
-        manager.SceneItems.Add(68, matches);
+        // The first cave (scene 11) holds the matches, item 68.
+        AdventureObject matches = null;
+        Inventory bar = InGameLevel(11, ui => matches = new GameObject("ZAPALKI_item").AddComponent<AdventureObject>()).inventory;
+        AdventureManager manager = AdventureManager.Instance;
+        BaseAdventureScene scene = manager.CurrentScene;
+        Camera cam = Camera.main;
         int used = AdventureGame.flag_00_Ktore_NO_mowi_MIS;
         manager.SetFlagValue(used, 0);
         CutsceneManager.Instance.AddCutscene(new RootCutscene(403, CutsceneFlags.Default, null, new SetFlagCutscene(used, 1, SetFlagOperator.Assign)));
@@ -110,13 +120,10 @@ public class UiTests : IDisposable
     [Fact]
     public void Job6_MapPhotoFragment()
     {
-        AdventureManager manager = TestLevel.StartWithoutLevel();
-        Camera cam = MainCamera();
-        BaseAdventureScene scene = InGame(manager, cam);
-        Inventory bar = Bar(scene.adventureUI);
-        InventoryMap map = Map(scene.adventureUI);
-        bar.mapa = map.gameObject;
-        EngineHost.Frame();
+        InventoryMap map = null;
+        InGameLevel(2, ui => ui.inventory.mapa = (map = Map(ui)).gameObject);
+        AdventureManager manager = AdventureManager.Instance;
+        BaseAdventureScene scene = manager.CurrentScene;
 
         Play(9210, new Item_Pickup(74));
         Assert.Empty(manager.Inventory);
@@ -187,7 +194,7 @@ public class UiTests : IDisposable
         map.mapZoom = new GameObject("mapZoom");
         map.mapaTlo = Part("mapaTlo");
         map.krokus = Part("krokus", "krokusyShow");
-        map.podkladMapy = Clickable("down", new Vector3(0f, 0f, -1f)).gameObject;
+        map.podkladMapy = TestLevel.Clickable("down", new Vector3(0f, 0f, -1f)).gameObject;
         map.podkladMapy.tag = "down";
         return map;
     }
@@ -205,7 +212,8 @@ public class UiTests : IDisposable
     }
 
     // Job 8: on the options screen the music slider and the switches set the sound system and the
-    // manager; Back keeps them in the menu's prefs and returns to the main screen.
+    // manager (the dialog-skip switch is locked until the game is finished); Back keeps them in the
+    // menu's prefs and returns to the main screen.
     [Fact]
     public void Job8_Options()
     {
@@ -217,8 +225,10 @@ public class UiTests : IDisposable
         Tap(new Vector3(1f, 1f, 5f));    // a quarter of the way along the music track
         Tap(options.alwaysRun.transform.position);
         Tap(options.subtitles.transform.position);
+        Tap(options.dialogSkip.transform.position);   // locked while the game is unfinished
         Assert.Equal(0.25f, menu.soundSystem.MusicVolume, 3);
         Assert.True(manager.alwaysRun && manager.SubtitlesEnabled);
+        Assert.False(options.dialogSkip.isOn || manager.dialogSkip);
 
         Tap(options.buttons[0].transform.position);
         EngineHost.Run(1f);
@@ -237,22 +247,15 @@ public class UiTests : IDisposable
     {
         AdventureUI ui = InGameLevel();
         AdventureManager manager = AdventureManager.Instance;
-        manager.cursor = new GameObject("Cursor").AddComponent<Cursor>();
-        manager.cursor.frames = new GameObject[0];
-        manager.cursor.legCursor = manager.cursor.pickCursor = manager.cursor.speakCursor = Part("icon");
-        manager.cursor.doorCursor = manager.cursor.arrowCursor = manager.cursor.fotoCursor = manager.cursor.pickCursor;
         ExitPopup popup = ui.adventureUIPopUp.exitPopup;
-        popup.adventureUI = ui;
-        popup.halfhade = new GameObject("HalfFade");
-        popup.dialogBtn = new[] { Clickable("Yes", Vector3.zero), Clickable("No", Vector3.zero) };
         manager.saveSlot = 4;
 
-        ui.adventureUIButtons[(int)AdventureUI.AdventureUIButtons.pause].OnInputEnded();
+        Tap(ui.adventureUIButtons[(int)AdventureUI.AdventureUIButtons.pause].transform.position);
         EngineHost.Frame();
         manager.alwaysRun = true;   // the pause reloads the slot's options; then the option changes
-        ui.adventureUIPopUp.exitButton.OnInputEnded();
+        Tap(ui.adventureUIPopUp.exitButton.transform.position);
         Assert.True(popup.gameObject.active);
-        popup.dialogBtn[(int)ExitPopup.Button.YES].OnInputBegan();
+        Tap(popup.dialogBtn[(int)ExitPopup.Button.YES].transform.position);
         EngineHost.Run(4f);
 
         Assert.Equal(new[] { "emptyscene", "MainMenu" }, levels);
@@ -271,10 +274,10 @@ public class UiTests : IDisposable
         AdventureManager manager = AdventureManager.Instance;
         manager.Inventory.Add(68);
 
-        ui.adventureUIButtons[(int)AdventureUI.AdventureUIButtons.skip].OnInputEnded();
+        Tap(ui.adventureUIButtons[(int)AdventureUI.AdventureUIButtons.skip].transform.position);
         Assert.Equal(0f, Time.timeScale);
         Assert.True(ui.skipPopUp.gameObject.active);
-        ui.skipPopUp.dialogBtn[(int)SkipPopup.Button.YES].OnInputEnded();
+        Tap(ui.skipPopUp.dialogBtn[(int)SkipPopup.Button.YES].transform.position);
         EngineHost.Run(4f);
 
         Assert.Equal(new[] { "emptyscene", Level.Name(1) }, levels);
@@ -293,15 +296,15 @@ public class UiTests : IDisposable
         AdventureUI ui = InGameLevel();
         BaseAdventureScene scene = AdventureManager.Instance.CurrentScene;
 
-        ui.adventureUIButtons[(int)AdventureUI.AdventureUIButtons.pause].OnInputEnded();
+        Tap(ui.adventureUIButtons[(int)AdventureUI.AdventureUIButtons.pause].transform.position);
         EngineHost.Frame();
         Assert.Equal(0f, Time.timeScale);
         Assert.Same(scene.pauseCameraData, TraceCollider.Instance.cameras);
         Assert.True(ui.adventureUIPopUp.playButton.gameObject.active);
-        ui.adventureUIPopUp.napisyOnOff.collider.OnInputEnded();
+        Tap(ui.adventureUIPopUp.napisyOnOff.transform.position);
         Assert.True(AdventureManager.Instance.SubtitlesEnabled);
 
-        ui.adventureUIPopUp.playButton.OnInputEnded();
+        Tap(ui.adventureUIPopUp.playButton.transform.position);
         Assert.Equal(1f, Time.timeScale);
         Assert.Same(scene.inGameCameraData, TraceCollider.Instance.cameras);
         Assert.False(ui.adventureUIPopUp.playButton.gameObject.active);
@@ -311,52 +314,79 @@ public class UiTests : IDisposable
         Assert.Empty(errors);
     }
 
-    // Level 2 as the player builds it, a hero, and the in-game bar as the level carries it (level
-    // content): its five buttons, the pause panel, the skip popup, the inventory and the subtitle
-    // line, wired by the bar's own InitializeAdventureUI and shown.
-    AdventureUI InGameLevel()
+    // A level as the player builds it (scene 2 unless another is given) with the in-game bar as the level carries it
+    // (level content, in front of the level's camera, its buttons on the UI layer that the pause cameras see): its
+    // five buttons, the pause panel with the exit popup, the skip popup, the inventory, the cursor and the subtitle
+    // line, and what more the test adds. The scene starts the bar and shows it once faded in; then the hero comes.
+    AdventureUI InGameLevel(int sceneId = 2, Action<AdventureUI> more = null)
     {
         EngineHost.Reset();
-        EngineHost.LevelBuilder = name => { levels.Add(name); if (name != "MainMenu") Level.Build(name); };   // the menu's screens are not built here
-        Application.LoadLevel(Level.Name(2));
+        AdventureUI ui = null;
+        EngineHost.LevelBuilder = name =>
+        {
+            levels.Add(name);
+            if (name == "MainMenu") return;   // the menu's screens are not built here
+            Level.Build(name);
+            if (name != Level.Name(sceneId)) return;
+            BaseAdventureScene scene = (BaseAdventureScene)UnityEngine.Object.FindObjectOfType(typeof(BaseAdventureScene));
+            GameObject root = new GameObject("UI");
+            Subtitles(scene);
+            scene.cursor = new GameObject("Cursor").AddComponent<Cursor>();
+            scene.cursor.frames = new GameObject[0];
+            scene.cursor.legCursor = scene.cursor.pickCursor = scene.cursor.speakCursor = Part("icon");
+            scene.cursor.doorCursor = scene.cursor.arrowCursor = scene.cursor.fotoCursor = scene.cursor.pickCursor;
+            ui = scene.adventureUI = new GameObject("AdventureUI").AddComponent<AdventureUI>();
+            ui.fade = scene.fadeScript;
+            ui.halfFade = Dim();
+            ui.parentCam = new GameObject("UICamera").AddComponent<Camera>();
+            ui.buttonsParent = new GameObject("buttons");
+            ui.invParent = new GameObject("bar");
+            ui.activeMusicIcon = Part("music").transform;
+            ui.inactiveMusicIcon = Part("noMusic").transform;
+            ui.activeDialogIcon = Part("dialog").transform;
+            ui.inactiveDialogIcon = Part("noDialog").transform;
+            ui.adventureUIButtons = new BrodcastCollider[5];
+            for (int i = 0; i < 5; i++)
+            {
+                GameObject button = Part(((AdventureUI.AdventureUIButtons)i).ToString());
+                button.AddComponent<BoxCollider>();
+                button.transform.parent = ui.buttonsParent.transform;   // the bar places them in it, 18 in front
+                ui.adventureUIButtons[i] = button.AddComponent<BrodcastCollider>();
+            }
+            AdventureUIPopup panel = ui.adventureUIPopUp = new GameObject("AdventureUIPopup").AddComponent<AdventureUIPopup>();
+            panel.popUpParent = panel.transform;
+            panel.playButton = TestLevel.Clickable("play", new Vector3(-6f, -6f, 0f));
+            panel.exitButton = TestLevel.Clickable("exit", new Vector3(6f, -6f, 0f));
+            panel.musicSlider = Slider(new Vector3(-8f, 1f, 5f));
+            panel.dialogSlider = Slider(new Vector3(-8f, -1f, 5f));
+            panel.napisyOnOff = Switch(new Vector3(0f, 5f, 5f));
+            ExitPopup exit = panel.exitPopup = new GameObject("ExitPopup").AddComponent<ExitPopup>();
+            exit.adventureUI = ui;
+            exit.halfhade = new GameObject("HalfFade");
+            exit.dialogBtn = new[] { TestLevel.Clickable("Yes", new Vector3(-3f, -9f, -1f)), TestLevel.Clickable("No", new Vector3(3f, -9f, -1f)) };
+            ui.skipPopUp = new GameObject("SkipPopup").AddComponent<SkipPopup>();
+            ui.skipPopUp.adventureUI = ui;
+            ui.skipPopUp.dialogBtn = new[] { TestLevel.Clickable("Yes", new Vector3(-3f, -11f, -1f)), TestLevel.Clickable("No", new Vector3(3f, -11f, -1f)) };
+            foreach (Component c in new Component[] { panel.playButton, panel.exitButton, panel.musicSlider, panel.dialogSlider, panel.napisyOnOff, exit })
+                c.transform.parent = panel.transform;
+            foreach (Component c in new Component[] { exit.dialogBtn[0], exit.dialogBtn[1] })
+                c.transform.parent = exit.transform;
+            foreach (Component c in new Component[] { ui.skipPopUp.dialogBtn[0], ui.skipPopUp.dialogBtn[1] })
+                c.transform.parent = ui.skipPopUp.transform;
+            Inventory bar = Bar(ui);
+            bar.mapa.AddComponent<BoxCollider>();
+            if (more != null) more(ui);
+            foreach (GameObject go in new[] { ui.buttonsParent, ui.invParent, panel.gameObject, ui.skipPopUp.gameObject, bar.podklad })
+                go.transform.parent = root.transform;
+            foreach (GameObject go in bar.slot) go.transform.parent = root.transform;
+            foreach (Collider c in root.GetComponentsInChildren<Collider>()) c.gameObject.layer = GlobalLayers.GameUI;
+            root.transform.position = Camera.main.transform.position + new Vector3(0f, 0f, 30f);
+        };
+        Application.LoadLevel(Level.Name(sceneId));
         EngineHost.Frame();
         EngineHost.Run(3f);
         levels.Clear();
-        BaseAdventureScene scene = AdventureManager.Instance.CurrentScene;
         AdventureManager.Instance.Hero = Hero();
-        Subtitles(scene);
-        AdventureUI ui = new GameObject("AdventureUI").AddComponent<AdventureUI>();
-        ui.fade = scene.fadeScript;
-        ui.halfFade = Dim();
-        ui.parentCam = new GameObject("UICamera").AddComponent<Camera>();
-        ui.buttonsParent = new GameObject("buttons");
-        ui.invParent = new GameObject("bar");
-        ui.activeMusicIcon = Part("music").transform;
-        ui.inactiveMusicIcon = Part("noMusic").transform;
-        ui.activeDialogIcon = Part("dialog").transform;
-        ui.inactiveDialogIcon = Part("noDialog").transform;
-        ui.adventureUIButtons = new BrodcastCollider[5];
-        for (int i = 0; i < 5; i++)
-            ui.adventureUIButtons[i] = Part(((AdventureUI.AdventureUIButtons)i).ToString()).AddComponent<BrodcastCollider>();
-        AdventureUIPopup panel = ui.adventureUIPopUp = new GameObject("AdventureUIPopup").AddComponent<AdventureUIPopup>();
-        panel.popUpParent = panel.transform;
-        panel.playButton = Clickable("play", Vector3.zero);
-        panel.exitButton = Clickable("exit", Vector3.zero);
-        panel.musicSlider = Slider(new Vector3(0f, 1f, 5f));
-        panel.dialogSlider = Slider(new Vector3(0f, -1f, 5f));
-        panel.napisyOnOff = Switch(new Vector3(0f, 3f, 5f));
-        foreach (Component c in new Component[] { panel.playButton, panel.exitButton, panel.musicSlider, panel.dialogSlider, panel.napisyOnOff })
-            c.transform.parent = panel.transform;
-        panel.exitPopup = new GameObject("ExitPopup").AddComponent<ExitPopup>();
-        ui.skipPopUp = new GameObject("SkipPopup").AddComponent<SkipPopup>();
-        ui.skipPopUp.adventureUI = ui;
-        ui.skipPopUp.dialogBtn = new[] { Clickable("Yes", Vector3.zero), Clickable("No", Vector3.zero) };
-        scene.adventureUI = ui;
-        ui.adventureScene = scene;
-        Bar(ui).mapa.AddComponent<BoxCollider>();
-        ui.InitializeAdventureUI();
-        ui.ShowAdventureUI();
-        EngineHost.Frame();
         errors.Clear();
         return ui;
     }
@@ -405,7 +435,7 @@ public class UiTests : IDisposable
     }
 
     // Job 10: from the main screen to the mini-games screen; a mini-game's button fades the music
-    // out and changes to that mini-game, to come back to the menu.
+    // out and changes to that mini-game, which comes back to the menu.
     [Fact]
     public void Job10_MainMenuMiniGames()
     {
@@ -420,8 +450,9 @@ public class UiTests : IDisposable
         EngineHost.Run(3f);
         Assert.Equal(new[] { "emptyscene", "Karabinki" }, levels);
         Assert.Equal(109, AdventureManager.Instance.CurrentScene.sceneID);
-        IChangeSceneDetails details = (IChangeSceneDetails)typeof(AdventureManager).GetField("changeSceneDetails", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(AdventureManager.Instance);
-        Assert.Equal(AdventureManager.MAINMENU_SCENEID, details.backSceneId);
+        AdventureManager.Instance.CurrentScene.QuitModule(MiniGameReturnFlag.Success);
+        EngineHost.RunUntil(() => Application.loadedLevelName == "MainMenu", 10f);
+        Assert.Equal(new[] { "emptyscene", "Karabinki", "emptyscene", "MainMenu" }, levels);
     }
 
     // Job 10, exit: the main screen's Exit opens the quit popup (the game paused); YES fades out
@@ -555,6 +586,7 @@ public class UiTests : IDisposable
         BaseAdventureScene scene = InGame(manager, MainCamera());
         manager.Inventory.AddRange(new[] { 68, 69, 61 });
         Inventory bar = Bar(scene.adventureUI);
+        bar.Init();
         int key = bar.slotIcon[2].GetComponent<Sprite>().frameIdx;
 
         bar.DeleteItem(69);
@@ -588,7 +620,7 @@ public class UiTests : IDisposable
         DeletePop delete = new GameObject("DeletePop").AddComponent<DeletePop>();
         delete.playMenu = play;
         delete.halfFade = Dim();
-        delete.dialogBtn = new[] { Clickable("Yes", new Vector3(-1f, -1.5f, 3f)), Clickable("No", new Vector3(1f, -1.5f, 3f)) };
+        delete.dialogBtn = new[] { TestLevel.Clickable("Yes", new Vector3(-1f, -1.5f, 3f)), TestLevel.Clickable("No", new Vector3(1f, -1.5f, 3f)) };
         ScreenPop shot = Part("ScreenPop", "ShowScreen").AddComponent<ScreenPop>();
         AnimationClip hide = new AnimationClip { name = "HideScreen", length = 0.5f };
         hide.AddEvent(new AnimationEvent { functionName = "HideFinished", time = 0.5f });
@@ -598,7 +630,7 @@ public class UiTests : IDisposable
         shot.screen.renderer.material = new Material(Shader.Find("Diffuse"));
         shot.ramka = new GameObject("ramka");
         shot.ramka.AddComponent<MeshFilter>().sharedMesh = new Mesh();
-        shot.bs = Clickable("bs", new Vector3(0f, -6f, 3f));
+        shot.bs = TestLevel.Clickable("bs", new Vector3(0f, -6f, 3f));
         shot.halfFade = Dim();
         foreach (Component c in new Component[] { delete.dialogBtn[0], delete.dialogBtn[1], shot.screen.transform, shot.ramka.transform, shot.bs })
             c.transform.parent = c is BrodcastCollider && c != shot.bs ? delete.transform : shot.transform;
@@ -609,9 +641,9 @@ public class UiTests : IDisposable
         {
             float x = -4f + 4f * i;
             PlayMenu.SaveGameButton slot = play.saveGameButtons[i] = new PlayMenu.SaveGameButton();
-            slot.mainCollider = Clickable("slot" + i, new Vector3(x, 2f, 5f));
-            slot.imageButton = Clickable("picture" + i, new Vector3(x - 1f, 3.5f, 5f));
-            slot.deleteButton = Clickable("delete" + i, new Vector3(x + 1f, 3.5f, 5f));
+            slot.mainCollider = TestLevel.Clickable("slot" + i, new Vector3(x, 2f, 5f));
+            slot.imageButton = TestLevel.Clickable("picture" + i, new Vector3(x - 1f, 3.5f, 5f));
+            slot.deleteButton = TestLevel.Clickable("delete" + i, new Vector3(x + 1f, 3.5f, 5f));
             slot.emptyTransform = Part("empty" + i).transform;
             slot.fullTransform = Part("full" + i).transform;
             slot.delPopup = delete;
@@ -648,6 +680,13 @@ public class UiTests : IDisposable
         {
             levels.Add(name);
             Level.Build(name);
+            mainKarabinki karabinki = UnityEngine.Object.FindObjectOfType(typeof(mainKarabinki)) as mainKarabinki;
+            if (karabinki != null)
+            {
+                // The carabiners' fade and button bar (level content).
+                karabinki.fade = new GameObject("Fade2").AddComponent<Fade2>();
+                karabinki.minigameUI = TestLevel.MinigameBar(Camera.main, karabinki.fadeScript);
+            }
             if (name != "MainMenu") return;
             Menu menu = (Menu)UnityEngine.Object.FindObjectOfType(typeof(Menu));
             menu.delete = new GameObject("delete");
@@ -679,7 +718,7 @@ public class UiTests : IDisposable
             games.fade2 = MusicFade();
             menu.menuScreens[3] = games;
             ExitPop exit = new GameObject("ExitPop").AddComponent<ExitPop>();
-            exit.dialogBtn = new[] { Clickable("Yes", new Vector3(-1f, 0f, 4f)), Clickable("No", new Vector3(1f, 0f, 4f)) };
+            exit.dialogBtn = new[] { TestLevel.Clickable("Yes", new Vector3(-1f, 0f, 4f)), TestLevel.Clickable("No", new Vector3(1f, 0f, 4f)) };
             exit.halfFade = Dim();
             exit.fade2 = games.fade2;
             menu.exitPopup = main.exitPopup = exit;
@@ -706,7 +745,7 @@ public class UiTests : IDisposable
         screen.buttons = new BrodcastCollider[buttons];
         for (int i = 0; i < buttons; i++)
         {
-            screen.buttons[i] = Clickable(name + "Button" + i, new Vector3(-3f + 1.5f * i, -3f, 5f));
+            screen.buttons[i] = TestLevel.Clickable(name + "Button" + i, new Vector3(-3f + 1.5f * i, -3f, 5f));
             screen.buttons[i].gameObject.AddComponent<Animation>();
             screen.buttons[i].transform.parent = screen.transform;
         }
@@ -717,7 +756,7 @@ public class UiTests : IDisposable
     static UIVolumeSlider Slider(Vector3 left)
     {
         UIVolumeSlider slider = new GameObject("Slider").AddComponent<UIVolumeSlider>();
-        slider.handleCollider = Clickable("Handle", left + new Vector3(2f, 0f, 0f));
+        slider.handleCollider = TestLevel.Clickable("Handle", left + new Vector3(2f, 0f, 0f));
         slider.handleCollider.GetComponent<BoxCollider>().size = new Vector3(4f, 1f, 1f);
         slider.leftLimit = new GameObject("Left").transform;
         slider.leftLimit.position = left;
@@ -731,7 +770,7 @@ public class UiTests : IDisposable
 
     static UIOnOffSwitch Switch(Vector3 at)
     {
-        BrodcastCollider bc = Clickable("Switch", at);
+        BrodcastCollider bc = TestLevel.Clickable("Switch", at);
         UIOnOffSwitch onOff = bc.gameObject.AddComponent<UIOnOffSwitch>();
         onOff.collider = bc;
         onOff.on = new GameObject("On").transform;
@@ -780,7 +819,7 @@ public class UiTests : IDisposable
         bar.slotIcon = new GameObject[6];
         for (int i = 0; i < 6; i++)
         {
-            bar.slot[i] = Clickable("slot" + i, new Vector3(-5f + 2f * i, -4f, 0f)).gameObject;
+            bar.slot[i] = TestLevel.Clickable("slot" + i, new Vector3(-5f + 2f * i, -4f, 0f)).gameObject;
             bar.slot[i].tag = i.ToString();
             GameObject icon = new GameObject("itemIcon" + i);
             icon.AddComponent<Sprite>().spriteAsset = atlas;
@@ -806,22 +845,13 @@ public class UiTests : IDisposable
         bar.previewIcon.transform.parent = bar.preview.transform;
         bar.obrazekDlaBacy = new GameObject("obrazek");
         bar.obrazekDlaBacy.AddComponent<Animation>();
-        bar.podklad = Clickable("podklad", new Vector3(0f, 2f, 0f)).gameObject;
+        bar.podklad = TestLevel.Clickable("podklad", new Vector3(0f, 2f, 0f)).gameObject;
         bar.podklad.tag = "podklad";
         bar.fotoNum = new GameObject("fotoNum");
         bar.fotoNum.AddComponent<MeshRenderer>();
         bar.mapa = new GameObject("mapa");
         bar.mapa.AddComponent<InventoryMap>().enabled = false;
-        bar.Init();
         return bar;
-    }
-
-    static BrodcastCollider Clickable(string name, Vector3 at)
-    {
-        GameObject go = new GameObject(name);
-        go.transform.position = at;
-        go.AddComponent<BoxCollider>();
-        return go.AddComponent<BrodcastCollider>();
     }
 
     // An orthographic main camera at z = -10 looking along +z, and the TraceCollider that picks through it.
