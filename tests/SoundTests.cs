@@ -6,7 +6,7 @@ using Xunit;
 public class SoundTests
 {
     [Fact]
-    public void Job12_Speech_ASpeechGroupEndsWithItsClipAndReleasesThePlayer()
+    public void Job12_Speech_ASpeechGroupShowsItsSubtitleAndEndsWithItsClip()
     {
         using TestLevel.TempFolder folder = new TestLevel.TempFolder();
         EngineHost.Reset();
@@ -20,15 +20,11 @@ public class SoundTests
         Directory.CreateDirectory(Path.Combine(folder.Path, "Speech", "EN"));
         File.WriteAllText(Path.Combine(folder.Path, "Speech", "EN", "g3_line.json"), "{\"length\": 1.5}");
         Resources.EngineRoot = folder.Path;
-        // The street loaded as the game does, with its subtitle line (speech steps hide it when they end; it is
-        // only read here).
-        TestLevel.Load(street, 3f, name =>
-        {
-            BaseAdventureScene scene = (BaseAdventureScene)Object.FindObjectOfType(typeof(BaseAdventureScene));
-            scene.subtitlesUI = new GameObject("SubtitlesUI").AddComponent<SubtitlesUI>();
-            scene.subtitlesUI.enabled = false;
-        });
+        // The street loaded as the game does, with its subtitle line; subtitles on.
+        TestLevel.Load(street, 3f, name => TestLevel.Subtitles((BaseAdventureScene)Object.FindObjectOfType(typeof(BaseAdventureScene))));
         AdventureManager manager = AdventureManager.Instance;
+        manager.SubtitlesEnabled = true;
+        SpriteText line = (SpriteText)Object.FindObjectOfType(typeof(SpriteText));
         SoundSystem sound = SoundSystem.Instance;
 
         // The speaker only needs its mouth clip here, so its own updates stay off.
@@ -51,10 +47,13 @@ public class SoundTests
         EngineHost.Run(1.2f);
         Assert.True(CutsceneManager.Instance.IsCutscenePlaying(9100));
         Assert.True(npc.GetMouthAnimation().enabled);
+        Assert.Equal("Dzien dobry", line.Text);
+        Assert.True(line.renderer.enabled);
 
         EngineHost.Run(0.5f);
         Assert.False(CutsceneManager.Instance.IsCutscenePlaying(9100));
         Assert.False(npc.GetMouthAnimation().enabled);
+        Assert.False(line.renderer.enabled);
         // The one player the line used is back in the pool.
         SoundPlayer[] players = sound.GetComponentsInChildren<SoundPlayer>();
         Assert.Single(players);

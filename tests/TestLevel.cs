@@ -83,6 +83,17 @@ public static class TestLevel
         return go.AddComponent<BrodcastCollider>();
     }
 
+    // The level's subtitles UI: its start loads the subtitle line from its prefab, handed to the engine's assets
+    // under its path.
+    public static void Subtitles(BaseAdventureScene scene)
+    {
+        GameObject line = new GameObject("Subtitles");
+        line.AddComponent<MeshRenderer>();
+        line.AddComponent<SpriteText>();
+        Resources.EngineAddPrefab("UI/Subtitles", line);
+        scene.subtitlesUI = new GameObject("SubtitlesUI").AddComponent<SubtitlesUI>();
+    }
+
     public static AnimationClip Clip(string name, float length, params AnimationEvent[] events)
     {
         AnimationClip clip = new AnimationClip();

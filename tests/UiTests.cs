@@ -330,7 +330,7 @@ public class UiTests : IDisposable
             if (name != Level.Name(sceneId)) return;
             BaseAdventureScene scene = (BaseAdventureScene)UnityEngine.Object.FindObjectOfType(typeof(BaseAdventureScene));
             GameObject root = new GameObject("UI");
-            Subtitles(scene);
+            TestLevel.Subtitles(scene);
             scene.cursor = new GameObject("Cursor").AddComponent<Cursor>();
             scene.cursor.frames = new GameObject[0];
             scene.cursor.legCursor = scene.cursor.pickCursor = scene.cursor.speakCursor = Part("icon");
@@ -389,41 +389,6 @@ public class UiTests : IDisposable
         AdventureManager.Instance.Hero = Hero();
         errors.Clear();
         return ui;
-    }
-
-    // The level's subtitles UI, started (a frame): its start loads the subtitle line from its prefab, handed
-    // to the engine's assets under its path.
-    static void Subtitles(BaseAdventureScene scene)
-    {
-        GameObject line = new GameObject("Subtitles");
-        line.AddComponent<MeshRenderer>();
-        line.AddComponent<SpriteText>();
-        Resources.EngineAddPrefab("UI/Subtitles", line);
-        scene.subtitlesUI = new GameObject("SubtitlesUI").AddComponent<SubtitlesUI>();
-        EngineHost.Frame();
-    }
-
-    // Job 12, subtitles: with subtitles on, a speech step shows its subtitle on the level's line; its end
-    // (here its clip, which the level lacks, ends at once) hides it.
-    [Fact]
-    public void Job12_ASpeechStepShowsItsSubtitleOnTheLine()
-    {
-        InGameLevel();
-        AdventureManager manager = AdventureManager.Instance;
-        manager.SubtitlesEnabled = true;
-        SpeechAsset speech = ScriptableObject.CreateInstance<SpeechAsset>();
-        speech.entities = new SpeechEntity[] { new SpeechEntity(1, "Dzien dobry", "line", 1.5f) };
-        speech.Initialize();
-        TestLevel.Set(manager, "speechAsset", speech);
-        SpriteText line = (SpriteText)UnityEngine.Object.FindObjectOfType(typeof(SpriteText));
-
-        Play(9100, new SoundCutscene(AudioClipFlags.Sequence | AudioClipFlags.Subtitle, 1));
-        Assert.Equal("Dzien dobry", line.Text);
-        Assert.True(line.renderer.enabled);
-        EngineHost.Run(0.5f);
-        Assert.False(CutsceneManager.Instance.IsCutscenePlaying(9100));
-        Assert.False(line.renderer.enabled);
-        Assert.Empty(errors);
     }
 
     // A half fade over the screen.
