@@ -21,10 +21,6 @@ namespace UnityEngine
 
         public static bool isPlaying { get { return true; } }
         public static bool isEditor { get { return false; } }
-        public static bool isLoadingLevel { get { return false; } }
-        public static RuntimePlatform platform { get; set; } = RuntimePlatform.WindowsPlayer;
-        public static int targetFrameRate { get; set; } = -1;
-        public static bool runInBackground { get; set; }
 
         // the folder exists once asked for, as on a device
         public static string persistentDataPath
@@ -36,7 +32,6 @@ namespace UnityEngine
         public static string streamingAssetsPath { get { return Path.Combine(dataPath, "StreamingAssets"); } }
 
         public static string loadedLevelName { get { return EngineHost.LoadedLevelName; } }
-        public static int loadedLevel { get { return EngineHost.LoadedLevelName == null ? -1 : EngineLevelIndex(EngineHost.LoadedLevelName); } }
 
         // levels are known by name; each name gets the next index the first time it is seen
         internal static int EngineLevelIndex(string name)
@@ -47,11 +42,6 @@ namespace UnityEngine
         }
 
         public static void LoadLevel(string name) { EngineHost.RequestLevel(name); }
-        public static void LoadLevel(int index)
-        {
-            if (index < 0 || index >= levelNames.Count) { Debug.LogError("Level " + index + " couldn't be loaded."); return; }
-            EngineHost.RequestLevel(levelNames[index]);
-        }
         public static AsyncOperation LoadLevelAsync(string name) { return EngineHost.RequestLevel(name); }
 
         public static void Quit() { EngineQuitRequested = true; }

@@ -1,6 +1,5 @@
 // Stand-in of the engine's UnityEngine.Component: a part attached to a GameObject.
 using System;
-using System.Collections.Generic;
 
 namespace UnityEngine
 {

@@ -18,11 +18,6 @@ namespace UnityEngine
         public int clickCount;
 
         public Event() { }
-        public Event(Event other)
-        {
-            type = other.type; mousePosition = other.mousePosition; delta = other.delta; button = other.button; keyCode = other.keyCode;
-            character = other.character; shift = other.shift; control = other.control; alt = other.alt; clickCount = other.clickCount;
-        }
 
         // Setting it (the player loop does, once per event) also starts fresh GUI state for that event.
         public static Event current
@@ -32,7 +27,6 @@ namespace UnityEngine
         }
 
         public bool isKey => type == EventType.KeyDown || type == EventType.KeyUp;
-        public bool isMouse => type == EventType.MouseDown || type == EventType.MouseUp || type == EventType.MouseMove || type == EventType.MouseDrag;
 
         public void Use() { type = EventType.Used; }
 

@@ -14,7 +14,6 @@ namespace UnityEngine
         public static Color backgroundColor = Color.white;
         public static Color contentColor = Color.white;
         public static bool enabled = true;
-        public static int depth;
         public static bool changed;
         public static Matrix4x4 matrix = Matrix4x4.identity;
 
@@ -77,17 +76,11 @@ namespace UnityEngine
 
         public static void Label(Rect position, string text) { }
         public static void Label(Rect position, GUIContent content) { }
-        public static void Label(Rect position, string text, GUIStyle style) { }
-        public static void Label(Rect position, GUIContent content, GUIStyle style) { }
 
-        public static void Box(Rect position, string text) { }
-        public static void Box(Rect position, GUIContent content) { }
         public static void Box(Rect position, string text, GUIStyle style) { }
-        public static void Box(Rect position, GUIContent content, GUIStyle style) { }
 
         public static bool Button(Rect position, string text) => DoButton(position);
         public static bool Button(Rect position, GUIContent content) => DoButton(position);
-        public static bool Button(Rect position, string text, GUIStyle style) => DoButton(position);
         public static bool Button(Rect position, GUIContent content, GUIStyle style) => DoButton(position);
 
         // A button fires on the mouse release inside it.
@@ -103,8 +96,6 @@ namespace UnityEngine
         }
 
         public static string TextField(Rect position, string text) => DoTextField(position, text, -1);
-        public static string TextField(Rect position, string text, int maxLength) => DoTextField(position, text, maxLength);
-        public static string TextField(Rect position, string text, GUIStyle style) => DoTextField(position, text, -1);
 
         // The field last clicked takes the typed characters (Backspace deletes the last one).
         internal static string DoTextField(Rect position, string text, int maxLength)
@@ -137,12 +128,7 @@ namespace UnityEngine
         }
 
         public static int SelectionGrid(Rect position, int selected, string[] texts, int xCount) => DoGrid(position, selected, texts.Length, xCount);
-        public static int SelectionGrid(Rect position, int selected, GUIContent[] contents, int xCount) => DoGrid(position, selected, contents.Length, xCount);
-        public static int SelectionGrid(Rect position, int selected, string[] texts, int xCount, GUIStyle style) => DoGrid(position, selected, texts.Length, xCount);
         public static int SelectionGrid(Rect position, int selected, GUIContent[] contents, int xCount, GUIStyle style) => DoGrid(position, selected, contents.Length, xCount);
-
-        public static int Toolbar(Rect position, int selected, string[] texts) => DoGrid(position, selected, texts.Length, texts.Length);
-        public static int Toolbar(Rect position, int selected, GUIContent[] contents) => DoGrid(position, selected, contents.Length, contents.Length);
 
         // count cells laid out xCount per row, sharing the rect evenly; a release on a cell selects it.
         internal static int DoGrid(Rect position, int selected, int count, int xCount)
@@ -168,8 +154,6 @@ namespace UnityEngine
         // ---- containers ----
 
         public static Rect Window(int id, Rect clientRect, WindowFunction func, string text) => DoWindow(id, clientRect, func);
-        public static Rect Window(int id, Rect clientRect, WindowFunction func, GUIContent content) => DoWindow(id, clientRect, func);
-        public static Rect Window(int id, Rect clientRect, WindowFunction func, string text, GUIStyle style) => DoWindow(id, clientRect, func);
 
         // The window's function runs at once with the window's top-left as its origin.
         static Rect DoWindow(int id, Rect clientRect, WindowFunction func)

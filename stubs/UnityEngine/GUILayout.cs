@@ -80,13 +80,9 @@ namespace UnityEngine
         public static GUILayoutOption ExpandWidth(bool expand) => new GUILayoutOption(GUILayoutOption.Kind.ExpandWidth, expand ? 1f : 0f);
 
         public static void Label(string text, params GUILayoutOption[] options) => ContentRect(new GUIContent(text), null, true, options);
-        public static void Label(GUIContent content, params GUILayoutOption[] options) => ContentRect(content, null, true, options);
 
         public static bool Button(string text, params GUILayoutOption[] options) => GUI.DoButton(ContentRect(new GUIContent(text), null, true, options));
-        public static bool Button(GUIContent content, params GUILayoutOption[] options) => GUI.DoButton(ContentRect(content, null, true, options));
 
-        public static int Toolbar(int selected, string[] texts, params GUILayoutOption[] options) =>
-            GUI.DoGrid(Next(0f, DefaultHeight, true, options), selected, texts.Length, texts.Length);
         public static int Toolbar(int selected, GUIContent[] contents, params GUILayoutOption[] options) =>
             GUI.DoGrid(Next(0f, DefaultHeight, true, options), selected, contents.Length, contents.Length);
 

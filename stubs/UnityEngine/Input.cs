@@ -14,12 +14,10 @@ namespace UnityEngine
         static readonly HashSet<KeyCode> released = new HashSet<KeyCode>();  // went up this frame
         static readonly List<KeyCode> order = new List<KeyCode>();           // down/up edges in arrival order, for GUI events
         static readonly List<bool> orderDown = new List<bool>();
-        static Touch[] touchList = new Touch[0];
-        static string typed = "";
+        static readonly Touch[] touchList = new Touch[0];
         static Vector2 wheel;   // mouse wheel turned this frame, in lines (y > 0: down)
 
         public static bool multiTouchEnabled = true;
-        public static Vector3 acceleration = Vector3.zero;
 
         public static Vector3 mousePosition => mouse;
 
@@ -29,16 +27,8 @@ namespace UnityEngine
 
         public static bool GetKey(KeyCode key) => held.Contains(key);
         public static bool GetKeyDown(KeyCode key) => pressed.Contains(key);
-        public static bool GetKeyUp(KeyCode key) => released.Contains(key);
-        public static bool GetKey(string name) => held.Contains(KeyFromName(name));
-        public static bool GetKeyDown(string name) => pressed.Contains(KeyFromName(name));
-        public static bool GetKeyUp(string name) => released.Contains(KeyFromName(name));
 
         public static bool anyKey => held.Count > 0;
-        public static bool anyKeyDown => pressed.Count > 0;
-
-        // Characters typed this frame.
-        public static string inputString => typed;
 
         public static int touchCount => touchList.Length;
         public static Touch[] touches => (Touch[])touchList.Clone();
@@ -55,35 +45,6 @@ namespace UnityEngine
             }
         }
 
-        // Key names: a letter/digit/sign as typed, or "space", "return", "escape", "up", "left shift", "f1", "mouse 0"...
-        static KeyCode KeyFromName(string name)
-        {
-            string n = name.ToLowerInvariant();
-            if (n.Length == 1) return (KeyCode)n[0];
-            switch (n)
-            {
-                case "space": return KeyCode.Space;
-                case "return": case "enter": return KeyCode.Return;
-                case "escape": return KeyCode.Escape;
-                case "tab": return KeyCode.Tab;
-                case "backspace": return KeyCode.Backspace;
-                case "delete": return KeyCode.Delete;
-                case "up": return KeyCode.UpArrow;
-                case "down": return KeyCode.DownArrow;
-                case "left": return KeyCode.LeftArrow;
-                case "right": return KeyCode.RightArrow;
-                case "left shift": return KeyCode.LeftShift;
-                case "right shift": return KeyCode.RightShift;
-                case "left ctrl": return KeyCode.LeftControl;
-                case "right ctrl": return KeyCode.RightControl;
-                case "left alt": return KeyCode.LeftAlt;
-                case "right alt": return KeyCode.RightAlt;
-            }
-            if (n.StartsWith("mouse ") && int.TryParse(n.Substring(6), out int b)) return KeyCode.Mouse0 + b;
-            if (n.StartsWith("f") && int.TryParse(n.Substring(1), out int f) && f >= 1 && f <= 12) return KeyCode.F1 + (f - 1);
-            throw new ArgumentException("Input Key named: " + name + " is unknown");
-        }
-
         // ---- host API ----
 
         public static void EngineSetMousePosition(Vector3 position) { mouse = new Vector3(position.x, position.y, 0f); }
@@ -97,8 +58,6 @@ namespace UnityEngine
             {
                 held.Add(key);
                 pressed.Add(key);
-                char c = CharOf(key);
-                if (c != '\0') typed += c;
             }
             else
             {
@@ -111,8 +70,6 @@ namespace UnityEngine
 
         public static void EngineScrollWheel(float lines) { wheel.y += lines; }
 
-        public static void EngineSetTouches(Touch[] list) { touchList = list != null ? (Touch[])list.Clone() : new Touch[0]; }
-
         // Called by the player loop at the end of every frame.
         public static void EngineEndFrame()
         {
@@ -120,7 +77,6 @@ namespace UnityEngine
             released.Clear();
             order.Clear();
             orderDown.Clear();
-            typed = "";
             wheel = Vector2.zero;
             mouseAtFrameStart = mouse;
         }
@@ -130,7 +86,6 @@ namespace UnityEngine
         {
             EngineEndFrame();
             held.Clear();
-            touchList = new Touch[0];
             mouse = mouseAtFrameStart = Vector3.zero;
             multiTouchEnabled = true;
         }

@@ -53,7 +53,6 @@ namespace UnityEngine
             EngineHost.ScheduleDestroy(obj, t);
         }
         public static void DestroyImmediate(Object obj) { EngineDestroyNow(obj); }
-        public static void DestroyImmediate(Object obj, bool allowDestroyingAssets) { EngineDestroyNow(obj); }
 
         internal static void EngineDestroyNow(Object obj)
         {

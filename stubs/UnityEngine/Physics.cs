@@ -1,5 +1,4 @@
 // Stand-in of the game engine's Physics (own code written from the game's callers).
-using System;
 using System.Collections.Generic;
 
 namespace UnityEngine

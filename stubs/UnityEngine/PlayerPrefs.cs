@@ -16,7 +16,6 @@ namespace UnityEngine
         {
             public Dictionary<string, int> ints = new Dictionary<string, int>();
             public Dictionary<string, float> floats = new Dictionary<string, float>();
-            public Dictionary<string, string> strings = new Dictionary<string, string>();
         }
 
         static readonly JsonSerializerOptions json = new JsonSerializerOptions { IncludeFields = true };
@@ -38,20 +37,16 @@ namespace UnityEngine
 
         public static void SetInt(string key, int value) { Remove(key); Data.ints[key] = value; Save(); }
         public static void SetFloat(string key, float value) { Remove(key); Data.floats[key] = value; Save(); }
-        public static void SetString(string key, string value) { Remove(key); Data.strings[key] = value; Save(); }
 
         public static int GetInt(string key) { return GetInt(key, 0); }
         public static int GetInt(string key, int defaultValue) { return Data.ints.TryGetValue(key, out int v) ? v : defaultValue; }
         public static float GetFloat(string key) { return GetFloat(key, 0f); }
         public static float GetFloat(string key, float defaultValue) { return Data.floats.TryGetValue(key, out float v) ? v : defaultValue; }
-        public static string GetString(string key) { return GetString(key, ""); }
-        public static string GetString(string key, string defaultValue) { return Data.strings.TryGetValue(key, out string v) ? v : defaultValue; }
 
-        public static bool HasKey(string key) { Store d = Data; return d.ints.ContainsKey(key) || d.floats.ContainsKey(key) || d.strings.ContainsKey(key); }
+        public static bool HasKey(string key) { Store d = Data; return d.ints.ContainsKey(key) || d.floats.ContainsKey(key); }
         public static void DeleteKey(string key) { Remove(key); Save(); }
-        public static void DeleteAll() { Store d = Data; d.ints.Clear(); d.floats.Clear(); d.strings.Clear(); Save(); }
 
-        static void Remove(string key) { Store d = Data; d.ints.Remove(key); d.floats.Remove(key); d.strings.Remove(key); }
+        static void Remove(string key) { Store d = Data; d.ints.Remove(key); d.floats.Remove(key); }
 
         public static void Save()
         {

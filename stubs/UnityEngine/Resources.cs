@@ -85,21 +85,6 @@ namespace UnityEngine
             return null;
         }
 
-        public static Object[] LoadAll(string path) { return LoadAll(path, typeof(Object)); }
-        public static Object[] LoadAll(string path, Type systemTypeInstance)
-        {
-            var found = new List<Object>();
-            string dir = Path.Combine(ResourcesFolder(), path);
-            if (Directory.Exists(dir))
-                foreach (string f in Directory.GetFiles(dir))
-                {
-                    string rel = Path.Combine(path, Path.GetFileNameWithoutExtension(f));
-                    Object o = Load(rel, systemTypeInstance);
-                    if (o != null && !found.Contains(o)) found.Add(o);
-                }
-            return Object.EngineTypedArray(systemTypeInstance, found);
-        }
-
         public static Object[] FindObjectsOfTypeAll(Type type)
         {
             return Object.EngineTypedArray(type, Object.EngineAllOfType(type, true));
@@ -108,12 +93,6 @@ namespace UnityEngine
         public static AsyncOperation UnloadUnusedAssets()
         {
             return new AsyncOperation { engineDoneFrame = Time.frameCount + 1 };
-        }
-
-        public static void UnloadAsset(Object assetToUnload)
-        {
-            foreach (var key in new List<(string, Type)>(cache.Keys))
-                if ((object)cache[key] == assetToUnload) cache.Remove(key);
         }
 
         // The host's part of the engine's asset store: a prefab it built is held under that path, out of the
