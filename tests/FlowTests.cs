@@ -22,6 +22,7 @@ public class FlowTests : IDisposable
     public void Dispose()
     {
         EngineHost.Reset();
+        DebuggerStop.InneDebugLog = false;
         folder.Dispose();
     }
 
@@ -168,6 +169,38 @@ public class FlowTests : IDisposable
         Assert.Equal(-1, PlayerPrefs.GetInt("Slot0", 0));
         Assert.False(PlayerPrefs.HasKey("allwaysRun0"));
         Assert.False(File.Exists(screenshot));
+    }
+
+    // Plays the intro from the loaded scene and taps the movie once clicks are taken; the time it stayed on the
+    // movie level. The movie returns to the game once: one change to scene 1.
+    float PlayIntroAndTap()
+    {
+        levels.Clear();
+        using TestLevel.Log changes = new TestLevel.Log((message, type) => message == "[AdventureManager] ChangeScene 1");
+        M.ChangeToMovieScene("Intro", -1, 1);
+        EngineHost.RunUntil(() => Application.loadedLevelName == "movieIOS", 2);
+        float start = Time.time;
+        EngineHost.Run(1.2f);
+        Click(GameObject.Find("movie").transform.position);
+        EngineHost.RunUntil(() => Application.loadedLevelName != "movieIOS", 3);
+        float stayed = Time.time - start;
+        EngineHost.Run(3);
+        Assert.Equal(new string[] { "emptyscene", "movieIOS", "emptyscene", "Peron" }, levels);
+        Assert.Equal(1, M.CurrentScene.sceneID);
+        Assert.Single(changes);
+        return stayed;
+    }
+
+    [Fact]
+    public void Job11_MoviesPlayOnceAndATapSkipsThemOnceSeen()
+    {
+        Load(2);
+        DebuggerStop.InneDebugLog = true;
+        // The first time the movie plays to its end (the placeholder lasts 2 s).
+        Assert.True(PlayIntroAndTap() >= 2f);
+        M.ChangeScene(2);
+        EngineHost.Run(3);
+        Assert.True(PlayIntroAndTap() < 2f);
     }
 
     [Fact]

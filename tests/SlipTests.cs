@@ -88,17 +88,6 @@ public class SlipTests : IDisposable
         Assert.Equal(-1, PlayerPrefs.GetInt("Slot0", -1));
     }
 
-    // 5. A movie returns to the game once.
-    [Fact]
-    public void AMovieReturnsToTheGameOnce()
-    {
-        TestLevel.Load(Level.Name(2), 3f);
-        DebuggerStop.InneDebugLog = true;
-        AdventureManager.Instance.ChangeToMovieScene("Intro", -1, 1);
-        EngineHost.RunUntil(() => Application.loadedLevelName == Level.Name(1), 8f);
-        Assert.Equal(1, log.Count(l => l == "[AdventureManager] ChangeScene 1"));
-    }
-
     // 6. The skip popup answers a tap once, however often it was opened.
     [Fact]
     public void TheSkipPopupAnswersATapOnceHoweverOftenItOpens()
