@@ -284,7 +284,7 @@ public class UiTests : IDisposable
         Assert.Equal(1, manager.CurrentScene.sceneID);
         Assert.Equal(1, manager.GetFlagValue(12));
         Assert.Empty(manager.Inventory);
-        errors.RemoveAll(e => e.Contains("instantiate is null"));   // the new level has no mouse cursor prefab (art)
+        errors.RemoveAll(e => e.Contains("instantiate is null"));   // scene 1 is built bare: no cursor prefab (level content)
         Assert.Empty(errors);
     }
 
@@ -312,6 +312,41 @@ public class UiTests : IDisposable
         EngineHost.Frame();
         Assert.Equal(AdventureUI.AdventureUIState.shown, ui.currentUIState);
         Assert.Empty(errors);
+    }
+
+    // Job 17: in a location (the hall: no entry cutscene) with its in-game bar, the PC cursor (its prefab handed in
+    // as the level's) follows what lies under the pointer: the pick over an item ("01"), the door over an exit ("04"),
+    // the legs over nothing; while a cutscene that can't be skipped plays, an exit gives no door.
+    [Fact]
+    public void Job17_MouseCursor_TheIconFollowsWhatLiesUnderThePointer()
+    {
+        GameObject item = null, exit = null;
+        InGameLevel(4, ui =>
+        {
+            TestLevel.Cursor();
+            item = TestLevel.Part("item", null, "01");
+            exit = TestLevel.Part("exit", null, "04");
+        });
+        Vector3 nothing = Camera.main.transform.position + new Vector3(0f, 0f, 20f);
+        item.transform.position = nothing + new Vector3(-4f, 4f, 0f);
+        exit.transform.position = nothing + new Vector3(4f, 4f, 0f);
+
+        Assert.Equal(MouseCursor.State.legs, CursorOver(nothing));
+        Assert.Equal(MouseCursor.State.pick, CursorOver(item.transform.position));
+        Assert.Equal(MouseCursor.State.door, CursorOver(exit.transform.position));
+        Assert.Equal(MouseCursor.State.legs, CursorOver(nothing));
+        CutsceneManager.Instance.AddCutscene(new RootCutscene(9100, CutsceneFlags.Default, null, new WaitCutscene(1f)));
+        Assert.True(CutsceneManager.Instance.PlayCutsceneCheck(9100));
+        Assert.Equal(MouseCursor.State.legs, CursorOver(exit.transform.position));
+        Assert.Empty(errors);
+    }
+
+    // The pointer rests a frame on a world point; the cursor's state then.
+    static MouseCursor.State CursorOver(Vector3 world)
+    {
+        Input.EngineSetMousePosition(Camera.main.WorldToScreenPoint(world));
+        EngineHost.Frame();
+        return AdventureManager.Instance.cursorPC.cursorState;
     }
 
     // A level as the player builds it (scene 2 unless another is given) with the in-game bar as the level carries it
