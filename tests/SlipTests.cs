@@ -148,15 +148,7 @@ public class SlipTests : IDisposable
     [Fact]
     public void TheMouthEasesTowardItsTarget()
     {
-        // The street's subtitles (its speech asset) and the line's clip, in a resource folder of this test's own,
-        // the data asset read first from the repository's.
-        Resources.Load("adventure", typeof(AdventureAsset));
-        Directory.CreateDirectory(Path.Combine(folder.Path, "SpeechAssets", "EN"));
-        File.WriteAllText(Path.Combine(folder.Path, "SpeechAssets", "EN", "speech_2.json"),
-            "{\"entities\": [{\"id\": 1, \"subtitle\": \"Dzien dobry\", \"clipName\": \"g3_line\", \"clipLength\": 1.5}]}");
-        Directory.CreateDirectory(Path.Combine(folder.Path, "Speech", "EN"));
-        File.WriteAllText(Path.Combine(folder.Path, "Speech", "EN", "g3_line.json"), "{\"length\": 1.5}");
-        Resources.EngineRoot = folder.Path;
+        TestLevel.StreetSpeech(folder);
         TestLevel.Load(Level.Name(2), 3f);
         AdventureNPC npc = TestLevel.Npc("Npc", Vector3.zero, 1f, "mouth");
         AdventureManager.Instance.SceneItems.Add(500, npc);

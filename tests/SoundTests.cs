@@ -10,16 +10,8 @@ public class SoundTests
     {
         using TestLevel.TempFolder folder = new TestLevel.TempFolder();
         EngineHost.Reset();
-        // A resource folder of the test's own: the game's data, the street's speech asset with one line and the
-        // line's clip, a 1.5 s placeholder.
+        TestLevel.StreetSpeech(folder);
         string street = Level.Name(2);
-        File.Copy(Path.Combine(Resources.EngineRoot, "adventure.json"), Path.Combine(folder.Path, "adventure.json"));
-        Directory.CreateDirectory(Path.Combine(folder.Path, "SpeechAssets", "EN"));
-        File.WriteAllText(Path.Combine(folder.Path, "SpeechAssets", "EN", "speech_2.json"),
-            "{\"entities\": [{\"id\": 1, \"subtitle\": \"Dzien dobry\", \"clipName\": \"g3_line\", \"clipLength\": 1.5}]}");
-        Directory.CreateDirectory(Path.Combine(folder.Path, "Speech", "EN"));
-        File.WriteAllText(Path.Combine(folder.Path, "Speech", "EN", "g3_line.json"), "{\"length\": 1.5}");
-        Resources.EngineRoot = folder.Path;
         // The street loaded as the game does, with its subtitle line; subtitles on.
         TestLevel.Load(street, 3f, name => TestLevel.Subtitles((BaseAdventureScene)Object.FindObjectOfType(typeof(BaseAdventureScene))));
         AdventureManager manager = AdventureManager.Instance;

@@ -183,6 +183,20 @@ public static class TestLevel
     // The same at a point in GUI coordinates (y down).
     public static void ClickGui(float x, float y) { Click(new Vector3(x, Screen.height - y, 0f)); }
 
+    // A resource folder of the test's own in this temp folder, the engine's resource root from now on (the game's data
+    // read first from the repository's): the street's speech asset with one line (sound 1, "Dzien dobry") on a 1.5 s
+    // placeholder clip.
+    public static void StreetSpeech(TempFolder folder)
+    {
+        Resources.Load("adventure", typeof(AdventureAsset));
+        Directory.CreateDirectory(System.IO.Path.Combine(folder.Path, "SpeechAssets", "EN"));
+        File.WriteAllText(System.IO.Path.Combine(folder.Path, "SpeechAssets", "EN", "speech_2.json"),
+            "{\"entities\": [{\"id\": 1, \"subtitle\": \"Dzien dobry\", \"clipName\": \"g3_line\", \"clipLength\": 1.5}]}");
+        Directory.CreateDirectory(System.IO.Path.Combine(folder.Path, "Speech", "EN"));
+        File.WriteAllText(System.IO.Path.Combine(folder.Path, "Speech", "EN", "g3_line.json"), "{\"length\": 1.5}");
+        Resources.EngineRoot = folder.Path;
+    }
+
     // A fresh folder that prefs, saves (application data) and persistent data point into until Dispose puts them
     // back, with the resource root a test may move, and deletes it.
     public sealed class TempFolder : IDisposable
