@@ -516,6 +516,10 @@ public class AdventureManager :  MonoBehaviour
         // The vertices are copied once when the area is attached, so FindClosestPoint works on a
         // fixed snapshot of the mesh.
         info.points = col.gameObject.GetComponent<MeshCollider>().sharedMesh.vertices.Clone() as Vector3[];
+        for (int k = 0; k < info.points.Length; ++k)
+        {
+            info.points[k] = col.transform.TransformPoint(info.points[k]);
+        }
         walkAreas.Add(info);
     }
 
@@ -2186,11 +2190,11 @@ public class AdventureManager :  MonoBehaviour
 
     void Update()
 	{
-		// Update is used only to switch this component off in non-developer builds. Disabling it
-		// also stops LateUpdate, and with it the queued scene changes.
+		// Update is used only to switch off GUI layout in non-developer builds. The component
+		// stays enabled, so LateUpdate still carries out the queued scene changes.
 		if (!isDeveloper)
 		{
-	        this.enabled = false;
+	        this.useGUILayout = false;
 		}
 	}
 

@@ -6,6 +6,8 @@ namespace UnityEngine
 {
     public class MonoBehaviour : Behaviour
     {
+        public bool useGUILayout = true;
+
         public Coroutine StartCoroutine(IEnumerator routine)
         {
             return EngineHost.StartCoroutine(this, routine, null);
