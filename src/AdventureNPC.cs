@@ -749,7 +749,7 @@ public class AdventureNPC : BaseAdventureItem
     /// </summary>
     void UpdateGround()
     {
-        if (runState == null || walkState == null)
+        if (runState == null && walkState == null)
             return;
 
         // Entering a talk polygon stops the agent and drops its path once; the search turns off
@@ -763,11 +763,13 @@ public class AdventureNPC : BaseAdventureItem
             navAgent.ResetPath();
         }
 
-        runState.speed = speed / runAnimationSpeed;
-        walkState.speed = Mathf.Max(speed / walkAnimationSpeed, 0.4f) * 1.5f;
+        if (runState != null)
+            runState.speed = speed / runAnimationSpeed;
+        if (walkState != null)
+            walkState.speed = Mathf.Max(speed / walkAnimationSpeed, 0.4f) * 1.5f;
         // Run is chosen above the midpoint of walk and run speeds, e.g. (12 + 18) / 2 = 15 at
         // default scale.
-        if (speed > (walkAnimationSpeed + runAnimationSpeed) / 2)
+        if (runState != null && speed > (walkAnimationSpeed + runAnimationSpeed) / 2)
         {
             anim.CrossFade(runState.name);
             isRotating = false;
@@ -775,7 +777,7 @@ public class AdventureNPC : BaseAdventureItem
         }
         else if (speed > speedThreshold)
         {
-            anim.CrossFade(walkState.name);
+            anim.CrossFade(walkState != null ? walkState.name : runState.name);
             isRotating = false;
             isMoving = true;
         }
@@ -813,7 +815,8 @@ public class AdventureNPC : BaseAdventureItem
                     idleState = anim[animationSetup[0].clips[0].name];
                     anim.Rewind(idleState.name);
                     anim.Blend(idleState.name, 1.0f, 0.3f);
-                    anim.Blend(walkState.name, 0.0f, 0.3f);
+                    if (walkState != null)
+                        anim.Blend(walkState.name, 0.0f, 0.3f);
 
                     if (runState != null)
                         anim.Blend(runState.name, 0.0f, 0.3f);
@@ -847,6 +850,11 @@ public class AdventureNPC : BaseAdventureItem
         }
         else if (WantRotate())
         {
+            if (startRot == null)
+            {
+                startRot = transform;
+                rotElapsed = 0f;
+            }
             if (headCtrl != null)
                 headCtrl.forceAttention = true;
             if (!navAgent.hasPath)
@@ -854,6 +862,7 @@ public class AdventureNPC : BaseAdventureItem
         }
         else
         {
+            startRot = null;
             if (isMoving && ptIndex < 0)
                 OnDestinationReached();
             isMoving = false;
