@@ -18,8 +18,8 @@ public class AnimationManager : MonoBehaviour
 
 	void Update () 
 	{
-		// realtimeSinceStartup ignores the time scale; the first delta spans all time since
-		// startup.
+		// realtimeSinceStartup ignores the time scale; unless PlayAnimation ran first, the first
+		// delta spans all time since startup.
 		_timeAtCurrentFrame = Time.realtimeSinceStartup;
 		deltaTime = _timeAtCurrentFrame - _timeAtLastFrame;
 		_timeAtLastFrame = _timeAtCurrentFrame;
@@ -53,6 +53,7 @@ public class AnimationManager : MonoBehaviour
 	public void PlayAnimation (string name)
 	{
 		_accumTime = 0f;
+		_timeAtLastFrame = Time.realtimeSinceStartup;
 		_currState = animation[name];
 		_currState.normalizedTime = 0f;
 		_currState.enabled = true;
