@@ -224,6 +224,9 @@ public class Camera2D : MonoBehaviour {
         this.FollowTarget = tr;
 
         if (now) {
+            if (tr != null && AdventureManager.Instance.Hero != null && area != null) {
+                followTarget = new Vector3(tr.position.x + propParamsDisX.value, tr.position.y + propParamsDisY.value, tr.position.z);
+            }
             this.SetCameraNow();
         }
     }
