@@ -209,12 +209,15 @@ public class CutsceneManager : MonoBehaviour
 	/// </summary>
 	public void QueueCutscene(RootCutscene cut, Vector3 pos, Vector3 rotTo, float distance, WalkType walkType, GameObject talkObject, Transform newRot)
 	{
+		if (inQueue) {
+			if (DebuggerStop.InneDebugLog) Debug.LogError("ALREADY IN QUEUE");
+			StopCoroutine("DelayReached");
+			CancelQueueCutscene();
+		}
 		saveHero = AdventureManager.Instance.Hero;
 		// Without a hero nothing is queued and the scene never plays.
 		if (saveHero == null) return;
-		// A second queue only logs; the earlier handler stays subscribed and the saved stopping
-		// distance is overwritten.
-		if (inQueue && DebuggerStop.InneDebugLog) Debug.LogError("ALREADY IN QUEUE");
+		// A second queue logs and cancels the earlier one first, restoring its stopping distance.
 		saveDistance = saveHero.navAgent.stoppingDistance;
 		saveHero.navAgent.stoppingDistance = distance;
 		queuedCut = cut;
@@ -1054,7 +1057,8 @@ public class ItemAnimationState
 		}
 
 		// In Play mode the animation is stopped outright and the final pose is sampled where
-		// playback would have ended: time 0 when running backwards, otherwise the expected length.
+		// playback would have ended: time 0 when running backwards, otherwise the start time plus
+		// the expected length.
 		if ((itemAnim.mode & ItemAnimationMode.Play) == ItemAnimationMode.Play) {
 			itemAnim.item.anim.Stop();
 			// simulate play until position
@@ -1062,7 +1066,7 @@ public class ItemAnimationState
 				itemAnim.item.SampleAnimation(name, 0f, false);
 			}
 			else {
-				itemAnim.item.SampleAnimation(name, expectedLen, false);
+				itemAnim.item.SampleAnimation(name, startTime + expectedLen, false);
 			}
 		}
 		else if (blendOut) {
