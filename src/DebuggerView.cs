@@ -269,8 +269,11 @@ public class DebuggerView
 				AdventureEnum e = AdventureManager.Instance.Enums[AdventureManager.Instance.mainAsset.flags[i].enumIds[j]];
 				DebuggerEnum dbgEnum = new DebuggerEnum(e);
 				
-				// Add throws if two flags list the same enum id.
-				this.debuggerEnums.Add(e.id, dbgEnum);
+				// Only the first flag that lists an enum id registers it here.
+				if (!this.debuggerEnums.ContainsKey(e.id))
+				{
+					this.debuggerEnums.Add(e.id, dbgEnum);
+				}
 				dbgFlag.enums.Add(dbgEnum);
 			}
 		}		
