@@ -122,7 +122,7 @@ public class EditablePolygon : MonoBehaviour
 	public void Setup(int index)
 	{
 		EditablePolygonProperty prop = props[index];
-		List<EditablePolygonPoint> list = new List<EditablePolygonPoint>(prop.points);
+		List<EditablePoint> list = new List<EditablePoint>(points);
 		for(int i=0;i<prop.points.Count;i++)
 		{
 			if(prop.points[i].point!=null)
@@ -130,17 +130,17 @@ public class EditablePolygon : MonoBehaviour
 				Vector3 v = prop.points[i].point.transform.position;
 				v.y = prop.points[i].value;
 				prop.points[i].point.transform.position = v;
-				if(list.Contains(prop.points[i]))
+				if(list.Contains(prop.points[i].point))
 				{
-					list.Remove(prop.points[i]);
+					list.Remove(prop.points[i].point);
 				}
 			}
 		}
 		for(int i=0;i<list.Count;i++)
 		{
-			Vector3 v = prop.points[i].point.transform.position;
+			Vector3 v = list[i].transform.position;
 			v.y = 0;
-			prop.points[i].point.transform.position = v;
+			list[i].transform.position = v;
 		}
 	}
 	
