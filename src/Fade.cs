@@ -27,6 +27,7 @@ public class Fade : MonoBehaviour {
     private SoundSystem sndSys;
     private AnimationState state;
     private float volume;
+    private bool volumeLowered;
 
     /// <summary>
     /// If it is true (by default), sound system volume will be changed with fade
@@ -37,7 +38,8 @@ public class Fade : MonoBehaviour {
         renderer.sharedMaterial.color = preFadeIn;
         renderer.enabled = true;
         sndSys = SoundSystem.Instance;
-        volume = sndSys.MasterVolume;
+        if (!volumeLowered)
+            volume = sndSys.MasterVolume;
 
         // If the animation is auto-playing, do not start manual fade
         state = null;
@@ -56,7 +58,8 @@ public class Fade : MonoBehaviour {
         renderer.sharedMaterial.color = preFadeOut;
         renderer.enabled = true;
         sndSys = SoundSystem.Instance;
-        volume = sndSys.MasterVolume;
+        if (!volumeLowered)
+            volume = sndSys.MasterVolume;
     }
 
     public void StartFade(int fadeType) {
@@ -66,7 +69,8 @@ public class Fade : MonoBehaviour {
         state = animation[animationNames[fadeType]];
         animation.Play(animationNames[fadeType]);
         this.enabled = setVolumeWithFade;
-        volume = sndSys.MasterVolume;
+        if (!volumeLowered)
+            volume = sndSys.MasterVolume;
     }
 
     public void StartFade(FadeType fadeType) {
@@ -107,6 +111,7 @@ public class Fade : MonoBehaviour {
         // 1 and t = 0 the result is 0.3, and with t = 1 it is 1.
         float v = 0.3f * volume + t * 0.7f * volume;
         sndSys.MasterVolume = v;
+        volumeLowered = t < 1f;
     }
 
     private void Update() {
