@@ -15,7 +15,7 @@ public class FartScript : MonoBehaviour {
 		
 		testMesh.Clear();
 		// Mesh.vertices returns a copy, so setting fields on that copy does not change the mesh.
-		testMesh.vertices = new Vector3[4];
+		testMesh.vertices = new Vector3[] { new Vector3(-10, 0, 0), new Vector3(10, 0, 0), new Vector3(-10, 50, 0), new Vector3(10, 50, 0) };
 		
 		testMesh.vertices[0].x = -10;
 		testMesh.vertices[0].y = 0;
@@ -33,7 +33,7 @@ public class FartScript : MonoBehaviour {
 		testMesh.vertices[3].y = 50;
 		testMesh.vertices[3].z = 0;
 		
-		testMesh.uv = new Vector2[4];
+		testMesh.uv = new Vector2[] { new Vector2(0, 0), new Vector2(1, 0), new Vector2(0, 1), new Vector2(1, 1) };
 		testMesh.uv[0].x = 0;
 		testMesh.uv[0].y = 0;
 
@@ -47,7 +47,7 @@ public class FartScript : MonoBehaviour {
 		testMesh.uv[3].y = 1;
 		
 		
-		testMesh.triangles = new int[6];
+		testMesh.triangles = new int[] { 0, 1, 2, 1, 3, 2 };
 		
 		testMesh.triangles[0] = 0;
 		testMesh.triangles[1] = 1;
