@@ -46,7 +46,7 @@ public class Item_CoroutineCutscene : Cutscene {
     /// </summary>
     public override void OnSync(bool preSync) {
         base.OnSync(preSync);
-        if (!preSync) {
+        if (!preSync && item != null) {
             // item can be null here if Start failed to find it.
             item.StopCoroutine(coroutineName);
         }
