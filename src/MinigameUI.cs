@@ -325,9 +325,10 @@ public class MinigameUI : MonoBehaviour
     
 	public void HideUI(bool triggerEvent)
 	{
-		// The flag is cleared whatever triggerEvent holds, so this overload always suppresses the
-		// Finished event for the next hide; Update sets the flag back once that hide ends.
-		EventOnMenuHide = false;
+		// The flag takes triggerEvent only when a hide actually starts, so it decides whether that
+		// hide raises the Finished event; Update sets the flag back once that hide ends.
+		if (state == MinigameUIState.Visible)
+			EventOnMenuHide = triggerEvent;
 		HideUI();
 	}
 	
