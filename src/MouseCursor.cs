@@ -116,7 +116,10 @@ public class MouseCursor : MonoBehaviour
 				}
 			}
 			this.defaultCursor = this.menuArrow;
-			this.cameras.Add(this.guiCam);
+			if (this.guiCam != null)
+			{
+				this.cameras.Add(this.guiCam);
+			}
 		}
 		else
 		{
