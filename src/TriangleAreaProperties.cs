@@ -72,6 +72,7 @@ public class TriangleAreaGroup : ScriptableObject
                 }
             }
 
+            propParams.currentArea = null;
             return false;
         }
 
