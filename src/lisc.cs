@@ -183,7 +183,14 @@ public class lisc : MonoBehaviour
 		
 		if( tmpObject != null )
 		{
-			tmpObject.GetComponent<lisc>().Sprawdz();
+			lisc tmpLisc = tmpObject.GetComponent<lisc>();
+			if( tmpLisc.kotwicaID >= 0 )
+			{
+				liscie.kotwicaPos[tmpLisc.kotwicaID] = 0;
+				tmpLisc.oldkotwicaID = tmpLisc.kotwicaID;
+				tmpLisc.kotwicaID = -1;
+			}
+			tmpLisc.Sprawdz();
 		}
     }
 
