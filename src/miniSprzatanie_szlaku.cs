@@ -112,6 +112,7 @@ public class miniSprzatanie_szlaku : MonoBehaviour
 					dragging = true;
 					dragowany = brodcastCollider.gameObject;
 					startPosition = dragowany.transform.localPosition;
+					dropPos = dragowany.transform.position;
 					// Brings the grabbed item to the top of the stack before it moves.
 					if( los == 0 )	StosujItemki( item0.FindIndex( s => s == dragowany ) );
 	    			if( los == 1 )	StosujItemki( item1.FindIndex( s => s == dragowany ) );
