@@ -487,6 +487,7 @@ public class scena_kolory : MonoBehaviour
 		else
 		{
 			ZmienKolor();
+			CancelInvoke("Sprawdz");
 			Invoke("Sprawdz", 1f);
 			przesuwamLewo = false;
 			if (dragging)
@@ -514,6 +515,7 @@ public class scena_kolory : MonoBehaviour
 		else
 		{
 			ZmienKolor();
+			CancelInvoke("Sprawdz");
 			Invoke("Sprawdz", 1f);
 			przesuwamPrawo = false;
 			if (dragging)
