@@ -157,7 +157,11 @@ public class scena_krowa : MonoBehaviour
 	
 	IEnumerator Dalej()
 	{
+		int etapStart = etap;
 		yield return new WaitForSeconds(0.2f);
+		
+		if(etap != etapStart)
+			yield break;
 		
 		// With part 5 the stage only advances after both pieces are found; after the first, a hint
 		// is spoken instead.
