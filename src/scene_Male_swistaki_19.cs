@@ -76,7 +76,10 @@ public class scene_Male_swistaki_19
 			new GroupCutscene(
 				Cutscene.IgnoreCutsceneId,
 				CutsceneFlags.Blocker,
-				null,
+				new RequirementsCheck(
+				new IRequirement[] {
+					new CheckFlagRequirement(AdventureGame.flag_Karabinki_Minigame_ID_26,AdventureGame.enum_Karabinki_Minigame_ID_26_sukces,CheckFlagOperator.NotEquals),
+				}),
 				new Cutscene[] {
 					new Item_SetActive(13,true)
 					.SetDebugData(new CutsceneDebugData(1272, DialogType.Event, "AktywnyOn Toprowiec", EventConstant.ActorActive, "params"))
