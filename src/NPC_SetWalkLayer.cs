@@ -12,7 +12,7 @@ public class NPC_SetWalkLayer : Cutscene
 	protected AdventureNPC npc;
 
 	public NPC_SetWalkLayer(int id, int layerMask, int nav) : 
-		this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, id, layerMask, nav)
+		this(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, id, nav, layerMask)
 	{ }
 
 	public NPC_SetWalkLayer(int id, CutsceneFlags flags, int actorId, int layerValue, int maskValue) :

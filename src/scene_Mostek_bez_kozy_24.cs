@@ -77,7 +77,7 @@ public class scene_Mostek_bez_kozy_24
 					                892, DialogType.Event, "WIZ_CheckFlag_Ile było przejazdów kolejka?_==_0", EventConstant.CheckFlag)),
 				new Item_SetVisible(14, true).SetDebugData(
 						115, DialogType.Event, "WidocznaOn Koza", EventConstant.ActorVisible),
-				new NPC_SetWalkLayer(1, 0 ,128).SetDebugData(
+				new NPC_SetWalkLayer(1, 128 ,0).SetDebugData(
 				              1599, DialogType.Event, "MIS NIE chodzi po Dodatkowe1", EventConstant.SetWalkLayer),
 				new NPC_SetPosition(14, "KOZKA_start").SetDebugData(
 				              1651, DialogType.Event, "Koza Teleport KOZKA_start", EventConstant.Teleport
@@ -308,7 +308,7 @@ public class scene_Mostek_bez_kozy_24
 		// names as the screenshot.
 		qd = new RootCutscene(327, CutsceneFlags.Default, null,      
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker,null,		
-					new NPC_SetWalkLayer(1, 64 ,0).SetDebugData(
+					new NPC_SetWalkLayer(1, 0 ,64).SetDebugData(
 				              1404, DialogType.Event, "MIS NIE chodzi po Wyjscia", EventConstant.SetWalkLayer)).SetDebugData(
 				              1711, DialogType.Action, "MIS NIE chodzi po Wyjscia" ),
       		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
