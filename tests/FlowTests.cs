@@ -106,6 +106,8 @@ public class FlowTests : IDisposable
     [Fact]
     public void Job5_LocationChange()
     {
+        // The hero's skin, so the exit's and the entry's steps act on him.
+        Resources.EngineAddPrefab("Prefabs/MIS", TestLevel.Skin("MIS", Vector3.zero, 100f, "walk", "run").gameObject);
         Load(2);
 
         // Scene 2's way to the house: queue the exit (328), then SetLocationCutscene(3).
@@ -117,6 +119,8 @@ public class FlowTests : IDisposable
         Assert.Equal(2, M.lastLocation);
         // The exit set "between locations"; the house's entry cutscenes cleared it again.
         Assert.Equal(AdventureGame.enum_00_Pomiedzy_planszami_nie, M.GetFlagValue(AdventureGame.flag_00_Pomiedzy_planszami));
+        // ... and took the exits off the hero's walk layers.
+        Assert.Equal(0, M.Hero.NavLayer & 64);
     }
 
     [Fact]

@@ -572,6 +572,10 @@ public class MinigameTests : System.IDisposable
         foreach (GameObject item in game.item0)
         {
             bc = item.GetComponent<BrodcastCollider>();
+            // A tap without a drag sorts nothing, whatever the last drop was.
+            bc.OnInputBegan();
+            bc.OnInputEnded();
+            Assert.True(item.active);
             bc.OnInputBegan();
             DragTo(bc, item.transform.position);
             DragTo(bc, paper.transform.position);

@@ -103,21 +103,31 @@ public static class TestLevel
         return clip;
     }
 
-    // An NPC as a level's prefab would bring it: an agent of that speed, its scale, an idle clip and the given
+    // An NPC's skin as a level's prefab brings it: an agent of that speed, its scale, an idle clip and the given
     // move clips (1 s each).
-    public static AdventureNPC Npc(string name, Vector3 position, float speed, params string[] moveClips)
+    public static AdventureNPC Skin(string name, Vector3 position, float speed, params string[] moveClips)
     {
         GameObject go = new GameObject(name);
         go.transform.position = position;
-        go.AddComponent<NavMeshAgent>().speed = speed;
-        go.AddComponent<ScaleNPC>();
+        NavMeshAgent agent = go.AddComponent<NavMeshAgent>();
+        agent.speed = speed;
+        ScaleNPC scale = go.AddComponent<ScaleNPC>();
         Animation anim = go.AddComponent<Animation>();
         AnimationClip idle = new AnimationClip { name = "idle", length = 2f };
         anim.AddClip(idle, "idle");
         foreach (string clip in moveClips) anim.AddClip(new AnimationClip { name = clip, length = 1f }, clip);
         AdventureNPC npc = go.AddComponent<AdventureNPC>();
+        npc.navAgent = agent;
+        npc.scaleNPC = scale;
         npc.surfaces = new AnimationSurface[0];
         npc.animationSetup = new[] { new AnimationSetup { clips = new[] { idle } } };
+        return npc;
+    }
+
+    // An NPC of that skin standing in the level.
+    public static AdventureNPC Npc(string name, Vector3 position, float speed, params string[] moveClips)
+    {
+        AdventureNPC npc = Skin(name, position, speed, moveClips);
         npc.Initialize(new AdventureItem { id = 500, active = true, visible = true });
         npc.OnEnterScene();
         return npc;
