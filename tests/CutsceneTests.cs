@@ -5,7 +5,7 @@ using Xunit;
 public class CutsceneTests
 {
     [Fact]
-    public void Job2_CutscenePlayback_GroupsPlayInTurnSkippingAFailedRequirementAndWaitingForABlocker()
+    public void CutscenePlayback_GroupsPlayInTurnSkippingAFailedRequirementAndWaitingForABlocker()
     {
         using TestLevel.TempFolder folder = new TestLevel.TempFolder();
         EngineHost.Reset();

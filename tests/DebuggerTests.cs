@@ -7,7 +7,7 @@ using Xunit;
 public class DebuggerTests
 {
     [Fact]
-    public void Job15_Debugger_FlagsTabSavesASnapshotAndLoadsItBack()
+    public void Debugger_FlagsTabSavesASnapshotAndLoadsItBack()
     {
         using TestLevel.TempFolder folder = new TestLevel.TempFolder();
         EngineHost.Reset();

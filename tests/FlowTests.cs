@@ -87,7 +87,7 @@ public class FlowTests : IDisposable
     }
 
     [Fact]
-    public void Job1_Start()
+    public void Start()
     {
         AdventureAsset asset = (AdventureAsset)Resources.Load("adventure", typeof(AdventureAsset));
         Assert.Contains(asset.flags, f => f.id == AdventureGame.flag_00_Pomiedzy_planszami && f.value == AdventureGame.enum_00_Pomiedzy_planszami_tak);
@@ -104,7 +104,7 @@ public class FlowTests : IDisposable
     }
 
     [Fact]
-    public void Job5_LocationChange()
+    public void LocationChange()
     {
         // The hero's skin, so the exit's and the entry's steps act on him.
         Resources.EngineAddPrefab("Prefabs/MIS", TestLevel.Skin("MIS", Vector3.zero, 100f, "walk", "run").gameObject);
@@ -124,7 +124,7 @@ public class FlowTests : IDisposable
     }
 
     [Fact]
-    public void Job7_SaveLoadDelete()
+    public void SaveLoadDelete()
     {
         Load(2);
         Assert.Equal(0, M.saveSlot);
@@ -196,7 +196,7 @@ public class FlowTests : IDisposable
     }
 
     [Fact]
-    public void Job11_MoviesPlayOnceAndATapSkipsThemOnceSeen()
+    public void MoviesPlayOnceAndATapSkipsThemOnceSeen()
     {
         Load(2);
         DebuggerStop.InneDebugLog = true;
@@ -208,7 +208,7 @@ public class FlowTests : IDisposable
     }
 
     [Fact]
-    public void Job11_EndGameReturnsToTheMenuAndUnlocksMinigames()
+    public void EndGameReturnsToTheMenuAndUnlocksMinigames()
     {
         Load(1);
         Assert.Equal(1, PlayerPrefs.GetInt("Slot0", -1));   // the platform's entry saved the game
@@ -226,7 +226,7 @@ public class FlowTests : IDisposable
     }
 
     [Fact]
-    public void Job10_NewGameFromAnEmptySlot()
+    public void NewGameFromAnEmptySlot()
     {
         Load(2);
         M.SetFlagValue(AdventureGame.flag_Peron_Ktory_tekst_Sroczki_ID_13, 3);

@@ -53,7 +53,7 @@ public class ItemTests : IDisposable
     }
 
     [Fact]
-    public void Job3_ItemClick_PlaysItsFirstValidDialog()
+    public void ItemClick_PlaysItsFirstValidDialog()
     {
         GameObject item = Street(9001, 9002);
         AdventureManager manager = AdventureManager.Instance;
@@ -94,7 +94,7 @@ public class ItemTests : IDisposable
     }
 
     [Fact]
-    public void Job3_ItemClick_WithAHeroTheDialogPlaysAfterTheWalkToTheItem()
+    public void ItemClick_WithAHeroTheDialogPlaysAfterTheWalkToTheItem()
     {
         GameObject item = Street(9002);
         AdventureManager manager = AdventureManager.Instance;

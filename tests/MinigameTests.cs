@@ -971,7 +971,7 @@ public class MinigameTests : System.IDisposable
     // --- From the adventure into a minigame and back ---
 
     [Fact]
-    public void Job13_MinigameStartAndReturn()
+    public void MinigameStartAndReturn()
     {
         string street = Level.Name(2);
         Load(street, 3, name =>

@@ -6,7 +6,8 @@ using Xunit;
 using static TestLevel;
 using TT = ReversePolishNotationToken.TokenType;
 
-// Jobs 14 and 16, then the rules they rest on: requirement expressions, flag steps, camera steps, idle animations.
+// The minigame tester, then the rules the cutscenes rest on: requirement expressions, flag steps, camera steps, idle
+// animations.
 [Collection("engine")]
 public class RuleTests : IDisposable
 {
@@ -26,9 +27,9 @@ public class RuleTests : IDisposable
         folder.Dispose();
     }
 
-    // Job 14: the tester's grid starts the clicked minigame at the chosen difficulty, and the minigame comes back to it.
+    // The tester's grid starts the clicked minigame at the chosen difficulty, and the minigame comes back to it.
     [Fact]
-    public void Job14_MinigameTester()
+    public void MinigameTester()
     {
         Load("minigame_tester", 2f, name =>
         {
@@ -83,9 +84,9 @@ public class RuleTests : IDisposable
         EngineHost.Frame();
     }
 
-    // Job 16: requirement expressions in postfix order, read by requirements and written to flags by AssignCutscene.
+    // Requirement expressions in postfix order, read by requirements and written to flags by AssignCutscene.
     [Fact]
-    public void Job16_RequirementExpressions()
+    public void RequirementExpressions()
     {
         Load("RuleTests", 0.1f);
         AdventureManager manager = AdventureManager.Instance;
@@ -129,7 +130,7 @@ public class RuleTests : IDisposable
         Assert.Empty(log);
     }
 
-    // Job 16: each comparison of a flag requirement, and each change of a flag step.
+    // Each comparison of a flag requirement, and each change of a flag step.
     [Fact]
     public void FlagRequirementsAndFlagSteps()
     {
@@ -152,7 +153,7 @@ public class RuleTests : IDisposable
         Assert.Empty(log);
     }
 
-    // Job 16: a drawn flag with one value keeps it, a two-valued one deals both in every cycle, and a permutation deals
+    // A drawn flag with one value keeps it, a two-valued one deals both in every cycle, and a permutation deals
     // the first flag's values over the flags, one each, wrapping around.
     [Fact]
     public void RandomAndPermutatedFlags()
@@ -204,9 +205,9 @@ public class RuleTests : IDisposable
         return item;
     }
 
-    // Job 16: a cutscene sets the camera on an item at once and it keeps following it; a zoom narrows the view by its amount.
+    // A cutscene sets the camera on an item at once and it keeps following it; a zoom narrows the view by its amount.
     [Fact]
-    public void Job16_CameraFollowAndZoom()
+    public void CameraFollowAndZoom()
     {
         AdventureObject item = LevelWithItem(20f);
         Camera2D cam = AdventureManager.Instance.CurrentScene.cam;
@@ -238,10 +239,10 @@ public class RuleTests : IDisposable
         return names.FirstOrDefault(animation.IsPlaying);
     }
 
-    // Job 16: idle animations loop their clips in turn or at random; a talk animation picks random clips until its
+    // Idle animations loop their clips in turn or at random; a talk animation picks random clips until its
     // speech ends, then the item goes back to idle.
     [Fact]
-    public void Job16_RandomAndIdleAnimations()
+    public void RandomAndIdleAnimations()
     {
         AdventureObject item = LevelWithItem(0f, Clip("idle", 1f), Clip("speak_1", 0.3f), Clip("speak_2", 0.3f), Clip("speak_3", 0.3f));
         item.anim.clip = item.anim.GetClip("idle");

@@ -6,7 +6,7 @@ using Xunit;
 public class SoundTests
 {
     [Fact]
-    public void Job12_Speech_ASpeechGroupShowsItsSubtitleAndEndsWithItsClip()
+    public void Speech_ASpeechGroupShowsItsSubtitleAndEndsWithItsClip()
     {
         using TestLevel.TempFolder folder = new TestLevel.TempFolder();
         EngineHost.Reset();

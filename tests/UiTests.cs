@@ -26,9 +26,9 @@ public class UiTests : IDisposable
     {
         if (type == LogType.Exception || type == LogType.Error) errors.Add(message);
     }
-    // Job 4: a click on the walk area sends the hero there walking; a double click, or always-run, runs.
+    // A click on the walk area sends the hero there walking; a double click, or always-run, runs.
     [Fact]
-    public void Job4_Walking()
+    public void Walking()
     {
         // The street with a walk area (level content) as its first move area, which the scene sets on entry.
         EngineHost.Reset();
@@ -73,10 +73,10 @@ public class UiTests : IDisposable
         Assert.Empty(errors);
     }
 
-    // Job 6: an item picked up goes into the bar and opens its preview; the backdrop closes it; a tap
+    // An item picked up goes into the bar and opens its preview; the backdrop closes it; a tap
     // on its slot uses it (its cutscene plays); dropping it takes it out of the bar.
     [Fact]
-    public void Job6_Inventory()
+    public void Inventory_PickUpPreviewUseAndDrop()
     {
         // The first cave (scene 11) holds the matches, item 68.
         AdventureObject matches = null;
@@ -115,10 +115,10 @@ public class UiTests : IDisposable
         Assert.Empty(errors);
     }
 
-    // Job 6, the map: a picked-up map piece never enters the bar; its photo shows over the paused
+    // The map: a picked-up map piece never enters the bar; its photo shows over the paused
     // game, the backdrop comes up, then the photo hides and the game's cameras return.
     [Fact]
-    public void Job6_MapPhotoFragment()
+    public void MapPhotoFragment()
     {
         InventoryMap map = null;
         InGameLevel(2, ui => ui.inventory.mapa = (map = Map(ui)).gameObject);
@@ -211,11 +211,11 @@ public class UiTests : IDisposable
         return go;
     }
 
-    // Job 8: on the options screen the music slider and the switches set the sound system and the
+    // On the options screen the music slider and the switches set the sound system and the
     // manager (the dialog-skip switch is locked until the game is finished); Back keeps them in the
     // menu's prefs and returns to the main screen.
     [Fact]
-    public void Job8_Options()
+    public void Options()
     {
         Menu menu = MenuLevel(Menu.MenuScreens.Options);
         OptionsMenu options = (OptionsMenu)menu.menuScreens[(int)Menu.MenuScreens.Options];
@@ -240,10 +240,10 @@ public class UiTests : IDisposable
         Assert.Empty(errors);
     }
 
-    // Job 9, exit: the pause panel's exit opens the exit popup; YES keeps the options, saves the
+    // Exit: the pause panel's exit opens the exit popup; YES keeps the options, saves the
     // game with its screenshot and goes back to the main menu.
     [Fact]
-    public void Job9_ExitPopupSavesAndReturnsToTheMenu()
+    public void ExitPopupSavesAndReturnsToTheMenu()
     {
         AdventureUI ui = InGameLevel();
         AdventureManager manager = AdventureManager.Instance;
@@ -265,10 +265,10 @@ public class UiTests : IDisposable
         Assert.Empty(errors);
     }
 
-    // Job 9, skip: the bar's skip button pauses the game under the skip popup; YES skips the
+    // Skip: the bar's skip button pauses the game under the skip popup; YES skips the
     // tutorial: the bag emptied, flag 12 set and the game goes on from scene 1.
     [Fact]
-    public void Job9_SkipTutorial()
+    public void SkipTutorial()
     {
         AdventureUI ui = InGameLevel();
         AdventureManager manager = AdventureManager.Instance;
@@ -288,10 +288,10 @@ public class UiTests : IDisposable
         Assert.Empty(errors);
     }
 
-    // Job 9, pause: the bar's pause button stops the game (time, the pause cameras) under the
+    // Pause: the bar's pause button stops the game (time, the pause cameras) under the
     // panel; the panel's subtitles switch turns them on, and play resumes the game and keeps them.
     [Fact]
-    public void Job9_PauseAndResume()
+    public void PauseAndResume()
     {
         AdventureUI ui = InGameLevel();
         BaseAdventureScene scene = AdventureManager.Instance.CurrentScene;
@@ -314,11 +314,11 @@ public class UiTests : IDisposable
         Assert.Empty(errors);
     }
 
-    // Job 17: in a location (the hall: no entry cutscene) with its in-game bar, the PC cursor (its prefab handed in
+    // In a location (the hall: no entry cutscene) with its in-game bar, the PC cursor (its prefab handed in
     // as the level's) follows what lies under the pointer: the pick over an item ("01"), the door over an exit ("04"),
     // the legs over nothing; while a cutscene that can't be skipped plays, an exit gives no door.
     [Fact]
-    public void Job17_MouseCursor_TheIconFollowsWhatLiesUnderThePointer()
+    public void MouseCursor_TheIconFollowsWhatLiesUnderThePointer()
     {
         GameObject item = null, exit = null;
         InGameLevel(4, ui =>
@@ -434,10 +434,10 @@ public class UiTests : IDisposable
         return dim;
     }
 
-    // Job 10: from the main screen to the mini-games screen; a mini-game's button fades the music
+    // From the main screen to the mini-games screen; a mini-game's button fades the music
     // out and changes to that mini-game, which comes back to the menu.
     [Fact]
-    public void Job10_MainMenuMiniGames()
+    public void MainMenuMiniGames()
     {
         Menu menu = MenuLevel(Menu.MenuScreens.Main);
         MenuScreen main = menu.menuScreens[(int)Menu.MenuScreens.Main];
@@ -455,10 +455,10 @@ public class UiTests : IDisposable
         Assert.Equal(new[] { "emptyscene", "Karabinki", "emptyscene", "MainMenu" }, levels);
     }
 
-    // Job 10, exit: the main screen's Exit opens the quit popup (the game paused); YES fades out
+    // Exit: the main screen's Exit opens the quit popup (the game paused); YES fades out
     // and quits.
     [Fact]
-    public void Job10_MainMenuExit()
+    public void MainMenuExit()
     {
         Menu menu = MenuLevel(Menu.MenuScreens.Main);
         MenuScreen main = menu.menuScreens[(int)Menu.MenuScreens.Main];
@@ -475,9 +475,9 @@ public class UiTests : IDisposable
         Assert.Empty(errors);
     }
 
-    // Job 10, continue: on the play screen a saved slot shows full, and its press loads that slot's game.
+    // Continue: on the play screen a saved slot shows full, and its press loads that slot's game.
     [Fact]
-    public void Job10_ContinueASavedSlot()
+    public void ContinueASavedSlot()
     {
         Menu menu = MenuLevel(Menu.MenuScreens.Main);
         AdventureManager.Instance.currentLocation = 2;   // a game saved in scene 2
@@ -492,11 +492,11 @@ public class UiTests : IDisposable
         Assert.Equal(2, AdventureManager.Instance.CurrentScene.sceneID);
     }
 
-    // Job 10, a saved slot's picture and delete: the picture button shows the slot's screenshot over
+    // A saved slot's picture and delete: the picture button shows the slot's screenshot over
     // the paused menu until the next press; the delete button asks, and YES forgets the slot and
     // shows it empty.
     [Fact]
-    public void Job10_SavedSlotScreenshotAndDelete()
+    public void SavedSlotScreenshotAndDelete()
     {
         Menu menu = MenuLevel(Menu.MenuScreens.Main);
         AdventureManager.Instance.SaveGame(1);
@@ -523,10 +523,10 @@ public class UiTests : IDisposable
         Assert.Empty(errors);
     }
 
-    // Job 10, credits: the main screen's Credits button opens the credits (their plane rolling, the
+    // Credits: the main screen's Credits button opens the credits (their plane rolling, the
     // wagon hidden); Back returns to the main screen, the wagon shown again.
     [Fact]
-    public void Job10_Credits()
+    public void Credits()
     {
         Menu menu = MenuLevel(Menu.MenuScreens.Main);
         CreditsMenu credits = (CreditsMenu)menu.menuScreens[(int)Menu.MenuScreens.Credits];
