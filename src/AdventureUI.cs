@@ -509,7 +509,7 @@ public class AdventureUI : MonoBehaviour {
 	{
 		fade.PrepareToFadeOut();
 		// fadeOut animation speed is reset to 1 in case another caller changed it.
-		fade.StartFade(1);
+		fade.StartFade(Fade.FadeOut);
 		fade.animation["fadeOut"].speed = 1f;
 	}
 	void SkipIntro(){

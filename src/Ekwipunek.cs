@@ -128,7 +128,7 @@ public class Ekwipunek : MonoBehaviour {
     IEnumerator WaitForSpeech(float czas) {
         yield return new WaitForSeconds(czas);
         main.fade.PrepareToFadeOut();
-        main.fade.StartFade(1);
+        main.fade.StartFade(Fade2.FadeOut);
     }
 
     IEnumerator Koniec() {
@@ -156,6 +156,6 @@ public class Ekwipunek : MonoBehaviour {
 
          yield return new WaitForSeconds(czas);
         main.fade.PrepareToFadeOut();
-        main.fade.StartFade(1);
+        main.fade.StartFade(Fade2.FadeOut);
     }
 }

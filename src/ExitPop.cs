@@ -86,7 +86,7 @@ public class ExitPop : MonoBehaviour
 		AdventureManager.Instance.CurrentScene.OnDetach();
 		
 		fade2.PrepareToFadeOut();
-		fade2.StartFade(1);
+		fade2.StartFade(Fade2.FadeOut);
 		fade2.Finished += FadeFinished;
 	}
 	

@@ -97,7 +97,7 @@ public class Fotografie : MonoBehaviour {
     IEnumerator Koniec(float czas) {
         yield return new WaitForSeconds(czas);
         main.fade.PrepareToFadeOut();
-        main.fade.StartFade(1);
+        main.fade.StartFade(Fade2.FadeOut);
     }
 
     public void Pomniejsz() {

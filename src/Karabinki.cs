@@ -199,6 +199,6 @@ public class Karabinki : MonoBehaviour{
 	private IEnumerator Czekaj(float czas){
 		yield return new WaitForSeconds(czas);
 		main.fade.PrepareToFadeOut ();
-		main.fade.StartFade (1);
+		main.fade.StartFade (Fade2.FadeOut);
 	}
 }

@@ -29,7 +29,7 @@ public class MenuScreen : MonoBehaviour
 		if(fading)
 		{
 			fade.PrepareToFadeIn();
-			fade.StartFade(0);
+			fade.StartFade(Fade.FadeIn);
 			// Doubles the fade-in speed, halving its duration.
 			fade.animation["fadeIn"].speed = 2f;
 			fade.Finished += FadeFinished;

@@ -83,7 +83,7 @@ public class MiniGamesMenu : MenuScreen
 		// Detaches the menu scene before the fade-out so no input or Escape is handled meanwhile.
 		menu.adventureManager.CurrentScene.OnDetach();
 		fade2.PrepareToFadeOut();		
-		fade2.StartFade(1);
+		fade2.StartFade(Fade2.FadeOut);
 		fade2.Finished += FadeFinished;
 	}
 	

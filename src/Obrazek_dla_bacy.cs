@@ -157,7 +157,7 @@ public class Obrazek_dla_bacy : MonoBehaviour
         {
 			strzala.animation.Play("StrzalkaAnimation");
 			fade.PrepareToFadeOut();
-			fade.StartFade(1);
+			fade.StartFade(Fade2.FadeOut);
 			
 			// koniec is set before the fade finishes so OnFadeFinish ends the game instead of
 			// clearing the page.
@@ -171,7 +171,7 @@ public class Obrazek_dla_bacy : MonoBehaviour
     public void OnRestart()
 	{
 		fade.PrepareToFadeOut();
-		fade.StartFade(1);
+		fade.StartFade(Fade2.FadeOut);
 		if (aktywneNarzedzie > -1)
 		{	
 			przybory[aktywneNarzedzie].animation.Play("P_" + (aktywneNarzedzie + 2).ToString() + "WybranyInnyAnimation");
@@ -207,7 +207,7 @@ public class Obrazek_dla_bacy : MonoBehaviour
 	{
 		//0 in
 		//1 out
-		if (fadeType == 1)
+		if (fadeType == Fade2.FadeOut)
 		{
 			// A fade-out without koniec comes from a restart: wipe the page, reset tools and fade
 			// back in.
@@ -215,7 +215,7 @@ public class Obrazek_dla_bacy : MonoBehaviour
 			{
 				WyczyscTeksture();
 				fade.PrepareToFadeIn();
-				fade.StartFade(0);
+				fade.StartFade(Fade2.FadeIn);
 				aktywneNarzedzie = -1;
 				rys.Init();
 			}
@@ -224,7 +224,7 @@ public class Obrazek_dla_bacy : MonoBehaviour
 				Koniec();
 			}
 		}
-		if(fadeType == 0)
+		if(fadeType == Fade2.FadeIn)
 		{
 			if (restartBool)
 			{

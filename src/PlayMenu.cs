@@ -271,7 +271,7 @@ public class PlayMenu : MenuScreen
 		{
 			fade.Finished += FadeFinished;
 			fade.PrepareToFadeOut();
-			fade.StartFade(1);
+			fade.StartFade(Fade.FadeOut);
 			fade.animation["fadeOut"].speed = 1f;
 		}
 	}

@@ -77,6 +77,6 @@ public class Pozytywka : MonoBehaviour
 		yield return new WaitForSeconds(czas);
 		
 			main.fade.PrepareToFadeOut();
-       		main.fade.StartFade(1); 
+       		main.fade.StartFade(Fade2.FadeOut); 
 	}
 }

@@ -176,7 +176,7 @@ public class Puzzle : MonoBehaviour {
 							blokada.active = false;
 							WykonajRestart ();
 							fade.PrepareToFadeOut ();
-							fade.StartFade (1);
+							fade.StartFade (Fade2.FadeOut);
 							fading = true;
 						}
 					}
@@ -297,10 +297,10 @@ public class Puzzle : MonoBehaviour {
 	/// screen is black.
 	/// </summary>
 	public void OnFadeFinish(int fadeType) {
-		if (fadeType == 1) {
+		if (fadeType == Fade2.FadeOut) {
 			if (restart) {
 				fade.PrepareToFadeIn ();
-				fade.StartFade (0);
+				fade.StartFade (Fade2.FadeIn);
 				WykonajRestart();
 			} 
 			else {
@@ -308,7 +308,7 @@ public class Puzzle : MonoBehaviour {
 					// Moves the view onto the board and skins every piece with the chosen picture.
 					target.position = desen.position;
 					fade.PrepareToFadeIn ();
-					fade.StartFade (0);
+					fade.StartFade (Fade2.FadeIn);
 					main.OnDetach();
 					menuBtn[0].active = true;
 					menuBtn[2].active = true;
@@ -325,11 +325,11 @@ public class Puzzle : MonoBehaviour {
 					blokada.active = true;
 					transform.position = targetPos;
 					fade.PrepareToFadeIn ();
-					fade.StartFade (0);
+					fade.StartFade (Fade2.FadeIn);
 				}
 			}
 		}
-		if (fadeType == 0) {
+		if (fadeType == Fade2.FadeIn) {
 			fading = false;
 			restart = false;
 			if (ukladam) {
@@ -407,7 +407,7 @@ public class Puzzle : MonoBehaviour {
 		ukladam = false;
 		koniecKoll.active = false;
 		fade.PrepareToFadeOut ();
-		fade.StartFade (1);
+		fade.StartFade (Fade2.FadeOut);
 		fading = true;
 		main.minigameUI.HideUI();
 	}

@@ -181,7 +181,7 @@ public class Szkicownik : MonoBehaviour
 		{
 			klikniety = true;
     		main.fade.PrepareToFadeOut();
-    		main.fade.StartFade( 1 );
+    		main.fade.StartFade( Fade2.FadeOut );
 			// Button tags are 1-based scene numbers, so tag 1 picks icon 0.
 			scenaIkona[ int.Parse( bcCollider.tag ) -1 ].animation.Play();
 			wybrany = int.Parse( bcCollider.tag );

@@ -107,7 +107,7 @@ public class Tryptyk : BaseAdventureScene
 			base.OnRestart();
 			disableAllControls();
 			fadeScript.PrepareToFadeOut();
-			fadeScript.StartFade(1);
+			fadeScript.StartFade(Fade.FadeOut);
 			// Subscribed after StartFade, so FadedOut gets type 1 at fade-out and type 0 at
 			// fade-in, then unsubscribes.
 			fadeScript.Finished += new FadeFinishedEventHandler(FadedOut);
@@ -121,7 +121,7 @@ public class Tryptyk : BaseAdventureScene
 			case 1: 
 			{
 				fadeScript.PrepareToFadeIn();
-				fadeScript.StartFade(0);
+				fadeScript.StartFade(Fade.FadeIn);
 
 				bkg.Restart();
 

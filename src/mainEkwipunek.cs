@@ -33,7 +33,7 @@ public class mainEkwipunek : BaseAdventureScene  {
         // its own fade.
         if (!ekwipunek.pauza) {
             fade.PrepareToFadeOut();
-            fade.StartFade(1);
+            fade.StartFade(Fade2.FadeOut);
         }
     }
 
@@ -45,14 +45,14 @@ public class mainEkwipunek : BaseAdventureScene  {
 
     public void OnFadeFinish(int fadeType) {
 
-        if (fadeType == 1) {
+        if (fadeType == Fade2.FadeOut) {
 
 
             // After a fade-out, an unfinished game resets and fades back in. A finished one sets
             // flag 17 and quits with success.
             if (!ekwipunek.koniec) {
                 fade.PrepareToFadeIn();
-                fade.StartFade(0);
+                fade.StartFade(Fade2.FadeIn);
                 // Buttons are hidden and a replay is signalled only for a manual restart. After
                 // scoring, pauza stays true until the fade-in ends.
                 if (!ekwipunek.pauza) {
@@ -69,7 +69,7 @@ public class mainEkwipunek : BaseAdventureScene  {
             }
         }
 
-        if (fadeType == 0) {
+        if (fadeType == Fade2.FadeIn) {
             minigameDescriptionSpeechId[0] = 10100;
             guiBtns[0].active = true;
             guiBtns[1].active = true;

@@ -53,7 +53,7 @@ public class mainFotografie : BaseAdventureScene  {
         // Restart always fades out. After a win, the fade-out handler quits with success instead
         // of resetting.
         fade.PrepareToFadeOut();
-        fade.StartFade(1);
+        fade.StartFade(Fade2.FadeOut);
 
     }
 
@@ -66,7 +66,7 @@ public class mainFotografie : BaseAdventureScene  {
 
     public void OnFadeFinish(int fadeType) {
 
-        if (fadeType == 1) {
+        if (fadeType == Fade2.FadeOut) {
            
 
             // The board resets before the fade-in, so the player sees it fresh.
@@ -77,7 +77,7 @@ public class mainFotografie : BaseAdventureScene  {
                 WykonajRestart();
                 fade.PrepareToFadeIn();
                
-                fade.StartFade(0);
+                fade.StartFade(Fade2.FadeIn);
 
                 OnReplaySignal();
             }
@@ -88,7 +88,7 @@ public class mainFotografie : BaseAdventureScene  {
             }
         }
 
-        if (fadeType == 0) {
+        if (fadeType == Fade2.FadeIn) {
             guiBtns[0].active = true;
             guiBtns[1].active = true;
             guiBtns[2].active = true;

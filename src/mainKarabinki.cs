@@ -48,7 +48,7 @@ public class mainKarabinki : BaseAdventureScene
 		{
 			pauza = true;
 			fade.PrepareToFadeOut();
-			fade.StartFade(1);
+			fade.StartFade(Fade2.FadeOut);
 			restart = true;
 		}
 	}
@@ -64,14 +64,14 @@ public class mainKarabinki : BaseAdventureScene
 
 	public void OnFadeFinish(int fadeType)
 	{
-		if (fadeType == 1)
+		if (fadeType == Fade2.FadeOut)
 		{
 			if (!karabinki.koniec)
 			{
 				// The next OnAttach starts a fresh round.
 				start = true;
 				fade.PrepareToFadeIn();
-				fade.StartFade(0);
+				fade.StartFade(Fade2.FadeIn);
 				this.OnReplaySignal();
 			}
 			else
@@ -80,7 +80,7 @@ public class mainKarabinki : BaseAdventureScene
 			}
 		}
 
-		if (fadeType == 0)
+		if (fadeType == Fade2.FadeIn)
 		{
 			// The marmots have removed themselves during the fade.
 			restart = false;

@@ -59,7 +59,7 @@ public class mainPozytywka : BaseAdventureScene
         if (!pozytywka.koniec)
         {
             fade.PrepareToFadeOut();
-            fade.StartFade(1);
+            fade.StartFade(Fade2.FadeOut);
             restart = true;
         }
     }
@@ -91,7 +91,7 @@ public class mainPozytywka : BaseAdventureScene
     /// </summary>
     public void OnFadeFinish(int fadeType)
     {
-        if (fadeType == 1)
+        if (fadeType == Fade2.FadeOut)
         {
             if (!pozytywka.koniec)
             {
@@ -100,7 +100,7 @@ public class mainPozytywka : BaseAdventureScene
                 guiBtns[2].active = false;  
                 WykonajRestart();
                 fade.PrepareToFadeIn();
-                fade.StartFade(0);
+                fade.StartFade(Fade2.FadeIn);
                 this.OnReplaySignal();
             }
             else
@@ -110,7 +110,7 @@ public class mainPozytywka : BaseAdventureScene
             }
         }
 
-        if (fadeType == 0)
+        if (fadeType == Fade2.FadeIn)
         {
             // Only a player restart replays the nutka sequence here, so the pass made from
             // fade-out alone does not start it.

@@ -42,7 +42,7 @@ public class mainPuzzle : BaseAdventureScene {
 	public override void OnRestart() {
 		if (!puzzle.restart && !puzzle.fading) {
 			puzzle.fade.PrepareToFadeOut ();
-			puzzle.fade.StartFade (1);
+			puzzle.fade.StartFade (Fade2.FadeOut);
 			puzzle.fading = true;
 			puzzle.restart = true;
 			OnRestartComplete ();

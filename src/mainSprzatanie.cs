@@ -85,7 +85,7 @@ public class mainSprzatanie : BaseAdventureScene
 	public override void OnRestart()
 	{
 		fade.PrepareToFadeOut();
-		fade.StartFade(1);
+		fade.StartFade(Fade2.FadeOut);
 		restart = true;
 	}
 	
@@ -100,7 +100,7 @@ public class mainSprzatanie : BaseAdventureScene
     {
     	// Type 1 is the fade to black, type 0 the fade back in; buttons are hidden during restart
     	// and restored after fade-in.
-    	if( fadeType == 1 )
+    	if( fadeType == Fade2.FadeOut )
     	{
     		if( !sprzatanie.koniec )
     		{
@@ -109,7 +109,7 @@ public class mainSprzatanie : BaseAdventureScene
 				guiBtns[2].active = false;
     			WykonajRestart();
     			fade.PrepareToFadeIn();
-    			fade.StartFade( 0 );				
+    			fade.StartFade( Fade2.FadeIn );				
 				OnReplaySignal();
 			}
 			else
@@ -120,7 +120,7 @@ public class mainSprzatanie : BaseAdventureScene
 			}
   		}
   		
-  		if( fadeType == 0 )
+  		if( fadeType == Fade2.FadeIn )
   		{
 			guiBtns[0].active = true;
 			guiBtns[1].active = true;

@@ -55,7 +55,7 @@ public class mainSzkicownik : BaseAdventureScene
 		if (!szkicownik.przejscie)
 		{
 			fade.PrepareToFadeOut();
-			fade.StartFade(1);
+			fade.StartFade(Fade2.FadeOut);
 			restart = true;
 			base.OnDetach();
 		}
@@ -74,7 +74,7 @@ public class mainSzkicownik : BaseAdventureScene
 	{
 		// Screen is fully black here, so the camera can move and tasks can be reset without the
 		// child seeing it.
-		if (fadeType == 1)
+		if (fadeType == Fade2.FadeOut)
 		{
 			if (szkicownik.numer_sceny == 0)
 			{
@@ -161,11 +161,11 @@ public class mainSzkicownik : BaseAdventureScene
 				szkicownik.Init();
 			}
 			fade.PrepareToFadeIn();
-			fade.StartFade(0);
+			fade.StartFade(Fade2.FadeIn);
 		}
 		// Fade-in finished: the task's buttons are only enabled now, through LateInit, so no input
 		// arrives before the picture is visible.
-		if (fadeType != 0)
+		if (fadeType != Fade2.FadeIn)
 		{
 			return;
 		}
@@ -211,7 +211,7 @@ public class mainSzkicownik : BaseAdventureScene
 				szkicownik.pomidor.StopCoroutine("WaitForAnim");
 				minigameUI.ResumeScene();
 				fade.PrepareToFadeOut();
-				fade.StartFade(1);
+				fade.StartFade(Fade2.FadeOut);
 				szkicownik.guiBtns[0].active = false;
 				szkicownik.guiBtns[1].active = false;
 				szkicownik.guiBtns[2].active = false;

@@ -95,7 +95,7 @@ public class miniSprzatanie_szlaku : MonoBehaviour
 		yield return new WaitForSeconds( 2f );
 		
 		main.fade.PrepareToFadeOut();
-		main.fade.StartFade( 1 );
+		main.fade.StartFade( Fade2.FadeOut );
 		
 		yield break;
 	}	

@@ -676,7 +676,7 @@ public class scena_kolory : MonoBehaviour
 		if (!szkicownik.main.restart)
 		{
 			szkicownik.main.fade.PrepareToFadeOut();
-			szkicownik.main.fade.StartFade(1);
+			szkicownik.main.fade.StartFade(Fade2.FadeOut);
 		}
 	}
 

@@ -253,7 +253,7 @@ public class scena_krowa : MonoBehaviour
 		if(!szkicownik.main.restart)
 		{
 			szkicownik.main.fade.PrepareToFadeOut();
-			szkicownik.main.fade.StartFade(1);
+			szkicownik.main.fade.StartFade(Fade2.FadeOut);
 			szkicownik.main.OnDetach();
 		}
 	}

@@ -176,7 +176,7 @@ public class scena_liscie : MonoBehaviour
 		if(!szkicownik.main.restart)
 		{
 			szkicownik.main.fade.PrepareToFadeOut();
-			szkicownik.main.fade.StartFade(1);
+			szkicownik.main.fade.StartFade(Fade2.FadeOut);
 		}
 	}
 }

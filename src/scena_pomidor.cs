@@ -681,7 +681,7 @@ public class scena_pomidor : MonoBehaviour
 		if(!szkicownik.main.restart)
 		{
 			szkicownik.main.fade.PrepareToFadeOut();
-			szkicownik.main.fade.StartFade(1);
+			szkicownik.main.fade.StartFade(Fade2.FadeOut);
 		}
 	}
 }

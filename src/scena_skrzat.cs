@@ -122,7 +122,7 @@ public class scena_skrzat : MonoBehaviour
 		if (!szkicownik.main.restart)
 		{
 			szkicownik.main.fade.PrepareToFadeOut();
-			szkicownik.main.fade.StartFade(1);
+			szkicownik.main.fade.StartFade(Fade2.FadeOut);
 			szkicownik.main.OnDetach();
 		}
 	}
