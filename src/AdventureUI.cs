@@ -304,7 +304,7 @@ public class AdventureUI : MonoBehaviour {
 	void ShowPopup(){
 		AdventureManager.Instance.LoadPrefs();
 		// Lets the device sleep while paused; AdventureUIPopup.Hide restores NeverSleep.
-		Screen.sleepTimeout = (int)SleepTimeout.SystemSetting;
+		Screen.sleepTimeout = SleepTimeout.SystemSetting;
 		if(SoundSystem.Instance.MusicVolume > 0){
 			activeMusicIcon.renderer.enabled = true;
 			inactiveMusicIcon.renderer.enabled = false;
@@ -333,7 +333,7 @@ public class AdventureUI : MonoBehaviour {
 	}
 	void ShowSkipPopup()
 	{
-		Screen.sleepTimeout = (int)SleepTimeout.SystemSetting;
+		Screen.sleepTimeout = SleepTimeout.SystemSetting;
 		if(AdventureManager.Instance.cursorPC!=null)
 		{
 			AdventureManager.Instance.cursorPC.SetArrow(true);

@@ -31,7 +31,7 @@ public class AdventureUIPopup : MonoBehaviour{
 	}
 	
 	public void Hide(){
-		Screen.sleepTimeout = (int)SleepTimeout.NeverSleep;
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 		popUpParent.gameObject.SetActiveRecursively(false);
 		// Slides the game buttons back in and restores NeverSleep, undoing ShowPopup.
 		adventureUI.ShowAdventureUI();

@@ -22,8 +22,8 @@ public class MoviePlay : MonoBehaviour
 
 	private IEnumerator Start()
 	{
-		// -1 keeps the screen from sleeping while the movie plays.
-		Screen.sleepTimeout = -1;
+		// Keeps the screen from sleeping while the movie plays.
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 		this.movieName = AdventureManager.Instance.movie;
 		// Waits a short moment after the scene loads before building the quad and starting
 		// playback.

@@ -25,8 +25,9 @@ public class SkipPopup : MonoBehaviour
 	
 	void OnHide()
 	{
-		// Gives the screen sleep timeout back to the system setting once the dialog closes.
-		Screen.sleepTimeout = -1;
+		// Keeps the screen awake again once the dialog closes and play resumes, as
+		// AdventureUIPopup.Hide does after the pause panel.
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 		
 		Hide();
 		
