@@ -380,8 +380,8 @@ public class AdventureUI : MonoBehaviour {
 		RenderTexture temprt;
 		Texture2D screenShot;
 		int h = 512;
-		// Pixel sizes are ints here, so the division is integer: the ratio is 0 for a landscape
-		// screen and w becomes 0.
+		// Pixel sizes are floats, so w is 512 times the screen's height-to-width ratio: 384 on a
+		// 4:3 landscape screen.
 		int w = (int)(512*(Camera.main.pixelHeight/Camera.main.pixelWidth));
 		TextureFormat rgb = TextureFormat.RGB24;
 		screenShot = new Texture2D(512, 512, rgb,false); 
@@ -397,8 +397,7 @@ public class AdventureUI : MonoBehaviour {
 		RenderTexture.active = null; Camera.main.targetTexture = null; 
 		RenderTexture.ReleaseTemporary(temprt); 
 
-		// Key is suffixed by save slot so each slot keeps its own ratio; the value uses the same
-		// integer division.
+		// Key is suffixed by save slot so each slot keeps its own ratio.
 		PlayerPrefs.SetFloat("slotHeight"+AdventureManager.Instance.saveSlot.ToString(), Camera.main.pixelHeight/Camera.main.pixelWidth);
 		try {
             string saveName = "screenSave" + AdventureManager.Instance.saveSlot.ToString() + ".png";

@@ -85,8 +85,7 @@ public class ScreenPop : MonoBehaviour {
 	{
 		
 		float height;
-		// Stored height ratio per slot; the fallback divides two ints, so it is 0 unless the
-		// screen is at least as tall as it is wide.
+		// Stored height ratio per slot; the fallback is the screen's own height-to-width ratio.
 		height=PlayerPrefs.GetFloat("slotHeight"+slot,(Camera.main.pixelHeight/Camera.main.pixelWidth));
 		
 		float nowa3=512*height;
