@@ -80,7 +80,7 @@ public class scene_Intro_27
 			)
 				.SetDebugData(new CutsceneDebugData(0x683, DialogType.Action, "AktywnaOff R??ka #flags=default#", "params")),
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
-				new QueueCutscene(0xb9, (bool)true)
+				new QueueCutscene(0xb9, true)
 					.SetDebugData(new CutsceneDebugData(0x2f2, DialogType.Event, "Query Peron- Tutorial -Uszatek", EventConstant.Query, "params"))
 			)
 				.SetDebugData(new CutsceneDebugData(0x680, DialogType.Action, "Query Peron- Tutorial -Uszatek", "params"))
@@ -114,7 +114,7 @@ public class scene_Intro_27
 			)
 				.SetDebugData(new CutsceneDebugData(0x336, DialogType.Action, "WidocznaOff Koniec #flags=default#", "params")),
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
-				new WaitCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, (float)0.5f)
+				new WaitCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 0.5f)
 					.SetDebugData(new CutsceneDebugData(0x6b6, DialogType.Event, "Wait 0_5", EventConstant.WaitForSeconds, "params"))
 			)
 				.SetDebugData(new CutsceneDebugData(0x8bd, DialogType.Action, "Czekaj", "params")),
@@ -124,7 +124,7 @@ public class scene_Intro_27
 			)
 				.SetDebugData(new CutsceneDebugData(0x8bc, DialogType.Action, "TakeScreenShot", "params")),
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
-				new WaitCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, (float)1.5f)
+				new WaitCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1.5f)
 					.SetDebugData(new CutsceneDebugData(0x6bf, DialogType.Event, "Wait 1.5s", EventConstant.WaitForSeconds, "params"))
 			)
 				.SetDebugData(new CutsceneDebugData(0x864, DialogType.Action, "Czekaj", "params")),
@@ -364,7 +364,7 @@ public class scene_Intro_27
 			)
 				.SetDebugData(new CutsceneDebugData(0x32d, DialogType.Action, "Anim Reka Strza??ka", "params")),
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
-				new WaitCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, (float)1)
+				new WaitCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1f)
 					.SetDebugData(new CutsceneDebugData(0x66e, DialogType.Event, "Wait 1s", EventConstant.WaitForSeconds, "params"))
 			)
 				.SetDebugData(new CutsceneDebugData(0x7e4, DialogType.Action, "Wait 1s", "params")),
@@ -1169,7 +1169,7 @@ public class scene_Intro_27
 		// 0.5 s and 2 s add up to 2.5 s before the fade-out.
 		rootCutscene = new RootCutscene(0x83, CutsceneFlags.Default, null,
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
-				new WaitCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, (float)0.5f)
+				new WaitCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 0.5f)
 					.SetDebugData(new CutsceneDebugData(0x6b6, DialogType.Event, "Wait 0_5", EventConstant.WaitForSeconds, "params"))
 			)
 				.SetDebugData(new CutsceneDebugData(0x867, DialogType.Action, "Wait 0_5", "params")),
@@ -1206,7 +1206,7 @@ public class scene_Intro_27
 		// and fade steps of 0x148.
 		rootCutscene = new RootCutscene(0x01, CutsceneFlags.Default, null,
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
-				new QueueCutscene(0x148, (bool)false)
+				new QueueCutscene(0x148, false)
 					.SetDebugData(new CutsceneDebugData(0x57e, DialogType.Event, "Query: Wychodzenie z planszy", EventConstant.Query, "params"))
 			)
 				.SetDebugData(new CutsceneDebugData(0x6a4, DialogType.Action, "Query: Wychodzenie z planszy", "params")),
@@ -1241,7 +1241,7 @@ public class scene_Intro_27
 		// it may change how the queued sequence runs alongside this one.
 		rootCutscene = new RootCutscene(0x189, CutsceneFlags.Default, null,
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
-				new QueueCutscene(0x195, (bool)true)
+				new QueueCutscene(0x195, true)
 					.SetDebugData(new CutsceneDebugData(0x7a3, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params"))
 			)
 				.SetDebugData(new CutsceneDebugData(0x8ce, DialogType.Action, "Query: Mow do gracza", "params")),
@@ -1292,7 +1292,7 @@ public class scene_Intro_27
 		// Root 0x18a is the remark on item "Klucz" and plays line 0x140.
 		rootCutscene = new RootCutscene(0x18a, CutsceneFlags.Default, null,
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
-				new QueueCutscene(0x195, (bool)true)
+				new QueueCutscene(0x195, true)
 					.SetDebugData(new CutsceneDebugData(0x7a3, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params"))
 			)
 				.SetDebugData(new CutsceneDebugData(0x8d1, DialogType.Action, "Query: Mow do gracza", "params")),
@@ -1319,7 +1319,7 @@ public class scene_Intro_27
 		// Root 0x18b is the remark on item "Bilety" and plays line 0x142.
 		rootCutscene = new RootCutscene(0x18b, CutsceneFlags.Default, null,
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
-				new QueueCutscene(0x195, (bool)true)
+				new QueueCutscene(0x195, true)
 					.SetDebugData(new CutsceneDebugData(0x7a3, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params"))
 			)
 				.SetDebugData(new CutsceneDebugData(0x8d2, DialogType.Action, "Query: Mow do gracza", "params")),
@@ -1347,7 +1347,7 @@ public class scene_Intro_27
 		// id of the preload root, but here it is a line id, so the two do not interact.
 		rootCutscene = new RootCutscene(0x18c, CutsceneFlags.Default, null,
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
-				new QueueCutscene(0x195, (bool)true)
+				new QueueCutscene(0x195, true)
 					.SetDebugData(new CutsceneDebugData(0x7a3, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params"))
 			)
 				.SetDebugData(new CutsceneDebugData(0x8d9, DialogType.Action, "Query: Mow do gracza", "params")),
@@ -1374,7 +1374,7 @@ public class scene_Intro_27
 		// Root 0x18d is the remark on item "Garnek" and plays line 0x13e.
 		rootCutscene = new RootCutscene(0x18d, CutsceneFlags.Default, null,
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
-				new QueueCutscene(0x195, (bool)true)
+				new QueueCutscene(0x195, true)
 					.SetDebugData(new CutsceneDebugData(0x7a3, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params"))
 			)
 				.SetDebugData(new CutsceneDebugData(0x8cf, DialogType.Action, "Query: Mow do gracza", "params")),
@@ -1401,7 +1401,7 @@ public class scene_Intro_27
 		// Root 0x18e is the remark on item "Obrazek" and plays line 0x141.
 		rootCutscene = new RootCutscene(0x18e, CutsceneFlags.Default, null,
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
-				new QueueCutscene(0x195, (bool)true)
+				new QueueCutscene(0x195, true)
 					.SetDebugData(new CutsceneDebugData(0x7a3, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params"))
 			)
 				.SetDebugData(new CutsceneDebugData(0x8d8, DialogType.Action, "Query: Mow do gracza", "params")),
@@ -1429,7 +1429,7 @@ public class scene_Intro_27
 		// order differ from 0x18b, the remark on "Bilety".
 		rootCutscene = new RootCutscene(0x18f, CutsceneFlags.Default, null,
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
-				new QueueCutscene(0x195, (bool)true)
+				new QueueCutscene(0x195, true)
 					.SetDebugData(new CutsceneDebugData(0x7a3, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params"))
 			)
 				.SetDebugData(new CutsceneDebugData(0x8d7, DialogType.Action, "Query: Mow do gracza", "params")),
@@ -1456,7 +1456,7 @@ public class scene_Intro_27
 		// Root 0x190 is the remark on item "Pozytywka" and plays line 0x145.
 		rootCutscene = new RootCutscene(0x190, CutsceneFlags.Default, null,
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
-				new QueueCutscene(0x195, (bool)true)
+				new QueueCutscene(0x195, true)
 					.SetDebugData(new CutsceneDebugData(0x7a3, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params"))
 			)
 				.SetDebugData(new CutsceneDebugData(0x8d6, DialogType.Action, "Query: Mow do gracza", "params")),
@@ -1483,7 +1483,7 @@ public class scene_Intro_27
 		// Root 0x191 is the remark on item "Guzik" and plays line 0x146.
 		rootCutscene = new RootCutscene(0x191, CutsceneFlags.Default, null,
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
-				new QueueCutscene(0x195, (bool)true)
+				new QueueCutscene(0x195, true)
 					.SetDebugData(new CutsceneDebugData(0x7a3, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params"))
 			)
 				.SetDebugData(new CutsceneDebugData(0x8d5, DialogType.Action, "Query: Mow do gracza", "params")),
@@ -1510,7 +1510,7 @@ public class scene_Intro_27
 		// Root 0x192 is the remark on item "Swieczka" and plays line 0x147.
 		rootCutscene = new RootCutscene(0x192, CutsceneFlags.Default, null,
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
-				new QueueCutscene(0x195, (bool)true)
+				new QueueCutscene(0x195, true)
 					.SetDebugData(new CutsceneDebugData(0x7a3, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params"))
 			)
 				.SetDebugData(new CutsceneDebugData(0x8d4, DialogType.Action, "Query: Mow do gracza", "params")),
@@ -1538,7 +1538,7 @@ public class scene_Intro_27
 		// id of the exit routine root, but here it is a line id.
 		rootCutscene = new RootCutscene(0x193, CutsceneFlags.Default, null,
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
-				new QueueCutscene(0x195, (bool)true)
+				new QueueCutscene(0x195, true)
 					.SetDebugData(new CutsceneDebugData(0x7a3, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params"))
 			)
 				.SetDebugData(new CutsceneDebugData(0x8d3, DialogType.Action, "Query: Mow do gracza", "params")),
@@ -1566,7 +1566,7 @@ public class scene_Intro_27
 		// range that the other remarks use.
 		rootCutscene = new RootCutscene(0x194, CutsceneFlags.Default, null,
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
-				new QueueCutscene(0x195, (bool)true)
+				new QueueCutscene(0x195, true)
 					.SetDebugData(new CutsceneDebugData(0x7a3, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params"))
 			)
 				.SetDebugData(new CutsceneDebugData(0x8d0, DialogType.Action, "Query: Mow do gracza", "params")),
