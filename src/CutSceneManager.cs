@@ -209,6 +209,7 @@ public class CutsceneManager : MonoBehaviour
 	/// </summary>
 	public void QueueCutscene(RootCutscene cut, Vector3 pos, Vector3 rotTo, float distance, WalkType walkType, GameObject talkObject, Transform newRot)
 	{
+		// A second queue logs and cancels the earlier one first, restoring its stopping distance.
 		if (inQueue) {
 			if (DebuggerStop.InneDebugLog) Debug.LogError("ALREADY IN QUEUE");
 			StopCoroutine("DelayReached");
@@ -217,7 +218,6 @@ public class CutsceneManager : MonoBehaviour
 		saveHero = AdventureManager.Instance.Hero;
 		// Without a hero nothing is queued and the scene never plays.
 		if (saveHero == null) return;
-		// A second queue logs and cancels the earlier one first, restoring its stopping distance.
 		saveDistance = saveHero.navAgent.stoppingDistance;
 		saveHero.navAgent.stoppingDistance = distance;
 		queuedCut = cut;

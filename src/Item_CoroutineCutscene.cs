@@ -46,8 +46,8 @@ public class Item_CoroutineCutscene : Cutscene {
     /// </summary>
     public override void OnSync(bool preSync) {
         base.OnSync(preSync);
+        // item is null here if Start failed to find it.
         if (!preSync && item != null) {
-            // item can be null here if Start failed to find it.
             item.StopCoroutine(coroutineName);
         }
     }
