@@ -308,7 +308,7 @@ public class scene_Mostek_bez_kozy_24
 		// names as the screenshot.
 		qd = new RootCutscene(327, CutsceneFlags.Default, null,      
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker,null,		
-					new NPC_SetWalkLayer(1, 0 ,64).SetDebugData(
+					new NPC_SetWalkLayer(1, 64 ,0).SetDebugData(
 				              1404, DialogType.Event, "MIS NIE chodzi po Wyjscia", EventConstant.SetWalkLayer)).SetDebugData(
 				              1711, DialogType.Action, "MIS NIE chodzi po Wyjscia" ),
       		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
