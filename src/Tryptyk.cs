@@ -184,13 +184,16 @@ public class Tryptyk : BaseAdventureScene
 		frame.EnableImage(level);
 		minigameDescriptionSpeechId[2] = speeches[(int)level];
 
-		// Earlier narration players are released and stopped before the new speech so two never
-		// overlap.
+		// Earlier narration players are released, stopped and cleared of their events before the
+		// new speech starts: two never overlap, a stale Finished cannot re-enable clicks, and the
+		// player the pool may hand back for the new speech keeps the events that speech adds.
 		foreach(SoundPlayer p in spList)
 		{
 			soundSystem.ReleasePlayer(p);
 			p.Stop();
+			p.ClearEvent();
 		}
+		spList.Clear();
 
 
 		ignoreGUI();
@@ -198,15 +201,6 @@ public class Tryptyk : BaseAdventureScene
 		SoundPlayer sp = adventureManager.PlaySpeech(speeches[(int)level], true);
 
 		frame.Show();
-
-		// Events are cleared after the new speech starts and before the list is emptied, so a
-		// stale Finished cannot re-enable clicks.
-		foreach(SoundPlayer p in spList)
-		{
-			p.ClearEvent();
-		}
-		
-		spList.Clear();
 
 		sp.Finished += new SoundFinishedEventHandler(p_Finished);
 		spList.Add(sp);

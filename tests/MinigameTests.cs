@@ -660,6 +660,8 @@ public class MinigameTests : System.IDisposable
                 System.Func<bool> frameUp = () => frame.ribbonCollider.collider.enabled && frame.ribbonCollider.transform.position.y == frame.upperPos.position.y;
                 EngineHost.RunUntil(frameUp, 5f);
                 Assert.True(frameUp());
+                // The narration that ended is no longer registered as playing speech.
+                Assert.Empty(AdventureManager.Instance.playingEntities);
             }
         }
         WaitForExit(t, MiniGameReturnFlag.Success);
