@@ -70,10 +70,11 @@ public class lisc : MonoBehaviour
     			startDragging = true;
     			dragging = true;
     			liscie.StosujLiscie( int.Parse( bcCollider.tag ) );
+    			// The anchor the leaf had, -1 for none, so a drop back onto it is not taken as a change.
+    			oldkotwicaID = kotwicaID;
     			if( kotwicaID >= 0 )
     			{
     				liscie.kotwicaPos[kotwicaID] = 0;
-    				oldkotwicaID = kotwicaID;
     				kotwicaID = -1;
     				prawidlowo = false;
     				// After freeing the anchor, the topmost other leaf near it is re-checked so it
