@@ -530,7 +530,7 @@ public class scena_pomidor : MonoBehaviour
 		float wait = 1f;
 		yield return new WaitForSeconds(czas);
 		
-		czas = 0;
+		this.czas = 0;
 		
 		sekundy = 4;
 		for(int i = 0;i < cyfraCzas.Count;i++)cyfraCzas[i].renderer.enabled = false;
