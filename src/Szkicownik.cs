@@ -182,12 +182,12 @@ public class Szkicownik : MonoBehaviour
 			klikniety = true;
     		main.fade.PrepareToFadeOut();
     		main.fade.StartFade( Fade2.FadeOut );
-			// Button tags are 1-based scene numbers, so tag 1 picks icon 0.
-			scenaIkona[ int.Parse( bcCollider.tag ) -1 ].animation.Play();
-			wybrany = int.Parse( bcCollider.tag );
-			// Stops all icon animations, including the clip just started on the chosen icon.
+			// Stops all icon animations, then plays the chosen one's. Button tags are 1-based scene
+			// numbers, so tag 1 picks icon 0.
 			for( int i=0; i<5; i++ )
 				scenaIkona[ i ].animation.Stop();
+			scenaIkona[ int.Parse( bcCollider.tag ) -1 ].animation.Play();
+			wybrany = int.Parse( bcCollider.tag );
 		}
 	}
 }
