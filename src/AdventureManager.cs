@@ -1044,11 +1044,14 @@ public class AdventureManager :  MonoBehaviour
     public void InstallItem(AdventureItem item)
     {
         GameObject go = null;
-        // For external items this branch only checks the file name and never loads an object, so
-        // go is still null at the GetComponent call below.
+        // External items are made from the localized prefab named by their file name.
         if (item.external)
         {
-            if (String.IsNullOrEmpty(item.file))
+            if (!String.IsNullOrEmpty(item.file))
+            {
+                go = resourceManager.LoadLocalizedPrefab(item.file);
+            }
+            if (go == null)
             {
                 if (DebuggerStop.InneDebugLog)
                 {
@@ -1056,6 +1059,7 @@ public class AdventureManager :  MonoBehaviour
                 }
                 return;
             }
+            go = GameObject.Instantiate(go) as GameObject;
         }
         else
         {
