@@ -109,6 +109,11 @@ public class Item_Animation : Cutscene {
                 animations = list.ToArray();
             }
         }
+        // With no clips to play the step ends at once; SetFrame warns of it itself below.
+        if (animations.Length == 0 && (mode & ItemAnimationMode.SetFrame) != ItemAnimationMode.SetFrame) {
+            IsPlaying = false;
+            return;
+        }
 
         // -1 means no clip has been blended yet, so the first BlendNextAnimation moves to index 0
         // in sequence mode.
@@ -148,7 +153,7 @@ public class Item_Animation : Cutscene {
             }
             return;
         }
-        bool normalized = (animations[0].length < 0 || animations.Length >= 0.9f);
+        bool normalized = (animations[0].length < 0 || animations[0].length >= 0.9f);
         item.SampleAnimation(animations[0].name, animations[0].startTime, normalized);
     }
 

@@ -294,6 +294,12 @@ public class RuleTests : IDisposable
             EngineHost.Run(0.6f);
             Assert.False(CutsceneManager.Instance.IsCutscenePlaying(9601 + run));
         }
+
+        // A step with no clips ends at once; a set frame whose length is under 0.9 samples its start in seconds.
+        Play(9620, new Item_Animation(20, ItemAnimationMode.Play));
+        Assert.False(CutsceneManager.Instance.IsCutscenePlaying(9620));
+        Play(9621, new Item_Animation(20, ItemAnimationMode.SetFrame, new ItemAnimationState("speak_1", 0.2f, 0.5f, 0f)));
+        Assert.Equal(0.2f, item.anim["speak_1"].time, 3);
         Assert.Empty(log);
     }
 }
