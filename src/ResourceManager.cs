@@ -72,7 +72,7 @@ public class ResourceManager
 	/// </summary>
 	public static LangInfo[] Languages = new LangInfo[]
 	{
-		new LangInfo(ResourceManager.LANG_POLISH, "EN", "Polski", "Prefabs/UI/flagPL")
+		new LangInfo(ResourceManager.LANG_POLISH, "PL", "Polski", "Prefabs/UI/flagPL")
 	};
 
 	private ResourceManager()

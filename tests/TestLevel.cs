@@ -199,11 +199,11 @@ public static class TestLevel
     public static void StreetSpeech(TempFolder folder)
     {
         Resources.Load("adventure", typeof(AdventureAsset));
-        Directory.CreateDirectory(System.IO.Path.Combine(folder.Path, "SpeechAssets", "EN"));
-        File.WriteAllText(System.IO.Path.Combine(folder.Path, "SpeechAssets", "EN", "speech_2.json"),
+        Directory.CreateDirectory(System.IO.Path.Combine(folder.Path, "SpeechAssets", "PL"));
+        File.WriteAllText(System.IO.Path.Combine(folder.Path, "SpeechAssets", "PL", "speech_2.json"),
             "{\"entities\": [{\"id\": 1, \"subtitle\": \"Dzien dobry\", \"clipName\": \"g3_line\", \"clipLength\": 1.5}]}");
-        Directory.CreateDirectory(System.IO.Path.Combine(folder.Path, "Speech", "EN"));
-        File.WriteAllText(System.IO.Path.Combine(folder.Path, "Speech", "EN", "g3_line.json"), "{\"length\": 1.5}");
+        Directory.CreateDirectory(System.IO.Path.Combine(folder.Path, "Speech", "PL"));
+        File.WriteAllText(System.IO.Path.Combine(folder.Path, "Speech", "PL", "g3_line.json"), "{\"length\": 1.5}");
         Resources.EngineRoot = folder.Path;
     }
 
